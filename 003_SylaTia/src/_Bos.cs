@@ -1,0 +1,4 @@
+using BxDALInterfaces;
+using BelvoTor;
+
+using TxDataSets;

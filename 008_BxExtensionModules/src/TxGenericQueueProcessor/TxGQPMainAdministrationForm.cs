@@ -1,0 +1,38 @@
+namespace BxExtensionModules.TxGenericQueueProcessor {
+	using System.Windows.Forms;
+
+	using TxLocalization;
+
+	using AlbeTix;
+
+	public partial class TxGQPMainAdministrationForm : BxFormUI {
+		/// <summary>
+		/// Fixed-size 800 by 600 form under its own form type id.
+		/// </summary>
+		public TxGQPMainAdministrationForm(BxApplication app) : base(app, BxFormBorderStyle.FixedSingle, "BXPLCADM", F.GenericBusinessEventQueueProcessorAdministrator, 800, 600, 2) {
+		}
+		public override void InitializeComponent() {
+			base.InitializeComponent();
+			BxItemBox itemBox0 = new BxItemBox(App, this, new BxLayoutConditions(1, true, 5, false));
+			myIntervalItem = itemBox0.AddLabeledEditText(F.Interval, UID_Interval);
+			this.myProjectsGrid = new BxGrid(App, this, new BxLayoutConditions(2, true, 5, false), UID_GridAdmin, 30);
+			this.myProjectsGrid.AddColumn(F.Server, COL_Server, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);
+			this.myProjectsGrid.AddColumn(F.CompanyDB, COL_Database, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);
+			this.myProjectsGrid.AddColumn(F.DBUser, COL_DBUser, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);
+			this.myProjectsGrid.AddColumn(F.DBPassword, COL_DBPassword, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);
+			this.myProjectsGrid.AddColumn(F.B1User, COL_B1User, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);
+			this.myProjectsGrid.AddColumn(F.B1Password, COL_B1Password, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);
+			
+			AddOKButton();
+			AddCancelButton();
+			AddButton(UID_CurrentProject, F.CurrentProject);
+		}
+		
+		protected override void AfterLoadCompleted()
+		{
+			base.AfterLoadCompleted();
+			// Projects are read after load completes, once the grid items exist.
+			this.myProjects = TxGQPConfiguration.GetQueueProjects();
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace BxExtensionModules.TxLicensingModule
+{
+    /// <summary>
+    /// Exposes the form type string the licensing module uses for its administration form.
+    /// </summary>
+    public interface TxILicensingModule
+    {
+        string AdministrationFormType
+        {
+            get;
+        }
+    }
+}

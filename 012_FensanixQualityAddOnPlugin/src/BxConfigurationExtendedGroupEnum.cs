@@ -1,0 +1,14 @@
+using AlbeTix;
+using AlbeTix.BxData.Processing;
+
+namespace Fensanix.Quality.AddOnPlugin
+{
+    /// <summary>
+    /// None comes first so it is the default value of the enum.
+    /// </summary>
+    public enum BxConfigurationExtendedGroupEnum
+    {
+        None,
+        TordeniaQuality_General,
+    }
+}

@@ -1,0 +1,6 @@
+using System.Data;
+
+namespace RennoVo {
+    public partial class SoldaRenModel : DataSet {
+    }
+}
