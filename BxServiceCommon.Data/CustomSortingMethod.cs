@@ -1,0 +1,9 @@
+namespace BxServiceCommon.Data
+{
+    public class CustomSortingMethod
+    {
+        public CustomSortingMethod()
+        {
+        }
+    }
+}
