@@ -16,13 +16,13 @@ namespace TxLocalization {
     ///   A strongly-typed resource class in the language of the Keystone Add-On.
     /// </summary>
     [GeneratedCodeAttribute("DMKSoftware.CodeGenerators.Tools.StronglyTypedResourceBuilderEx", "4.858.5549.19504"), DebuggerNonUserCodeAttribute(), ObfuscationAttribute(Exclude=true, ApplyToMembers=true)]
-    public class LocalizationStrings {
+    public class F {
 
         public static System.Resources.ResourceManager _resourceManager;
         private static System.Object _internalSyncObject;
         private static System.Globalization.CultureInfo _resourceCulture;
 
-        public LocalizationStrings() {
+        public F() {
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace TxLocalization {
                     System.Threading.Monitor.Enter(InternalSyncObject);
                     try {
                         if ((_resourceManager == null)) {
-                            System.Threading.Interlocked.Exchange(ref _resourceManager, new System.Resources.ResourceManager("TxLocalization.F", typeof(LocalizationStrings).Assembly));
+                            System.Threading.Interlocked.Exchange(ref _resourceManager, new System.Resources.ResourceManager("TxLocalization.F", typeof(F).Assembly));
                         }
                     }
                     finally {

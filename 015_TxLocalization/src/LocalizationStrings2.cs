@@ -15,14 +15,14 @@ namespace TxLocalization
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("DMKSoftware.CodeGenerators.Tools.StronglyTypedResourceBuilderEx", "1.1.0.0")]
 	[DebuggerNonUserCode()]
 	[ObfuscationAttribute(Exclude=true, ApplyToMembers=true)]
-	public class LocalizationStrings2 {
+	public class T {
 		public static ResourceManager _resourceManager;
 		private static Object _internalSyncObject;
 
 
 		private static CultureInfo _resourceCulture;
 		
-		public LocalizationStrings2() { }
+		public T() { }
 		
 		/// <summary>
 		///   The internal sync object.
@@ -43,7 +43,7 @@ namespace TxLocalization
 					System.Threading.Monitor.Enter(InternalSyncObject);
 					try {
 						if (_resourceManager == null) {
-							System.Threading.Interlocked.Exchange(ref _resourceManager, new System.Resources.ResourceManager("TxLocalization.T", typeof(LocalizationStrings2).Assembly));
+							System.Threading.Interlocked.Exchange(ref _resourceManager, new System.Resources.ResourceManager("TxLocalization.T", typeof(T).Assembly));
 						}
 					} finally {
 						System.Threading.Monitor.Exit(InternalSyncObject);

@@ -514,10 +514,10 @@ public partial class GenericSQLParser : Parser
                 else 
                 {
                     if ( state.backtracking > 0 ) {state.failed = true; return ;}
-                    NoViableAltException nvae = new NoViableAltException("", 3, 1, input, 2);
+                    NoViableAltException nvae_d3s1 = new NoViableAltException("", 3, 1, input, 2);
 
-                    DebugRecognitionException(nvae);
-                    throw nvae;
+                    DebugRecognitionException(nvae_d3s1);
+                    throw nvae_d3s1;
                 }
                 }
                 break;

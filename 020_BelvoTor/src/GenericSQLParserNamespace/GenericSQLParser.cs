@@ -8,7 +8,6 @@ using ANTLR_ITree = Antlr.Runtime.Tree.ITree;
 using ANTLR_TreeRuleReturnScope = Antlr.Runtime.Tree.TreeRuleReturnScope<Antlr.Runtime.Tree.ITree>;
 using IToken = Antlr.Runtime.IToken;
 
-namespace GenericSQLParserNamespace { 
 public partial class GenericSQLParser : Parser {
     private void synpred40_GenericSQL_fragment() {
             // GenericSQL.g3:667:5: ( allColumns )
@@ -437,5 +436,4 @@ public partial class GenericSQLParser : Parser {
     /// The array is empty, so a lookup by decision number finds no entry here.
     /// </summary>
     private static readonly bool[] decisionCanBacktrack = new bool[0];
-}
 }
