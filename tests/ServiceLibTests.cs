@@ -31,5 +31,12 @@ namespace Backend.Tests
             string text = TxLocalizationUtility.ResourceStringFormatReplace(null, "Item %1 in %2", "%1", "A%2", "%2", null);
             Assert.Equal("Item A in ", text);
         }
+
+        [Fact]
+        public void LocalizedStringsResolveFromTheirResources()
+        {
+            Assert.Equal("About", F.About);
+            Assert.Equal("QCParameters", Fensanix.Quality.Localization.L.QCParameters);
+        }
     }
 }

@@ -16,13 +16,13 @@ namespace Fensanix.Quality.Localization
     /// Localized Resource Strings
     /// </summary>
     [GeneratedCode("DMKSoftware.CodeGenerators.Tools.StronglyTypedResourceBuilderEx", "4.858.5549.19504"), DebuggerNonUserCode, ObfuscationAttribute(Exclude=true, ApplyToMembers=true)]
-    public class LocalizedStrings
+    public class L
     {        
         public static ResourceManager _resourceManager;
         private static object _internalSyncObject;
         private static CultureInfo _resourceCulture;
         
-        public LocalizedStrings()
+        public L()
         {
         }
 
@@ -46,17 +46,17 @@ namespace Fensanix.Quality.Localization
             {
                 if (_resourceManager == null)
                 {
-                    Monitor.Enter(LocalizedStrings.InternalSyncObject);
+                    Monitor.Enter(L.InternalSyncObject);
                     try
                     {
                         if (_resourceManager == null)
                         {
-                            Interlocked.Exchange<ResourceManager>(ref _resourceManager, new ResourceManager("Fensanix.Quality.Localization.L", typeof(LocalizedStrings).Assembly));
+                            Interlocked.Exchange<ResourceManager>(ref _resourceManager, new ResourceManager("Fensanix.Quality.Localization.L", typeof(L).Assembly));
                         }
                     }
                     finally
                     {
-                        Monitor.Exit(LocalizedStrings.InternalSyncObject);
+                        Monitor.Exit(L.InternalSyncObject);
                     }
                 }
                 return _resourceManager;

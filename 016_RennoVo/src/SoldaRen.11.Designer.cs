@@ -6,20 +6,12 @@ namespace RennoVo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SoldaRen")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SoldaRen : global::System.Data.DataSet,BelvoTor.BxIDataSet {
 
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TestResultsDataTable : global::System.Data.DataTable,BelvoTor.BxIUserTable {
 
             public string GetAuditTrailInfo() {
@@ -38,8 +30,6 @@ namespace RennoVo {
 		///</summary>
 		public partial class TestResultsRow : global::System.Data.DataRow, BelvoTor.BxIDataRow {
 			
-			private TestResultsDataTable tableTestResults;
-
             public string Code {
                 get {
                     return null;

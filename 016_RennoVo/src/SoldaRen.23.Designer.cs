@@ -9,20 +9,7 @@ namespace RennoVo {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class EmployeesOHEMDataTable : global::System.Data.DataTable {
-            private global::System.Data.DataColumn columndept;
             
-            private global::System.Data.DataColumn columnempID;
-            
-            private global::System.Data.DataColumn columnfirstName;
-            
-            private global::System.Data.DataColumn columnActive;
-            
-            private global::System.Data.DataColumn columnlastName;
-            
-            private global::System.Data.DataColumn columnmiddleName;
-            
-            private global::System.Data.DataColumn columnpicture;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public EmployeesOHEMRow this[int index] {

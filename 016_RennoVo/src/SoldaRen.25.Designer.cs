@@ -4,44 +4,12 @@ namespace RennoVo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SoldaRen")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SoldaRen : global::System.Data.DataSet, global::BelvoTor.BxIDataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GoodsReceiptLinesIGN1DataTable : global::System.Data.DataTable {
             
-            private global::System.Data.DataColumn columnBaseEntry;
-            
-            private global::System.Data.DataColumn columnBaseLine;
-            
-            private global::System.Data.DataColumn columnBaseRef;
-            
-            private global::System.Data.DataColumn columnBaseType;
-            
-            private global::System.Data.DataColumn columnDocEntry;
-            
-            private global::System.Data.DataColumn columnLineNum;
-            
-            private global::System.Data.DataColumn columnItemCode;
-            
-            private global::System.Data.DataColumn columnLineStatus;
-            
-            private global::System.Data.DataColumn columnObjType;
-            
-            private global::System.Data.DataColumn columnQuantity;
-            
-            private global::System.Data.DataColumn columnVisOrder;
-            
-            private global::System.Data.DataColumn columnWhsCode;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {

@@ -471,8 +471,6 @@ namespace RennoVo {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ItemsOITMDataTable : global::System.Data.DataTable {
             protected System.Collections.Generic.List<BelvoTor.BxIndexData> myIndexes;
             

@@ -4,83 +4,12 @@ namespace RennoVo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SoldaRen")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SoldaRen : global::System.Data.DataSet, global::BelvoTor.BxIDataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TestResultDetailsDataTable : global::System.Data.DataTable {
-            protected System.Collections.Generic.List<global::BelvoTor.BxIndexData> myIndexes;
 
-            protected System.Collections.Generic.List<global::System.Data.DataColumn> myAlterTableNeededColumns;
-
-            private global::System.Data.DataColumn columnCode;
-
-            private global::System.Data.DataColumn columnName;
-
-            private global::System.Data.DataColumn columnT_TORDENIABatchNum;
-
-            private global::System.Data.DataColumn columnT_TORDENIADecimals;
-
-            private global::System.Data.DataColumn columnT_TORDENIADefValBool;
-
-            private global::System.Data.DataColumn columnT_TORDENIADefValNum;
-
-            private global::System.Data.DataColumn columnT_TORDENIADefValStr;
-
-            private global::System.Data.DataColumn columnT_TORDENIADocEntry;
-
-            private global::System.Data.DataColumn columnT_TORDENIAFailPerct;
-
-            private global::System.Data.DataColumn columnT_TORDENIAHdPassFail;
-
-            private global::System.Data.DataColumn columnT_TORDENIAHdSprvsr;
-
-            private global::System.Data.DataColumn columnT_TORDENIAItemCode;
-
-            private global::System.Data.DataColumn columnT_TORDENIALineId;
-
-            private global::System.Data.DataColumn columnT_TORDENIANoOfFail;
-
-            private global::System.Data.DataColumn columnT_TORDENIANoOfPass;
-
-            private global::System.Data.DataColumn columnT_TORDENIANoOfReads;
-
-            private global::System.Data.DataColumn columnT_TORDENIAParamCode;
-
-            private global::System.Data.DataColumn columnT_TORDENIAParamName;
-
-            private global::System.Data.DataColumn columnT_TORDENIAPassFail;
-
-            private global::System.Data.DataColumn columnT_TORDENIAPassPerct;
-
-            private global::System.Data.DataColumn columnT_TORDENIAQualStat;
-
-            private global::System.Data.DataColumn columnT_TORDENIARemark;
-
-            private global::System.Data.DataColumn columnT_PMXQCResult;
-
-            private global::System.Data.DataColumn columnT_TORDENIAResCat;
-
-            private global::System.Data.DataColumn columnT_TORDENIATemplCode;
-
-            private global::System.Data.DataColumn columnT_TORDENIATransDate;
-
-            private global::System.Data.DataColumn columnT_TORDENIATransTime;
-
-            private global::System.Data.DataColumn columnT_TORDENIAParamType;
-
-            private global::System.Data.DataColumn columnT_TORDENIAUoM;
-
-            private global::System.Data.DataColumn columnT_TORDENIAUserName;
-                
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TestResultDetailsDataTable() {
                 this.TableName = "TestResultDetails";

@@ -4,12 +4,6 @@ namespace RennoVo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SoldaRen")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SoldaRen : global::System.Data.DataSet, BelvoTor.BxIDataSet {
         #pragma warning disable 1591
 
@@ -17,8 +11,6 @@ namespace RennoVo {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BatchNumbersOBTNDataTable : global::System.Data.DataTable {
 
             public event BatchNumbersOBTNRowChangeEventHandler BatchNumbersOBTNRowChanging;

@@ -918,7 +918,6 @@ namespace RennoVo {
             /// <summary>
             /// Owning typed table, used to reach the column objects.
             /// </summary>
-            private ResourceORSCDataTable tableResourceORSC;
 
             public bool IsDeletedSBONull() {
                 return this.IsDeletedNull();

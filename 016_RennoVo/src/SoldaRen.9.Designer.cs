@@ -3,8 +3,6 @@ namespace RennoVo {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class SoldaRen : global::System.Data.DataSet, BelvoTor.BxIDataSet {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TestResultsDataTable : global::System.Data.DataTable, BelvoTor.BxIUserTable {
             protected System.Collections.Generic.List<BelvoTor.BxIndexData> myIndexes;
             protected System.Collections.Generic.List<global::System.Data.DataColumn> myAlterTableNeededColumns;

@@ -4,12 +4,6 @@ namespace RennoVo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SoldaRenModel")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SoldaRenModel : global::System.Data.DataSet {
 
 
@@ -18,8 +12,6 @@ namespace RennoVo {
         ///</summary>
         public partial class TestResultsRow : global::System.Data.DataRow {
             
-            private TestResultsDataTable tableTestResults;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ResourceGroupCode {
                 get {
