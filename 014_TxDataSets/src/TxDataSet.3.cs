@@ -530,7 +530,7 @@ namespace TxDataSets {
             /// </summary>
             public string Description {
                 get {
-                    if (this.IsNull(this.tableLicenseSets.U_BXPDscpColumn)) {
+                    if (this.IsNull(this.tableLicenseSets.DescriptionStoredColumn)) {
                         return null;
                     }
                     else {
@@ -568,7 +568,7 @@ namespace TxDataSets {
             
             public string HardwareAndOtherKeys {
                 get {
-                    if (this.IsNull(this.tableLicenseSets.U_BXPHwKeyColumn)) {
+                    if (this.IsNull(this.tableLicenseSets.HardwareAndOtherKeysStoredColumn)) {
                         return null;
                     }
                     else {
@@ -672,7 +672,7 @@ namespace TxDataSets {
             
             public string ModuleTokenList {
                 get {
-                    if (this.IsNull(this.tableLicenseSets.U_BXPModTkColumn)) {
+                    if (this.IsNull(this.tableLicenseSets.ModuleTokenListStoredColumn)) {
                         return null;
                     }
                     else {
@@ -824,7 +824,7 @@ namespace TxDataSets {
             /// </summary>
             public bool IsDescriptionEmpty() {
                 try {
-                    return (this.IsNull(this.tableLicenseSets.U_BXPDscpColumn) || BelvoTor.BxCoreUtility.IsEmpty(this.Description));
+                    return (this.IsNull(this.tableLicenseSets.DescriptionStoredColumn) || BelvoTor.BxCoreUtility.IsEmpty(this.Description));
                 }
                 catch (global::System.Data.StrongTypingException) { return true; }
             }
@@ -850,7 +850,7 @@ namespace TxDataSets {
             
             public bool IsHardwareAndOtherKeysEmpty() {
                 try {
-                    return (this.IsNull(this.tableLicenseSets.U_BXPHwKeyColumn) || BelvoTor.BxCoreUtility.IsEmpty(this.HardwareAndOtherKeys));
+                    return (this.IsNull(this.tableLicenseSets.HardwareAndOtherKeysStoredColumn) || BelvoTor.BxCoreUtility.IsEmpty(this.HardwareAndOtherKeys));
                 }
                 catch (global::System.Data.StrongTypingException) { return true; }
             }
@@ -929,7 +929,7 @@ namespace TxDataSets {
             
             public bool IsModuleTokenListEmpty() {
                 try {
-                    return (this.IsNull(this.tableLicenseSets.U_BXPModTkColumn) || BelvoTor.BxCoreUtility.IsEmpty(this.ModuleTokenList));
+                    return (this.IsNull(this.tableLicenseSets.ModuleTokenListStoredColumn) || BelvoTor.BxCoreUtility.IsEmpty(this.ModuleTokenList));
                 }
                 catch (global::System.Data.StrongTypingException) { return true; }
             }

@@ -7,12 +7,6 @@
 	using BelvoTor;
 	using System.Data;
 	
-	[Serializable()]
-	[XmlSchemaProvider("GetTypedDataSetSchema")]
-    [XmlRoot("TxDataSet")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
-	[DesignerCategoryAttribute("code")]
-	[ToolboxItem(true)]
 	public partial class TxDataSet : DataSet, BxIDataSet {
 
 		[Serializable()]

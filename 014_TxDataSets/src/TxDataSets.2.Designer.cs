@@ -24,7 +24,7 @@ namespace TxDataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal string OnExtension {
+            internal string U_BXPOnExt {
                 get {
                     try {
                         return ((string)(this[this.tableCustomizationFields.U_BXPOnExtColumn]));
@@ -39,7 +39,7 @@ namespace TxDataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal string PositionDisplay {
+            internal string U_BXPPOSD {
                 get {
                     try {
                         return ((string)(this[this.tableCustomizationFields.U_BXPPOSDColumn]));
@@ -84,7 +84,7 @@ namespace TxDataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal string Screen2 {
+            internal string U_BXPScr {
                 get {
                     try {
                         return ((string)(this[this.tableCustomizationFields.U_BXPScrColumn]));
@@ -129,7 +129,7 @@ namespace TxDataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal string ValidValues2 {
+            internal string U_BXPVVS {
                 get {
                     try {
                         return ((string)(this[this.tableCustomizationFields.U_BXPVVSColumn]));
@@ -144,7 +144,7 @@ namespace TxDataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal string Visible {
+            internal string U_BXPVis {
                 get {
                     try {
                         return ((string)(this[this.tableCustomizationFields.U_BXPVisColumn]));

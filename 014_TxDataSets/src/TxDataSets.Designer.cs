@@ -5,12 +5,6 @@ namespace TxDataSets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TxDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [Serializable()]
     public partial class TxDataSet : global::System.Data.DataSet, BelvoTor.BxIDataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
