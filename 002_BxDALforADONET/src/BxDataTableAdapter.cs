@@ -82,7 +82,7 @@ namespace BxDALforADONET
             // The T-SQL text is converted only after the WHERE clause is added, so the filter is
             // converted as well.
             if (BxCoreUtility.DBTYPE_HANA)
-                sqlCommand = BelvoTor.BxCoreUtility.ConvertSQLToHANA(sqlCommand, false, ref myParameterMatrix);
+                sqlCommand = BelvoTor.BxCoreUtility.ConvertSQLToHANA(sqlCommand, false, out myParameterMatrix);
 
             cmd.CommandText = sqlCommand;
             cmd.CommandType = CommandType.Text;

@@ -1,5 +1,6 @@
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using System.Drawing.Printing;
 
 namespace BxDALInterfaces
 {
@@ -69,6 +70,38 @@ namespace BxDALInterfaces
             bool collated,
 			int printerAdvancedOptions)
 		{
+            bool setTableLogon = (printerAdvancedOptions & PRINTERADVANCEDOPTIONS_SETTABLELOGON) != 0;
+            bool setTableConnection = (printerAdvancedOptions & PRINTERADVANCEDOPTIONS_SETTABLECONNECTION) != 0;
+            if (setTableLogon || setTableConnection)
+            {
+                ConnectionInfo connectionInfo = new ConnectionInfo();
+                connectionInfo.ServerName = connectionParams.Server;
+                connectionInfo.DatabaseName = connectionParams.CompanyDB;
+                connectionInfo.UserID = connectionParams.SAUser;
+                connectionInfo.Password = connectionParams.SAPassword;
+                ModifyConnectionInfo(report, connectionInfo, setTableLogon, setTableConnection,
+                    (printerAdvancedOptions & PRINTERADVANCEDOPTIONS_USECONNECTIONCLONE) != 0,
+                    (printerAdvancedOptions & PRINTERADVANCEDOPTIONS_SETSUBREPORTS) != 0);
+                if (!setTableConnection)
+                    report.SetDatabaseLogon(connectionParams.SAUser, connectionParams.SAPassword);
+            }
+            if ((printerAdvancedOptions & PRINTERADVANCEDOPTIONS_DISSOCIATESIZE) != 0)
+                report.PrintOptions.DissociatePageSizeAndPrinterPaperSize = true;
+
+            if ((printerAdvancedOptions & PRINTERADVANCEDOPTIONS_USEPRINTERSETTINGS) != 0)
+            {
+                PrinterSettings printerSettings = new PrinterSettings();
+                if ((printerAdvancedOptions & PRINTERADVANCEDOPTIONS_USESETTINGWITHNAME) != 0)
+                    printerSettings.PrinterName = localPrinterName;
+                printerSettings.Copies = (short)copies;
+                printerSettings.Collate = collated;
+                report.PrintToPrinter(printerSettings, printerSettings.DefaultPageSettings, false);
+            }
+            else
+            {
+                report.PrintOptions.PrinterName = localPrinterName;
+                report.PrintToPrinter(copies, collated, 0, 0);
+            }
         }
     }
 }

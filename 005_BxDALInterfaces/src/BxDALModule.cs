@@ -54,7 +54,7 @@ namespace BxDALInterfaces
 
                     // Values go into the SQL as literals from ToSQLString, so their quoting
                     // depends on that extension.
-                    vals[i] += dr[dc].ToSQLString();
+                    vals[i] += BxCoreUtility.ToSQLString(dr[dc]);
                 }
                 // User tables are addressed with the "@" prefix in brackets, e.g. a table named X
                 // becomes [@X].
@@ -79,7 +79,7 @@ namespace BxDALInterfaces
 			// A Code seen once is removed only once, even when several rows share it.
 			Set<string> cachedCodes = new Set<string>();
             foreach (BxIDataRow r in ((DataTable)dt).Rows) {
-                ((DataRow)r).NullifyEmptyStrings();
+                BxCoreUtility.NullifyEmptyStrings((DataRow)r);
                 //avoid unecessary and potentially harmful dupe code calls
                 if (!cachedCodes.Contains(r.Code))                 
                 {
@@ -98,14 +98,14 @@ namespace BxDALInterfaces
         {
             foreach (DataRow r in dt.Rows)
             {
-                string sql = "UPDATE " + dt.QDBTableName() + " SET ";
+                string sql = "UPDATE " + BxCoreUtility.QDBTableName(dt) + " SET ";
 
                 bool firstUp = true;
                 foreach (DataColumn c in dt.Columns)
                 {
-                    if (c.IsUserDefinedField())
+                    if (BxCoreUtility.IsUserDefinedField(c))
                     {
-                        c.DBColumnName();
+                        BxCoreUtility.DBColumnName(c);
                         if (firstUp)
                         {
                             firstUp = false;
@@ -114,7 +114,7 @@ namespace BxDALInterfaces
                         {
                             sql += ", ";
                         }
-                        sql += c.ClauseEQForUpdate(r[c.ColumnName]);
+                        sql += BxCoreUtility.ClauseEQForUpdate(c, r[c.ColumnName]);
                     }
                 }
 
@@ -146,7 +146,7 @@ namespace BxDALInterfaces
                     {
                         sql += " AND ";
                     }
-                    sql += c.ClauseEQ(r[c.ColumnName]);
+                    sql += BxCoreUtility.ClauseEQ(c, r[c.ColumnName]);
                 }
                 // The recordset only runs the statement and is disposed straight away; it yields
                 // no result.

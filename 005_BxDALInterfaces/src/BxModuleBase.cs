@@ -180,13 +180,13 @@ namespace BxDALInterfaces
                 if (ascendant)
                 {
                     DataRow row = GetFirstRowByCode<DR, DT>(oldDataTable);
-                    newDataTable.Rows.Add(row.CloneRow(newDataTable.NewRow()));
+                    newDataTable.Rows.Add(BxCoreUtility.CloneRow(row, newDataTable.NewRow()));
                     oldDataTable.Rows.Remove(row);
                 }
                 else
                 {
                     DataRow row = GetLastRowByCode<DR, DT>(oldDataTable);
-                    newDataTable.Rows.Add(row.CloneRow(newDataTable.NewRow()));
+                    newDataTable.Rows.Add(BxCoreUtility.CloneRow(row, newDataTable.NewRow()));
                     oldDataTable.Rows.Remove(row);
                 }
             }

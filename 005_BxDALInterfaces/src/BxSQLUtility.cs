@@ -43,14 +43,14 @@ namespace BxDALInterfaces
             else
             {
                 // Update the next available number of the SBO document:
-                string sql = "UPDATE \"ONNM\" SET \"AutoKey\" = \"AutoKey\" +  " + numNeeded + " WHERE \"ObjectCode\" = " + (((int)sboObjectCode).ToString()).StringToSQLString();
+                string sql = "UPDATE \"ONNM\" SET \"AutoKey\" = \"AutoKey\" +  " + numNeeded + " WHERE \"ObjectCode\" = " + BxCoreUtility.StringToSQLString(((int)sboObjectCode).ToString());
                 // Raising the counter before reading it holds the block within the caller's
                 // transaction. E.g. AutoKey 100 with numNeeded 5 becomes 105, which gives the
                 // range 100..104.
                 rSet.DoQuery(sql);
 
                 // Read fthe updated value:
-                sql = "SELECT \"AutoKey\" FROM \"ONNM\" WHERE \"ObjectCode\" = " + (((int)sboObjectCode).ToString()).StringToSQLString();
+                sql = "SELECT \"AutoKey\" FROM \"ONNM\" WHERE \"ObjectCode\" = " + BxCoreUtility.StringToSQLString(((int)sboObjectCode).ToString());
                 rSet.DoQuery(sql);
                 // No ONNM row for the object code makes this throw, but the counter update has
                 // already run.

@@ -50,15 +50,15 @@ namespace BxDALInterfaces
                 // at the highest level.
                 if (error)
                 {
-                    logLine.LogError();
+                    BxCoreUtility.LogError(logLine);
                 }
                 else if (slow)
                 {
-                    logLine.LogWarning();
+                    BxCoreUtility.LogWarning(logLine);
                 }
                 else
                 {
-                    logLine.DebugWriteLine();
+                    BxCoreUtility.DebugWriteLine(logLine);
                 }
             }
             // Returns whether the run was slow, even when nothing was logged.

@@ -74,10 +74,10 @@ namespace BxDALInterfaces
 			newRow.AddOnName = myConnectionParams.AddOnShortName;
 			newRow.Message = started ? F.TransactionStarted : F.TransactionEnded;
 			newRow.MessageTable = null;
-			newRow.MessageType = TxDataSet.VVMessageTypeEnum.MisceleneousInformation;
-			// Start and end markers and custom rows are stored with RowType Error, while statement
-			// rows use Log.
-			newRow.RowType = TxDataSet.VVLogTypeEnum.Error;
+			newRow.MessageType = TxDataSet.VVMessageTypeEnum.None;
+			// Start and end markers and custom rows are stored with RowType Transact, while statement
+			// rows use DBModification.
+			newRow.RowType = TxDataSet.VVLogTypeEnum.Transact;
 			SetData(stackTrace, newRow);
 			SetTransactionData(newRow);
 			myAuditTableToInsert.AddAuditRow(newRow);
@@ -125,7 +125,7 @@ namespace BxDALInterfaces
 			}
 			else
 			{
-				auditType = TxDataSet.VVMessageTypeEnum.MisceleneousInformation;
+				auditType = TxDataSet.VVMessageTypeEnum.None;
 			}
 
 			// Wraps the table name in square brackets, e.g. dbo.T becomes [dbo.T] and [T] stays
@@ -153,7 +153,7 @@ namespace BxDALInterfaces
 			newRow.Message = message;
 			newRow.MessageTable = null;
 			newRow.MessageType = messageType;
-			newRow.RowType = TxDataSet.VVLogTypeEnum.Error;
+			newRow.RowType = TxDataSet.VVLogTypeEnum.Transact;
 			SetData(stackTrace, newRow);
 			SetTransactionData(newRow);
 			myAuditTableToInsert.AddAuditRow(newRow);
@@ -169,7 +169,7 @@ namespace BxDALInterfaces
 			newRow.Message = message;
 			newRow.MessageTable = messageTable;
 			newRow.MessageType = messageType;
-			newRow.RowType = TxDataSet.VVLogTypeEnum.Log;
+			newRow.RowType = TxDataSet.VVLogTypeEnum.DBModification;
 			SetData(stackTrace, newRow);
 			SetTransactionData(newRow);
 			myAuditTableToInsert.AddAuditRow(newRow);

@@ -4,7 +4,7 @@ namespace TxLocalization {
 	/// in other assemblies bakes them in at build time and must be rebuilt when any value here
 	/// changes.
 	/// </summary>
-	public static class AppConstants {
+	public static class A {
 
 		#region Application specific constants
 

@@ -1,0 +1,61 @@
+using System;
+using System.Data.Odbc;
+using BelvoTor;
+using BxDALforADONET;
+using BxDALInterfaces;
+using Xunit;
+
+namespace Backend.Tests
+{
+    [Collection("HANA path")]
+    public class AdoNetTests : IDisposable
+    {
+        public void Dispose() { BxCoreUtility.DBTYPE_HANA = false; }
+
+        /// <summary>
+        /// The code's HANA path opens Driver={HDBODBC} (psqlODBC here). libpq's PG* settings point it at
+        /// the company database on this machine unless the environment already sets them.
+        /// </summary>
+        static BxDBConnectionParams CompanyDatabaseParams()
+        {
+            BxCoreUtility.DBTYPE_HANA = true;
+            if (Environment.GetEnvironmentVariable("PGHOST") == null) Environment.SetEnvironmentVariable("PGHOST", "127.0.0.1");
+            if (Environment.GetEnvironmentVariable("PGDATABASE") == null) Environment.SetEnvironmentVariable("PGDATABASE", "sbodemo");
+            var pars = new BxDBConnectionParams(Environment.GetEnvironmentVariable("PGHOST"), Environment.GetEnvironmentVariable("PGDATABASE"),
+                "manager", "", "ln_English", Environment.GetEnvironmentVariable("PGUSER") ?? "postgres", Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres");
+            // The company's time zone, which the transaction otherwise reads from OTIZ.
+            pars.CompanyTime = new BxDBConnectionParams.CompanyTimeZone(0, false);
+            return pars;
+        }
+
+        [Fact]
+        public void TransactionWritesAndReadsBackThenRollsBack()
+        {
+            var pars = CompanyDatabaseParams();
+            using (var c = (OdbcConnection)pars.GetConnection())
+            {
+                c.Open();
+                new OdbcCommand("CREATE TABLE IF NOT EXISTS \"@BXPADOTEST\" (\"Code\" varchar(50) PRIMARY KEY, \"Name\" varchar(100))", c).ExecuteNonQuery();
+            }
+
+            using (var tx = new BxADONETTransaction(pars, false))
+            {
+                var insert = new BxSqlCommand("INSERT INTO [@BXPADOTEST] (Code, Name) VALUES (@code, @name)", tx);
+                insert.Parameters.Add("@code", "R1");
+                insert.Parameters.Add("@name", "rolled back");
+                Assert.Equal(1, insert.ExecuteNonQuery());
+
+                var select = new BxSqlCommand("SELECT Name FROM [@BXPADOTEST] WHERE Code = @code", tx);
+                select.Parameters.Add("@code", "R1");
+                Assert.Equal("rolled back", select.ExecuteScalar());
+                tx.Rollback();
+            }
+
+            using (var tx = new BxADONETTransaction(pars, true))
+            using (TxISQLRecordset rs = tx.GetRecordset("SELECT Name FROM [@BXPADOTEST] WHERE Code = 'R1'"))
+            {
+                Assert.True(rs.EoF);
+            }
+        }
+    }
+}
