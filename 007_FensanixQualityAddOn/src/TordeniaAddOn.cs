@@ -4,12 +4,10 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using Fensanix.Foundation.Data.Sbo.BusinessObjects;
 using Fensanix.Foundation.Diagnostics;
 using Fensanix.Foundation.SboGui;
 using Fensanix.Foundation.Sbo.Globalization.DataObjects;
 using Fensanix.Foundation.Sbo.Globalization;
-using Fensanix.Foundation.Sbo.BusinessLogic.Globalization;
 using System.Xml.Serialization;
 using Fensanix.Foundation.Data.Sbo;
 

@@ -32,7 +32,9 @@ namespace Fensanix.Sbo.Garratec.Tools.FTPTool
             DefaultSection ftpToolSettingsSection = (DefaultSection)ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection(Definition.APP_CONFIG_FTPTOOL_SECTION);
             // The raw section XML carries no declaration, so one is prepended. ReadXml encodes it
             // as UTF-16, which matches the default encoding assumed for the stream.
-            Settings ftpToolSettings = Settings.ReadXml("<?xml version=\"1.0\" ?>" + ftpToolSettingsSection.SectionInformation.GetRawXml());
+            // Mono's DefaultSection keeps no raw XML; the section is then read from the file itself.
+            string rawXml = ftpToolSettingsSection.SectionInformation.GetRawXml() ?? System.Xml.Linq.XDocument.Load(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath).Root.Element(Definition.APP_CONFIG_FTPTOOL_SECTION).ToString();
+            Settings ftpToolSettings = Settings.ReadXml("<?xml version=\"1.0\" ?>" + rawXml);
             // Only logged; the null or empty array is still returned, and a null one makes Run
             // throw on Length.
             if (ftpToolSettings.Actions == null || ftpToolSettings.Actions.Length == 0)

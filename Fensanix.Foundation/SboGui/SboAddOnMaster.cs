@@ -1,0 +1,167 @@
+namespace Fensanix.Foundation.SboGui
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using Fensanix.Foundation.Data.Sbo;
+    using Fensanix.Foundation.Diagnostics;
+    using SAPbouiCOM;
+
+    /// <summary>
+    /// The add-on as the client runs it. Its plug-ins are the classes implementing ISboAddOnPlugin
+    /// in the library and in the add-on's own assembly: it creates and connects each, lets them add
+    /// their menus under the client's Modules menu and hands them the client's menu, item, form data
+    /// and right click events. When the client shuts down it ends the program's message loop.
+    /// A host may hand in the client application; else the add-on takes it from the UI API
+    /// connection, which the program makes after construction, once its message loop runs.
+    /// </summary>
+    public class SboAddOnMaster : SboAddOn, IDisposable
+    {
+        private const string ModulesMenuUID = "43520";
+
+        private static readonly ILog s_log = LogProvider.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+
+        private readonly string m_addOnName;
+        private readonly List<ISboAddOnPlugin> m_plugins = new List<ISboAddOnPlugin>();
+        private MenuItem m_rootMenuItem;
+        private System.Windows.Forms.Control m_invoker;
+
+        /// <summary>
+        /// The DI company a host may hand in is not needed here: each plug-in takes its own from
+        /// the client.
+        /// </summary>
+        public SboAddOnMaster(string addOnName, Application application, SAPbobsCOM.Company company)
+        {
+            m_addOnName = addOnName;
+            TordeniaDbConnectionMgr.GI.HasDirectApplication = application != null;
+            if (application != null)
+            {
+                Connect(application);
+            }
+            else
+            {
+                // Posted to this thread's message loop now, so it runs before the client's events,
+                // which reach the loop only once the program has connected to the client.
+                m_invoker = new System.Windows.Forms.Control();
+                IntPtr threadHandle = m_invoker.Handle;
+                m_invoker.BeginInvoke(new Action(() => Connect(new SboGuiApiClass().GetApplication())));
+            }
+        }
+
+        /// <summary>
+        /// The add-on holds no licence of its own (each plug-in checks its licence through its own
+        /// licensing module), so there is nothing to hand back here.
+        /// </summary>
+        public void DisableLicensing()
+        {
+        }
+
+        public void Dispose()
+        {
+            if (m_invoker != null)
+            {
+                m_invoker.Dispose();
+            }
+            Application application = InternalSboApplicationObject;
+            if (application != null)
+            {
+                application.AppEvent -= OnAppEvent;
+                application.MenuEvent -= OnMenuEvent;
+                application.ItemEvent -= OnItemEvent;
+                application.FormDataEvent -= OnFormDataEvent;
+                application.RightClickEvent -= OnRightClickEvent;
+            }
+            foreach (ISboAddOnPlugin plugin in m_plugins)
+            {
+                plugin.RemoveMenuItems(m_rootMenuItem);
+                plugin.Dispose();
+            }
+            m_plugins.Clear();
+        }
+
+        private void Connect(Application application)
+        {
+            InternalSboApplicationObject = application;
+            application.AppEvent += OnAppEvent;
+            Type[] pluginTypes = new[] { typeof(ISboAddOnPlugin).Assembly, GetType().Assembly }.Distinct()
+                .SelectMany(assembly => assembly.GetTypes())
+                .Where(type => typeof(ISboAddOnPlugin).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract)
+                .ToArray();
+            foreach (Type pluginType in pluginTypes)
+            {
+                s_log.Debug("Connecting plug-in " + pluginType.FullName + " of '" + m_addOnName + "'.");
+                ISboAddOnPlugin plugin = (ISboAddOnPlugin)Activator.CreateInstance(pluginType, this);
+                m_plugins.Add(plugin);
+                plugin.InitializePlugin();
+            }
+
+            m_rootMenuItem = application.Menus.Item(ModulesMenuUID);
+            MenuItem addOnMenuItem = null;
+            foreach (ISboAddOnPlugin plugin in m_plugins)
+            {
+                plugin.CreateAddOnMenu(application, m_rootMenuItem, ref addOnMenuItem);
+            }
+            foreach (ISboAddOnPlugin plugin in m_plugins)
+            {
+                plugin.AddMenuItems(application, m_rootMenuItem, addOnMenuItem);
+            }
+
+            application.MenuEvent += OnMenuEvent;
+            application.ItemEvent += OnItemEvent;
+            application.FormDataEvent += OnFormDataEvent;
+            application.RightClickEvent += OnRightClickEvent;
+            TordeniaDbConnectionMgr.GI.IsAddOnStartingMode = false;
+            s_log.Debug("'" + m_addOnName + "' is connected to the client.");
+        }
+
+        private void OnAppEvent(BoAppEventTypes eventType)
+        {
+            if (eventType == BoAppEventTypes.aet_ShutDown || eventType == BoAppEventTypes.aet_ServerTerminition)
+            {
+                s_log.Debug("The client shuts down; '" + m_addOnName + "' ends.");
+                System.Windows.Forms.Application.Exit();
+            }
+        }
+
+        private void OnMenuEvent(ref MenuEvent pVal, out bool bubbleEvent)
+        {
+            MenuEventArgs e = new MenuEventArgs(pVal);
+            foreach (ISboAddOnPlugin plugin in m_plugins)
+            {
+                plugin.OnMenuEvent(e);
+            }
+            bubbleEvent = !e.Cancel;
+        }
+
+        private void OnItemEvent(string formUID, ref ItemEvent pVal, out bool bubbleEvent)
+        {
+            ApplicationItemEventArgs e = new ApplicationItemEventArgs(formUID, pVal);
+            foreach (ISboAddOnPlugin plugin in m_plugins)
+            {
+                plugin.OnItemEvent(e);
+            }
+            bubbleEvent = !e.Cancel;
+        }
+
+        private void OnFormDataEvent(ref BusinessObjectInfo businessObjectInfo, out bool bubbleEvent)
+        {
+            FormDataEventArgs e = new FormDataEventArgs(businessObjectInfo);
+            foreach (ISboAddOnPlugin plugin in m_plugins)
+            {
+                plugin.OnFormDataEvent(e);
+            }
+            bubbleEvent = !e.Cancel;
+        }
+
+        private void OnRightClickEvent(ref ContextMenuInfo eventInfo, out bool bubbleEvent)
+        {
+            SboRightClickEventArgs e = new SboRightClickEventArgs(eventInfo);
+            foreach (ISboAddOnPlugin plugin in m_plugins)
+            {
+                plugin.OnRightClick(e);
+            }
+            bubbleEvent = !e.Cancel;
+        }
+    }
+}

@@ -1,0 +1,478 @@
+// Plain stand-in for the host client's UI API (SAPbouiCOM), not the real one: the connection, the
+// application with its events, the company, status bar, message boxes and progress bar. The
+// client's part for a person (the lines read from standard input, what is printed) is in
+// Client.cs. The enumerations and interfaces of 008_BxExtensionModules/src/SAPbouiCOM are used,
+// not repeated.
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+
+namespace SAPbouiCOM
+{
+    public delegate void _IApplicationEvents_AppEventEventHandler(BoAppEventTypes EventType);
+    public delegate void _IApplicationEvents_MenuEventEventHandler(ref MenuEvent pVal, out bool BubbleEvent);
+    public delegate void _IApplicationEvents_ItemEventEventHandler(string FormUID, ref ItemEvent pVal, out bool BubbleEvent);
+    public delegate void _IApplicationEvents_FormDataEventEventHandler(ref BusinessObjectInfo BusinessObjectInfo, out bool BubbleEvent);
+    public delegate void _IApplicationEvents_RightClickEventEventHandler(ref ContextMenuInfo eventInfo, out bool BubbleEvent);
+    public delegate void _IApplicationEvents_PrintEventEventHandler(ref PrintEventInfo eventInfo, out bool BubbleEvent);
+    public delegate void _IApplicationEvents_ReportDataEventEventHandler(ref ReportDataInfo eventInfo, out bool BubbleEvent);
+    public delegate void _IApplicationEvents_ProgressBarEventEventHandler(ref ProgressBarEvent pVal, out bool BubbleEvent);
+
+    public interface ISboGuiApi
+    {
+        void Connect(string connectionString);
+        Application GetApplication(int id = -1);
+    }
+
+    /// <summary>
+    /// The connection to the client. One client per process: the first Connect makes it and starts
+    /// its reader of standard input; every instance hands out that same application.
+    /// </summary>
+    public class SboGuiApi : ISboGuiApi
+    {
+        private static readonly object theLock = new object();
+        private static ApplicationClass theApplication;
+
+        public string AddonIdentifier { get; set; }
+
+        public void Connect(string connectionString)
+        {
+            lock (theLock)
+            {
+                if (theApplication == null)
+                {
+                    var app = new ApplicationClass(Console.Out);
+                    app.StartReader(Console.In);
+                    theApplication = app;
+                }
+            }
+        }
+
+        public Application GetApplication(int id = -1)
+        {
+            if (theApplication == null)
+            {
+                throw new COMException("The client is not connected.");
+            }
+            return theApplication;
+        }
+    }
+
+    public class SboGuiApiClass : SboGuiApi
+    {
+    }
+
+    public interface Application : IApplication
+    {
+        event _IApplicationEvents_AppEventEventHandler AppEvent;
+        event _IApplicationEvents_MenuEventEventHandler MenuEvent;
+        event _IApplicationEvents_ItemEventEventHandler ItemEvent;
+        event _IApplicationEvents_FormDataEventEventHandler FormDataEvent;
+        event _IApplicationEvents_RightClickEventEventHandler RightClickEvent;
+        event _IApplicationEvents_PrintEventEventHandler PrintEvent;
+        event _IApplicationEvents_ReportDataEventEventHandler ReportDataEvent;
+        event _IApplicationEvents_ProgressBarEventEventHandler ProgressBarEvent;
+
+        Forms Forms { get; }
+        Menus Menus { get; }
+        StatusBar StatusBar { get; }
+        Desktop Desktop { get; }
+        int Language { get; }
+        int AppId { get; }
+        BoColorSkin SkinStyle { get; }
+        bool MetadataAutoRefresh { get; set; }
+
+        object CreateObject(BoCreatableObjectType Object);
+        int MessageBox(string Text, int DefaultBtn = 1, string Btn1Caption = "Ok", string Btn2Caption = "", string Btn3Caption = "");
+        void ActivateMenuItem(string MenuUID);
+        void SendKeys(string Keys);
+        void RemoveWindowsMessage(BoWindowsMessageType MessageType, bool RemoveAll);
+        void LoadBatchActions(ref string XmlStr);
+        string GetLastBatchResults();
+    }
+
+    public partial class ApplicationClass : Application
+    {
+        private readonly Company myCompany = new Company();
+        private readonly Forms myForms;
+        private readonly Menus myMenus;
+        private readonly StatusBar myStatusBar;
+        private readonly Desktop myDesktop = new Desktop();
+        private string myLastBatchResults = "";
+
+        public event _IApplicationEvents_AppEventEventHandler AppEvent;
+        public event _IApplicationEvents_MenuEventEventHandler MenuEvent;
+        public event _IApplicationEvents_ItemEventEventHandler ItemEvent;
+        public event _IApplicationEvents_FormDataEventEventHandler FormDataEvent;
+        public event _IApplicationEvents_RightClickEventEventHandler RightClickEvent;
+        public event _IApplicationEvents_PrintEventEventHandler PrintEvent;
+        public event _IApplicationEvents_ReportDataEventEventHandler ReportDataEvent;
+        public event _IApplicationEvents_ProgressBarEventEventHandler ProgressBarEvent;
+
+        /// <summary>A client that prints what it shows to the given writer.</summary>
+        public ApplicationClass(TextWriter output)
+        {
+            Output = output;
+            myForms = new Forms(this);
+            myMenus = new Menus(this, null);
+            myStatusBar = new StatusBar(this);
+            Menus.AddStandardMenus(this);
+            // the client's own main menu form, which add-ons look up by its type
+            myForms.Create("169", "169", BoFormBorderStyle.fbs_Sizable, null).Title = "Main Menu";
+        }
+
+        /// <summary>Where the client shows its texts, message boxes and forms.</summary>
+        internal TextWriter Output { get; private set; }
+
+        public Company Company { get { return myCompany; } }
+        public Forms Forms { get { return myForms; } }
+        public Menus Menus { get { return myMenus; } }
+        public StatusBar StatusBar { get { return myStatusBar; } }
+        public Desktop Desktop { get { return myDesktop; } }
+
+        /// <summary>English, the client's language code 3.</summary>
+        public int Language { get { return 3; } }
+
+        public int AppId { get { return 1; } }
+        public BoColorSkin SkinStyle { get { return BoColorSkin.cs_Windows; } }
+        public bool MetadataAutoRefresh { get; set; }
+
+        public object CreateObject(BoCreatableObjectType Object)
+        {
+            switch (Object)
+            {
+                case BoCreatableObjectType.cot_FormCreationParams: return new FormCreationParams();
+                case BoCreatableObjectType.cot_MenuCreationParams: return new MenuCreationParams();
+                case BoCreatableObjectType.cot_Conditions: return new ConditionsClass();
+                case BoCreatableObjectType.cot_ChooseFromListCreationParams: return new ChooseFromListCreationParams();
+            }
+            throw new COMException("Object type " + Object + " cannot be created.");
+        }
+
+        public void SetStatusBarMessage(string Text, BoMessageTime Seconds = BoMessageTime.bmt_Medium, bool IsError = true)
+        {
+            Show((IsError ? "status (error): " : "status: ") + Text);
+        }
+
+        /// <summary>Shows the message and answers with its default button.</summary>
+        public int MessageBox(string Text, int DefaultBtn = 1, string Btn1Caption = "Ok", string Btn2Caption = "", string Btn3Caption = "")
+        {
+            string buttons = "";
+            string[] captions = { Btn1Caption, Btn2Caption, Btn3Caption };
+            for (int i = 0; i < captions.Length; i++)
+            {
+                if (!string.IsNullOrEmpty(captions[i]))
+                {
+                    buttons += " [" + (i + 1) + " " + captions[i] + "]";
+                }
+            }
+            Show("message: " + Text + buttons + " -> " + DefaultBtn);
+            return DefaultBtn;
+        }
+
+        public void ActivateMenuItem(string MenuUID)
+        {
+            ClickMenu(myMenus.Find(MenuUID, true));
+        }
+
+        /// <summary>Keys typed into the client; the stand-in has no keyboard focus to send them to.</summary>
+        public void SendKeys(string Keys)
+        {
+        }
+
+        /// <summary>The stand-in queues no windows messages.</summary>
+        public void RemoveWindowsMessage(BoWindowsMessageType MessageType, bool RemoveAll)
+        {
+        }
+
+        public void LoadBatchActions(ref string XmlStr)
+        {
+            try
+            {
+                FormXml.Load(this, XmlStr, null);
+                myLastBatchResults = "";
+            }
+            catch (Exception e)
+            {
+                myLastBatchResults = "<errors><error>" + System.Security.SecurityElement.Escape(e.Message) + "</error></errors>";
+            }
+        }
+
+        public string GetLastBatchResults()
+        {
+            return myLastBatchResults;
+        }
+
+        internal void Show(string text)
+        {
+            lock (Output)
+            {
+                Output.WriteLine(text);
+                Output.Flush();
+            }
+        }
+
+        internal void RaiseAppEvent(BoAppEventTypes type)
+        {
+            var handler = AppEvent;
+            if (handler != null)
+            {
+                handler(type);
+            }
+        }
+
+        /// <summary>Raises the menu event before the action, then, unless a handler stopped it, the client's own action and the event after it.</summary>
+        internal void ClickMenu(MenuItem menu)
+        {
+            var before = new MenuEvent(menu.UID, true);
+            if (!Raise(MenuEvent, (_IApplicationEvents_MenuEventEventHandler h, out bool b) => h(ref before, out b)))
+            {
+                return;
+            }
+            Form active = myForms.ActiveForm;
+            if (active != null && menu.UID == Menus.FindMenuUID)
+            {
+                active.Mode = BoFormMode.fm_FIND_MODE;
+            }
+            else if (active != null && menu.UID == Menus.AddMenuUID)
+            {
+                active.Mode = BoFormMode.fm_ADD_MODE;
+            }
+            var after = new MenuEvent(menu.UID, false);
+            Raise(MenuEvent, (_IApplicationEvents_MenuEventEventHandler h, out bool b) => h(ref after, out b));
+        }
+
+        internal bool RaiseItemEvent(Form form, BoEventTypes type, bool before, string itemUID, string colUID = "", int row = -1, bool itemChanged = false)
+        {
+            var ev = new ItemEvent(form, type, before, itemUID, colUID, row, itemChanged);
+            return Raise(ItemEvent, (_IApplicationEvents_ItemEventEventHandler h, out bool b) => h(form.UniqueID, ref ev, out b));
+        }
+
+        internal bool RaiseRightClickEvent(Form form, bool before, string itemUID)
+        {
+            var ev = new ContextMenuInfo(form, before, itemUID);
+            return Raise(RightClickEvent, (_IApplicationEvents_RightClickEventEventHandler h, out bool b) => h(ref ev, out b));
+        }
+
+        private delegate void Call<T>(T handler, out bool bubble);
+
+        /// <summary>Calls each handler in turn; the event goes on only when every handler lets it.</summary>
+        private static bool Raise<T>(T handlers, Call<T> call) where T : class
+        {
+            bool bubble = true;
+            var all = handlers as Delegate;
+            if (all != null)
+            {
+                foreach (Delegate one in all.GetInvocationList())
+                {
+                    bool b;
+                    call((T)(object)one, out b);
+                    bubble &= b;
+                }
+            }
+            return bubble;
+        }
+    }
+
+    /// <summary>The company the client is logged on to: the company database of the settings PGHOST and PGDATABASE.</summary>
+    public class Company
+    {
+        private SAPbobsCOM.Company myDICompany;
+
+        public string Name { get { return DatabaseName; } }
+        public string DatabaseName { get { return CompanyDb.Setting("PGDATABASE", "sbodemo"); } }
+        public string ServerName { get { return CompanyDb.Setting("PGHOST", "127.0.0.1"); } }
+        public string UserName { get { return "manager"; } }
+        public string InstallationId { get { return ""; } }
+        public string SystemId { get { return ""; } }
+        public string Localization { get { return ""; } }
+        public string ServerDate { get { return DateTime.Now.ToString("yyyyMMdd"); } }
+        public string ServerTime { get { return DateTime.Now.ToString("HHmm"); } }
+
+        /// <summary>The DI API company of the same session, connected.</summary>
+        public object GetDICompany()
+        {
+            if (myDICompany == null)
+            {
+                var company = new SAPbobsCOM.Company();
+                company.Connect();
+                myDICompany = company;
+            }
+            return myDICompany;
+        }
+    }
+
+    public class Desktop
+    {
+        public int Width { get { return 1280; } }
+        public int Height { get { return 800; } }
+    }
+
+    public class StatusBar
+    {
+        private readonly ApplicationClass myApp;
+
+        internal StatusBar(ApplicationClass app)
+        {
+            myApp = app;
+        }
+
+        public void SetText(string Text, BoMessageTime Seconds, BoStatusBarMessageType Type)
+        {
+            myApp.Show("status: " + Text);
+        }
+
+        public ProgressBar CreateProgressBar(string Text, int Maximum, bool Stoppable)
+        {
+            myApp.Show("progress: " + Text);
+            return new ProgressBar(myApp) { Text = Text, Maximum = Maximum };
+        }
+    }
+
+    public class ProgressBar
+    {
+        private readonly ApplicationClass myApp;
+
+        internal ProgressBar(ApplicationClass app)
+        {
+            myApp = app;
+        }
+
+        public string Text { get; set; }
+        public int Value { get; set; }
+        public int Maximum { get; set; }
+
+        public void Stop()
+        {
+            myApp.Show("progress done: " + Text);
+        }
+    }
+
+    public class MenuEvent
+    {
+        internal MenuEvent(string menuUID, bool before)
+        {
+            MenuUID = menuUID;
+            BeforeAction = before;
+        }
+
+        public string MenuUID { get; private set; }
+        public bool BeforeAction { get; private set; }
+        public bool InnerEvent { get { return false; } }
+    }
+
+    public class ItemEvent
+    {
+        internal ItemEvent(Form form, BoEventTypes type, bool before, string itemUID, string colUID, int row, bool itemChanged)
+        {
+            FormUID = form.UniqueID;
+            FormTypeEx = form.TypeEx;
+            FormTypeCount = form.TypeCount;
+            FormMode = (int)form.Mode;
+            EventType = type;
+            BeforeAction = before;
+            ActionSuccess = !before;
+            ItemUID = itemUID;
+            ColUID = colUID;
+            Row = row;
+            ItemChanged = itemChanged;
+        }
+
+        public string FormUID { get; private set; }
+        public string FormTypeEx { get; private set; }
+        public int FormTypeCount { get; private set; }
+        public int FormMode { get; private set; }
+        public BoEventTypes EventType { get; private set; }
+        public bool BeforeAction { get; private set; }
+        public bool ActionSuccess { get; private set; }
+        public bool InnerEvent { get { return false; } }
+        public string ItemUID { get; private set; }
+        public string ColUID { get; private set; }
+        public int Row { get; private set; }
+        public bool ItemChanged { get; private set; }
+        public int CharPressed { get { return 0; } }
+        public BoModifiersEnum Modifiers { get { return 0; } }
+        public int PopUpIndicator { get { return 0; } }
+    }
+
+    /// <summary>The item event of a choose from list; the stand-in has no lists to choose from, so it raises none.</summary>
+    public class ChooseFromListEvent : ItemEvent
+    {
+        internal ChooseFromListEvent(Form form, bool before, string itemUID)
+            : base(form, BoEventTypes.et_CHOOSE_FROM_LIST, before, itemUID, "", -1, false)
+        {
+        }
+    }
+
+    public class ContextMenuInfo
+    {
+        internal ContextMenuInfo(Form form, bool before, string itemUID)
+        {
+            FormUID = form.UniqueID;
+            BeforeAction = before;
+            ActionSuccess = !before;
+            ItemUID = itemUID;
+            ColUID = "";
+            Row = -1;
+        }
+
+        public BoEventTypes EventType { get { return BoEventTypes.et_RIGHT_CLICK; } }
+        public string FormUID { get; private set; }
+        public bool BeforeAction { get; private set; }
+        public bool ActionSuccess { get; private set; }
+        public string ItemUID { get; private set; }
+        public string ColUID { get; private set; }
+        public int Row { get; private set; }
+    }
+
+    /// <summary>The form data event of a business object form; the stand-in keeps no business objects, so it raises none.</summary>
+    public class BusinessObjectInfo
+    {
+        public BoEventTypes EventType { get; internal set; }
+        public string FormUID { get; internal set; }
+        public string FormTypeEx { get; internal set; }
+        public bool BeforeAction { get; internal set; }
+        public bool ActionSuccess { get; internal set; }
+        public string ObjectKey { get; internal set; }
+        public string Type { get; internal set; }
+    }
+
+    /// <summary>The print event; the stand-in prints no documents, so it raises none.</summary>
+    public class PrintEventInfo
+    {
+        public BoEventTypes EventType { get; internal set; }
+        public BoPrintEventTypes PrintEventType { get; internal set; }
+        public string FormUID { get; internal set; }
+        public string ItemUID { get; internal set; }
+        public string ColUID { get; internal set; }
+        public int Row { get; internal set; }
+        public bool BeforeAction { get; internal set; }
+        public bool ActionSuccess { get; internal set; }
+        public string ReportCode { get; internal set; }
+        public string ReportTemplate { get; internal set; }
+        public bool Printed { get; internal set; }
+        public int NumberOfCopies { get; internal set; }
+        public bool DraftDoc { get; internal set; }
+        public bool WithPrinterPreferences { get; internal set; }
+    }
+
+    /// <summary>The report data event; the stand-in prints no reports, so it raises none.</summary>
+    public class ReportDataInfo
+    {
+        public BoEventTypes EventType { get; internal set; }
+        public string FormUID { get; internal set; }
+        public string ItemUID { get; internal set; }
+        public string ColUID { get; internal set; }
+        public int Row { get; internal set; }
+        public bool BeforeAction { get; internal set; }
+        public string ReportCode { get; internal set; }
+        public string ReportTemplate { get; internal set; }
+    }
+
+    /// <summary>The progress bar event; the stand-in's progress bars cannot be stopped by a person, so it raises none.</summary>
+    public class ProgressBarEvent
+    {
+        public BoProgressBarEventTypes EventType { get; internal set; }
+        public bool BeforeAction { get; internal set; }
+    }
+}

@@ -1,0 +1,370 @@
+// Plain stand-in for the host client's UI API (SAPbouiCOM), not the real one: the client's part
+// for a person. It reads lines from standard input and does what a person would do in the client,
+// raising the events the client raises (before and after the action, a handler's BubbleEvent false
+// stopping the action), and prints what the client shows (status-bar texts, message boxes, forms).
+//
+//   menu <menuUID>                                   click a menu
+//   set <formUID> <itemUID> <value>                  type a value into an item (or tick Y/N)
+//   combo <formUID> <itemUID> <value>                choose a value of a combo box
+//   cell <formUID> <matrixUID> <columnUID> <row> <value>   type a value into a cell of a matrix
+//                                                    (rows from 1) or grid (rows from 0)
+//   press <formUID> <itemUID>                        press an item (button, check box, option, folder)
+//   rightclick <formUID> <itemUID>                   right-click an item
+//   show <formUID>                                   show a form, item by item with its value
+//   close <formUID>                                  close a form
+//   quit                                             log off; the add-ons are told to shut down
+//
+// The end of the input is a quit too. The lines are carried out on the thread that connected,
+// through its message loop, one after the other, as the client's events reach an add-on.
+using System;
+using System.IO;
+using System.Text;
+using System.Threading;
+
+namespace SAPbouiCOM
+{
+    public partial class ApplicationClass
+    {
+        private System.Windows.Forms.Control myInvoker;
+
+        /// <summary>Reads the person's lines on a thread of its own; each is carried out on this thread's message loop.</summary>
+        internal void StartReader(TextReader input)
+        {
+            myInvoker = new System.Windows.Forms.Control();
+            // the window that takes the lines to this thread is made now, on this thread
+            GC.KeepAlive(myInvoker.Handle);
+            var reader = new Thread(() =>
+            {
+                string line;
+                do
+                {
+                    line = input.ReadLine() ?? "quit";
+                    string command = line;
+                    myInvoker.BeginInvoke(new Action(() => ExecuteCommandShowingErrors(command)));
+                }
+                while (!IsQuit(line));
+            });
+            reader.IsBackground = true;
+            reader.Name = "client input";
+            reader.Start();
+        }
+
+        /// <summary>Carries out one line a person typed; false once the line was quit.</summary>
+        public bool ExecuteCommand(string line)
+        {
+            string[] words = Split(line, 2);
+            if (words.Length == 0 || words[0].StartsWith("#"))
+            {
+                return true;
+            }
+            switch (words[0])
+            {
+                case "menu":
+                    MenuItem menu = Menus.Find(Argument(words, 1), false);
+                    ClickMenu(menu ?? Forms.ActiveForm.Menu.Find(Argument(words, 1), true));
+                    break;
+                case "set":
+                    words = Split(line, 4);
+                    SetValue(FindItem(words), words.Length > 3 ? words[3].Trim() : "");
+                    break;
+                case "combo":
+                    words = Split(line, 4);
+                    Item combo = FindItem(words);
+                    ChooseValue(combo.Form, combo.UniqueID, "", -1, (ComboBox)combo.Specific, Argument(words, 3));
+                    break;
+                case "cell":
+                    words = Split(line, 6);
+                    SetCell(FindItem(words), Argument(words, 3), int.Parse(Argument(words, 4)), Argument(words, 5));
+                    break;
+                case "press":
+                    words = Split(line, 3);
+                    Press(FindItem(words));
+                    break;
+                case "rightclick":
+                    words = Split(line, 3);
+                    Item clicked = FindItem(words);
+                    if (RaiseRightClickEvent(clicked.Form, true, clicked.UniqueID))
+                    {
+                        RaiseRightClickEvent(clicked.Form, false, clicked.UniqueID);
+                    }
+                    break;
+                case "show":
+                    PrintForm(Forms.Item(Argument(words, 1)));
+                    break;
+                case "close":
+                    CloseForm(Forms.Item(Argument(words, 1)));
+                    break;
+                case "quit":
+                    RaiseAppEvent(BoAppEventTypes.aet_ShutDown);
+                    return false;
+                default:
+                    Show("unknown command: " + line);
+                    break;
+            }
+            return true;
+        }
+
+        private void ExecuteCommandShowingErrors(string line)
+        {
+            try
+            {
+                ExecuteCommand(line);
+            }
+            catch (Exception e)
+            {
+                Show("error: " + e.Message);
+            }
+        }
+
+        /// <summary>Presses the item: clicks it, then the client's own action between the item pressed events.</summary>
+        internal void Press(Item item)
+        {
+            Form form = item.Form;
+            if (!RaiseItemEvent(form, BoEventTypes.et_CLICK, true, item.UniqueID))
+            {
+                return;
+            }
+            RaiseItemEvent(form, BoEventTypes.et_CLICK, false, item.UniqueID);
+            if (!RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, true, item.UniqueID))
+            {
+                return;
+            }
+            if (item.Specific is CheckBox)
+            {
+                var check = (CheckBox)item.Specific;
+                check.Checked = !check.Checked;
+                Changed(item);
+            }
+            else if (item.Specific is OptionBtn)
+            {
+                ((OptionBtn)item.Specific).Select();
+                Changed(item);
+            }
+            RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, false, item.UniqueID);
+            // the client's own buttons: Cancel, and OK while nothing is changed, close the form
+            if (item.Specific is Button && (item.UniqueID == "2" || item.UniqueID == "1" && form.Mode == BoFormMode.fm_OK_MODE))
+            {
+                CloseForm(form);
+            }
+        }
+
+        /// <summary>Closes the form unless a handler stops it, telling the add-ons before and after.</summary>
+        internal void CloseForm(Form form)
+        {
+            if (!RaiseItemEvent(form, BoEventTypes.et_FORM_CLOSE, true, ""))
+            {
+                return;
+            }
+            RaiseItemEvent(form, BoEventTypes.et_FORM_CLOSE, false, "");
+            RaiseItemEvent(form, BoEventTypes.et_FORM_UNLOAD, true, "");
+            myForms.Remove(form);
+            RaiseItemEvent(form, BoEventTypes.et_FORM_UNLOAD, false, "");
+            Show("form closed: " + form.UniqueID);
+        }
+
+        internal void Activate(Form form)
+        {
+            myForms.Activate(form);
+        }
+
+        /// <summary>Prints the form as the client shows it: its title, then each item of the current pane with its value.</summary>
+        internal void PrintForm(Form form)
+        {
+            var text = new StringBuilder();
+            text.AppendLine("form " + form.UniqueID + " \"" + form.Title + "\" type " + form.TypeEx + ", " + form.Mode + (form.PaneLevel == 0 ? "" : ", pane " + form.PaneLevel));
+            foreach (Item item in form.Items)
+            {
+                bool onPane = item.FromPane == 0 && item.ToPane == 0 || form.PaneLevel >= item.FromPane && form.PaneLevel <= item.ToPane;
+                if (!item.Visible || !onPane || item.Type == BoFormItemTypes.it_RECTANGLE)
+                {
+                    continue;
+                }
+                string type = item.Type.ToString().Substring(3).ToLowerInvariant();
+                text.Append("  " + item.UniqueID + " " + type + (string.IsNullOrEmpty(item.Caption) ? "" : " \"" + item.Caption + "\""));
+                object specific = item.Specific;
+                if (specific is EditText)
+                {
+                    text.Append(" = " + item.Value);
+                }
+                else if (specific is ComboBox)
+                {
+                    ValidValue chosen = ((ComboBox)specific).Selected;
+                    text.Append(" = " + item.Value + (chosen == null ? "" : " (" + chosen.Description + ")"));
+                }
+                else if (specific is CheckBox)
+                {
+                    text.Append(" = " + (((CheckBox)specific).Checked ? "Y" : "N"));
+                }
+                else if (specific is OptionBtn)
+                {
+                    text.Append(" = " + (((OptionBtn)specific).Selected ? "selected" : "not selected"));
+                }
+                text.AppendLine();
+                if (specific is Matrix)
+                {
+                    AppendMatrix(text, (Matrix)specific);
+                }
+                else if (specific is Grid && ((Grid)specific).DataTable != null)
+                {
+                    AppendGrid(text, (Grid)specific);
+                }
+            }
+            Show(text.ToString().TrimEnd());
+        }
+
+        private static void AppendMatrix(StringBuilder text, Matrix matrix)
+        {
+            text.Append("    columns:");
+            foreach (Column col in matrix.Columns)
+            {
+                if (col.Visible) text.Append(" " + col.UniqueID + " \"" + col.Title + "\" |");
+            }
+            text.AppendLine();
+            for (int row = 1; row <= matrix.RowCount; row++)
+            {
+                text.Append("    " + row + ":");
+                foreach (Column col in matrix.Columns)
+                {
+                    if (col.Visible) text.Append(" " + matrix.GetCell(col.UniqueID, row) + " |");
+                }
+                text.AppendLine();
+            }
+        }
+
+        private static void AppendGrid(StringBuilder text, Grid grid)
+        {
+            text.Append("    columns:");
+            for (int i = 0; i < grid.Columns.Count; i++)
+            {
+                GridColumn col = grid.Columns.Item(i);
+                if (col.Visible) text.Append(" " + col.UniqueID + " \"" + col.TitleObject.Caption + "\" |");
+            }
+            text.AppendLine();
+            for (int row = 0; row < grid.Rows.Count; row++)
+            {
+                text.Append("    " + row + ":");
+                for (int i = 0; i < grid.Columns.Count; i++)
+                {
+                    if (grid.Columns.Item(i).Visible) text.Append(" " + CompanyDb.ToClientValue(grid.DataTable.GetValue(i, row)) + " |");
+                }
+                text.AppendLine();
+            }
+        }
+
+        private void SetValue(Item item, string value)
+        {
+            object specific = item.Specific;
+            if (specific is ComboBox)
+            {
+                ChooseValue(item.Form, item.UniqueID, "", -1, (ComboBox)specific, value);
+            }
+            else if (specific is CheckBox)
+            {
+                if (((CheckBox)specific).Checked != (value == "Y"))
+                {
+                    Press(item);
+                }
+            }
+            else if (specific is OptionBtn)
+            {
+                Press(item);
+            }
+            else
+            {
+                TypeValue(item.Form, item.UniqueID, "", -1, new ItemValue(item), value);
+                Changed(item);
+            }
+        }
+
+        private void SetCell(Item item, string colUID, int row, string value)
+        {
+            if (item.Specific is Grid)
+            {
+                Grid grid = (Grid)item.Specific;
+                string old = CompanyDb.ToClientValue(grid.DataTable.GetValue(colUID, row));
+                grid.DataTable.SetValue(colUID, row, value);
+                if (RaiseItemEvent(item.Form, BoEventTypes.et_VALIDATE, true, item.UniqueID, colUID, row, old != value))
+                {
+                    RaiseItemEvent(item.Form, BoEventTypes.et_VALIDATE, false, item.UniqueID, colUID, row, old != value);
+                }
+                return;
+            }
+            Matrix matrix = (Matrix)item.Specific;
+            Column col = matrix.Columns.Item(colUID);
+            object cell = col.Cells.Item(row).Specific;
+            if (cell is ComboBox)
+            {
+                ChooseValue(item.Form, item.UniqueID, colUID, row, (ComboBox)cell, value);
+            }
+            else
+            {
+                TypeValue(item.Form, item.UniqueID, colUID, row, new CellValue(matrix, colUID, row), value);
+            }
+            if (col.AffectsFormMode)
+            {
+                Changed(item);
+            }
+        }
+
+        /// <summary>A value typed in: it is in the item when the client asks the add-ons to validate it.</summary>
+        private void TypeValue(Form form, string itemUID, string colUID, int row, IValueHolder holder, string value)
+        {
+            bool changed = holder.Value != value;
+            holder.Value = value;
+            if (RaiseItemEvent(form, BoEventTypes.et_VALIDATE, true, itemUID, colUID, row, changed))
+            {
+                RaiseItemEvent(form, BoEventTypes.et_VALIDATE, false, itemUID, colUID, row, changed);
+            }
+        }
+
+        /// <summary>A value chosen in a combo box (by its value, else its description), unless a handler stops it.</summary>
+        private void ChooseValue(Form form, string itemUID, string colUID, int row, ComboBox combo, string value)
+        {
+            if (!RaiseItemEvent(form, BoEventTypes.et_COMBO_SELECT, true, itemUID, colUID, row))
+            {
+                return;
+            }
+            combo.Select(value, combo.ValidValues.Find(value) != null ? BoSearchKey.psk_ByValue : BoSearchKey.psk_ByDescription);
+            if (row < 0)
+            {
+                Changed(form.Items.Item(itemUID));
+            }
+            RaiseItemEvent(form, BoEventTypes.et_COMBO_SELECT, false, itemUID, colUID, row, true);
+        }
+
+        /// <summary>A change a person makes on a form that shows its data turns it from OK to update mode.</summary>
+        private static void Changed(Item item)
+        {
+            if (item.AffectsFormMode && item.Form.Mode == BoFormMode.fm_OK_MODE)
+            {
+                item.Form.Mode = BoFormMode.fm_UPDATE_MODE;
+            }
+        }
+
+        private Item FindItem(string[] words)
+        {
+            return Forms.Item(Argument(words, 1)).Items.Item(Argument(words, 2));
+        }
+
+        private static bool IsQuit(string line)
+        {
+            string[] words = Split(line, 1);
+            return words.Length > 0 && words[0] == "quit";
+        }
+
+        /// <summary>The line's first words; the last one takes the rest of the line.</summary>
+        private static string[] Split(string line, int count)
+        {
+            return line.Trim().Split(new[] { ' ', '\t' }, count, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        private static string Argument(string[] words, int index)
+        {
+            if (index >= words.Length)
+            {
+                throw new ArgumentException("missing argument " + index + " of " + words[0]);
+            }
+            return words[index].Trim();
+        }
+    }
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using Fensanix.Foundation.SboGui;
+using SAPbouiCOM;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class FoundationTests
+    {
+        /// <summary>
+        /// The add-on exe as the README starts it: it connects to the client stand-in, runs its
+        /// message loop and ends when the client's input closes.
+        /// </summary>
+        [Fact]
+        public void AddOnConnectsToTheClientAndEndsWhenItsInputCloses()
+        {
+            string app = Path.Combine(Path.GetTempPath(), "addon-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(app);
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in Directory.GetFiles(bin, "*.dll"))
+            {
+                File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
+            }
+            File.Copy(Path.Combine(bin, "FensanixQualityAddOn.exe"), Path.Combine(app, "FensanixQualityAddOn.exe"));
+            string log = Path.Combine(app, "addon.log");
+            File.WriteAllText(Path.Combine(app, "FensanixQualityAddOn.exe.config"),
+                "<configuration><system.diagnostics><trace autoflush=\"true\"><listeners><add name=\"file\" type=\"System.Diagnostics.TextWriterTraceListener\" initializeData=\""
+                + log + "\" /></listeners></trace></system.diagnostics></configuration>");
+            try
+            {
+                using (Process addOn = Process.Start(new ProcessStartInfo("mono", "FensanixQualityAddOn.exe")
+                {
+                    WorkingDirectory = app,
+                    UseShellExecute = false,
+                    RedirectStandardInput = true
+                }))
+                {
+                    addOn.StandardInput.Close();
+                    Assert.True(addOn.WaitForExit(300000));
+                    Assert.Equal(0, addOn.ExitCode);
+                }
+                string logged = File.ReadAllText(log);
+                Assert.Contains("'Fensanix Quality' is connected to the client.", logged);
+                Assert.Contains("The client shuts down", logged);
+            }
+            finally
+            {
+                Directory.Delete(app, true);
+            }
+        }
+
+        /// <summary>
+        /// A plug-in's answer to a menu event reaches the client: cancelled, the client stops the
+        /// click, so no event after it follows.
+        /// </summary>
+        [Fact]
+        public void PluginGetsTheClientsEventsAndCanStopThem()
+        {
+            ApplicationClass client = new ApplicationClass(new StringWriter());
+            using (new TestAddOn(client))
+            {
+                RecordingPlugin plugin = RecordingPlugin.Last;
+                Assert.Equal(new[] { "InitializePlugin", "AddMenuItems 43520" }, plugin.Calls);
+                plugin.Calls.Clear();
+
+                client.ActivateMenuItem("2048");
+                plugin.Cancel = true;
+                client.ActivateMenuItem("2048");
+
+                Assert.Equal(new[] { "menu 2048 True", "menu 2048 False", "menu 2048 True" }, plugin.Calls);
+            }
+            Assert.Equal("Dispose", RecordingPlugin.Last.Calls[RecordingPlugin.Last.Calls.Count - 1]);
+        }
+
+        private class TestAddOn : SboAddOnMaster
+        {
+            public TestAddOn(SAPbouiCOM.Application application)
+                : base("Test", application, null)
+            {
+            }
+        }
+
+        private class RecordingPlugin : ISboAddOnPlugin
+        {
+            public static RecordingPlugin Last;
+            public readonly List<string> Calls = new List<string>();
+            public bool Cancel;
+
+            public RecordingPlugin(TestAddOn addOn)
+            {
+                Last = this;
+            }
+
+            public void InitializePlugin()
+            {
+                Calls.Add("InitializePlugin");
+            }
+
+            public void CreateAddOnMenu(SAPbouiCOM.Application application, MenuItem rootMenuItem, ref MenuItem addOnMenuItem)
+            {
+            }
+
+            public void AddMenuItems(SAPbouiCOM.Application application, MenuItem rootMenuItem, MenuItem addOnMenuItem)
+            {
+                Calls.Add("AddMenuItems " + rootMenuItem.UID);
+            }
+
+            public void RemoveMenuItems(MenuItem rootMenuItem)
+            {
+            }
+
+            public void OnMenuEvent(MenuEventArgs e)
+            {
+                Calls.Add("menu " + e.EventData.MenuUID + " " + e.EventData.BeforeAction);
+                e.Cancel = Cancel;
+            }
+
+            public void OnItemEvent(ApplicationItemEventArgs e)
+            {
+            }
+
+            public void OnFormDataEvent(FormDataEventArgs e)
+            {
+            }
+
+            public void OnRightClick(SboRightClickEventArgs e)
+            {
+            }
+
+            public void Dispose()
+            {
+                Calls.Add("Dispose");
+            }
+        }
+    }
+}
