@@ -7,6 +7,8 @@ namespace BxExtensionModules
     /// </summary>
     public class BxSimpleApplication : AlbeTix.BxApplication
     {
+        private string myShortAddOnName, myLongAddOnName, myShortAddOnNameNonTranslated, myAddOnID;
+
         /// <summary>
         /// Constructs a new instance of an object of this class. 
         /// Ensures the connection to SBO and sets the add-on's name to 'addonName'.

@@ -93,9 +93,6 @@ namespace BxExtensionModules
             3, null, null                               // parent type, parent UID and parent instance rank
         )
         {
-            // Created in the constructor rather than in InitializeComponent, because AddFolder
-            // fills it while InitializeComponent runs.
-            this.myPathItems = new BxDictionary<string, TxPathItem>();
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SAPbouiCOM;
+using Button = SAPbouiCOM.Button;
 using BxDALforSBODIAPI;
 using SylaTia;
 using TxLocalization;

@@ -1135,6 +1135,69 @@ namespace AlbeTix
             }
         }
 
+        /// <summary>
+        /// Counterpart of StopEventHandlers: hands the client's events to the Internal handlers and
+        /// enables them. A handler that is already registered is not registered again.
+        /// </summary>
+        protected virtual void SetupEventHandlers()
+        {
+            if (myDIOnly) // no UI for DI only
+            {
+                return;
+            }
+
+            if (myEventHandler_AppEventEventHandler == null)
+            {
+                myEventHandler_AppEventEventHandler = new _IApplicationEvents_AppEventEventHandler(InternalAppEventHandler);
+                mySboApplication.AppEvent += myEventHandler_AppEventEventHandler;
+            }
+            myEnableAppEvents = true;
+
+            if (myEventHandler_MenuEventEventHandler == null)
+            {
+                myEventHandler_MenuEventEventHandler = new _IApplicationEvents_MenuEventEventHandler(InternalMenuEventHandler);
+                mySboApplication.MenuEvent += myEventHandler_MenuEventEventHandler;
+            }
+
+            if (myEventHandler_ItemEventEventHandler == null)
+            {
+                myEventHandler_ItemEventEventHandler = new _IApplicationEvents_ItemEventEventHandler(InternalItemEventHandler);
+                mySboApplication.ItemEvent += myEventHandler_ItemEventEventHandler;
+            }
+            myEnableItemEvents = true;
+
+            if (myEventHandler_PrintEventEventHandler == null)
+            {
+                myEventHandler_PrintEventEventHandler = new _IApplicationEvents_PrintEventEventHandler(InternalPrintEventHandler);
+                mySboApplication.PrintEvent += myEventHandler_PrintEventEventHandler;
+            }
+
+            if (myEventHandler_ReportDataEventEventHandler == null)
+            {
+                myEventHandler_ReportDataEventEventHandler = new _IApplicationEvents_ReportDataEventEventHandler(InternalReportDataEventHandler);
+                mySboApplication.ReportDataEvent += myEventHandler_ReportDataEventEventHandler;
+            }
+
+            if (myEventHandler_ProgressBarEventEventHandler == null)
+            {
+                myEventHandler_ProgressBarEventEventHandler = new _IApplicationEvents_ProgressBarEventEventHandler(InternalProgressBarEventHandler);
+                mySboApplication.ProgressBarEvent += myEventHandler_ProgressBarEventEventHandler;
+            }
+
+            if (myEventHandler_FormDataEventEventHandler == null)
+            {
+                myEventHandler_FormDataEventEventHandler = new _IApplicationEvents_FormDataEventEventHandler(InternalFormDataEventHandler);
+                mySboApplication.FormDataEvent += myEventHandler_FormDataEventEventHandler;
+            }
+            myEnableFormEvents = true;
+
+            if (myEventHandler_RightClickEventEventHandler == null)
+            {
+                myEventHandler_RightClickEventEventHandler = new _IApplicationEvents_RightClickEventEventHandler(InternalRightClickEventHandler);
+                mySboApplication.RightClickEvent += myEventHandler_RightClickEventEventHandler;
+            }
+        }
+
         public virtual void OnDatabaseSetupOrUpgradeIfNeeded()
         {
             new TxDBSetup(this).CreateOrUpgradeDatabaseIfNeeded();
@@ -2944,7 +3007,7 @@ namespace AlbeTix
             MessageBox(text, 1, null, null, null);
         }
 
-        public int MessageBox(string text, int defBtn, string b1Cap, string b2Cap, string b3Cap)
+        public int MessageBox(string text, int defBtn, string b1Cap, string b2Cap, string b3Cap = null)
         {
             int result = 1;
             try

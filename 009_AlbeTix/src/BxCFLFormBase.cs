@@ -216,7 +216,7 @@ namespace AlbeTix
 
                 // The grid column UID is the normalized column name, which FillCFLGridRow uses
                 // again when writing values.
-                BxGridAbstract.BxColumn colAdded = myGrid.AddColumn(BxResourceManagerSet.Me.GetDataColumnCaption(col, true), BxCoreUtility.GetNormalizedColumnName(col), colType, fieldType, BxCoreUtility.GetDataColumnMaxLength(col), BoLinkedObject.lf_None);
+                BxGridColumn colAdded = myGrid.AddColumn(BxResourceManagerSet.Me.GetDataColumnCaption(col, true), BxCoreUtility.GetNormalizedColumnName(col), colType, fieldType, BxCoreUtility.GetDataColumnMaxLength(col), BoLinkedObject.lf_None);
                 colAdded.Editable = false;
             }
 
@@ -771,6 +771,14 @@ namespace AlbeTix
                 }
             }
             return result;
+        }
+
+        /// <summary>
+        /// The search starts on the grid's first column; null while the grid has none.
+        /// </summary>
+        protected string GetFirstColumnID()
+        {
+            return myGrid.ColumnCount > 0 ? myGrid.Column(0).UniqueID : null;
         }
 
         protected void OnSortColumnChanged(string columnUID)

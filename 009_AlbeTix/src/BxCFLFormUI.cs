@@ -5,11 +5,7 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using SAPbouiCOM;
 using BelvoTor;
-using TxLibCore;
-using TxLogFilesProcessing;
-using TxSystemDataService;
 using TxLocalization;
-using TxDBConnectionStringManager;
 using TxDataSets;
 using SAPbobsCOM;
 

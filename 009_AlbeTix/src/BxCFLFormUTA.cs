@@ -141,7 +141,7 @@ namespace AlbeTix
 
                 // The field Name is the column UID, so SearchColumnID and sorting later refer to
                 // the column by this name.
-                BxGridAbstract.BxColumn colAdded = cflGrid.AddColumn(field.GetLocalizedCaption(true), field.Name, columnType, fieldType, field.Size, BoLinkedObject.lf_None);
+                BxGridColumn colAdded = cflGrid.AddColumn(field.GetLocalizedCaption(true), field.Name, columnType, fieldType, field.Size, BoLinkedObject.lf_None);
                 colAdded.Editable = false;
             }
 

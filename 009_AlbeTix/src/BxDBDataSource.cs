@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using SAPbouiCOM;
-using SylaTia.BOImplementations;
 using SylaTia;
 using BelvoTor;
 using SAPbobsCOM;

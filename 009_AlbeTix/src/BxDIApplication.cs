@@ -135,7 +135,7 @@ namespace AlbeTix
 		    myUIApplication.DebugWriteLine(logMsg);
 	    }
 
-	    public SAPbobsCOM._SBODICompany _DICompany
+	    public _SBODICompany _DICompany
 	    {
 		    get
 		    {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SAPbobsCOM;
 
 using TxLocalization;
+using BelvoTor;
 
 namespace AlbeTix
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using BelvoTor;
-using TxBOzim;
 using TxLocalization;
 using SAPbouiCOM;
-using UsefulWinForms;
 
 namespace AlbeTix
 {

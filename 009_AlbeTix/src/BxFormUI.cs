@@ -10,8 +10,6 @@ using System.Reflection;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using AlbeTix.BDataSets;
-using AlbeTix.BLocalization;
 using BelvoTor;
 
 namespace AlbeTix {

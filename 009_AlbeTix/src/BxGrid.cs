@@ -196,7 +196,7 @@ namespace AlbeTix
 		/// <summary>
 		/// To be overridden by ManageRelationShipGrid to update the grid
 		/// </summary>
-		protected override void OnTableChange()
+		protected virtual void OnTableChange()
 		{
 		}
 		

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using SAPbouiCOM;
 using BelvoTor;
-using BxForm;
+using static AlbeTix.BxForm;
 
 namespace AlbeTix
 {
@@ -259,6 +259,7 @@ namespace AlbeTix
             {
                 return myUIProperties.LinkedObject;
             }
+            set { myUIProperties.LinkedObject = value; }
         }
         public bool ComboDisplayDescription
         {

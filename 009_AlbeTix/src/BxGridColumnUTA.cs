@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using SAPbouiCOM;
 using BelvoTor;
-using BxForm;
-using BxDataAccessLayer;
 
 namespace AlbeTix
 {

@@ -7,15 +7,14 @@ using SAPbobsCOM;
 using SAPbouiCOM;
 using SylaTia;
 using TxDataSets;
-using BxFormUI;
 using BelvoTor;
 using BxDALforADONET;
 using BxDALforSBODIAPI;
-using BxForm;
 using TxLocalization;
 using DataTable = System.Data.DataTable;
 using DataColumn = System.Data.DataColumn;
 using ValidValue = SAPbobsCOM.ValidValue;
+using Field = SAPbobsCOM.Field;
 
 namespace AlbeTix
 {

@@ -2,8 +2,7 @@ using SAPbouiCOM;
 using SAPbobsCOM;
 using System;
 using System.Windows.Forms;
-using BxForm;
-using BxFormUI;
+using static AlbeTix.BxForm;
     
 namespace AlbeTix
 {

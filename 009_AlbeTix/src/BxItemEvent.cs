@@ -1,7 +1,6 @@
 using System;
 using SAPbouiCOM;
 using SAPbobsCOM;
-using BELVADEX.DataSets;
 
 namespace AlbeTix
 {

@@ -84,7 +84,7 @@ namespace AlbeTix
 				LabelItem.Height = 36;
 			}
 
-			App.OnBxUIEvent(this, new BxUIEventArgs(BxUIEvent.PerformFinalLayout));
+			App.OnBxUIEvent(this, new BxUIEventArgs(BxUIEvent.PerformFinalLayout, null));
 		}
 
 		protected SAPbouiCOM.Item FindItemOnSBOForm(string uniqID)

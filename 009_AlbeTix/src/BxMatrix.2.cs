@@ -4,7 +4,7 @@ using System.Globalization;
 using SAPbouiCOM;
 
 using BelvoTor;
-using AlbeTix.BxForm;
+using static AlbeTix.BxForm;
 using BxDALInterfaces;
 
 namespace AlbeTix {

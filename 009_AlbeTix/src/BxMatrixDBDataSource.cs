@@ -72,7 +72,7 @@ namespace AlbeTix
         /// Binds every matrix column whose alias names a field of the table: persistent fields go
         /// to the DB data source and transient fields to a user data source.
         /// </summary>
-        public BxMatrixDBDataSource( BxUserTable ut, BxMatrix matrix, string nameSpace):base( ut, matrix.ParentForm, nameSpace)
+        public BxMatrixDBDataSource( BxUserTable ut, BxMatrix matrix, string nameSpace):base( ut, (BxForm)matrix.ParentForm, nameSpace)
         {
             myMatrix = matrix;
             // Registers this as the matrix's main source before binding, since FindObjectForOffset

@@ -1,6 +1,5 @@
 using BelvoTor;
 using SAPbobsCOM;
-using TxSystemDataService;
 
 namespace AlbeTix
 {

@@ -1,7 +1,6 @@
 using BelvoTor;
 using System.Xml.Schema;
 using SAPbouiCOM;
-using TxSystemDataService;
 
 namespace AlbeTix
 {

@@ -1,7 +1,6 @@
 using BelvoTor;
 using SAPbouiCOM;
 using SAPbobsCOM;
-using TxSystemDataService;
 
 namespace AlbeTix
 {

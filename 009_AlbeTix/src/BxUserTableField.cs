@@ -6,17 +6,13 @@ using System.Data.SqlClient;
 using System.Linq;
 
 using SAPbobsCOM;
-using AlbeTix.BxForm;
 
 using BelvoTor;
-using BelvoTor.License;
-using BelvoTor.ldap;
 
 using BxDALforADONET;
 using BxDALforSBODIAPI;
 using BxDALInterfaces;
 
-using AlbeTix.BxControls;
 using AlbeTix;
 
 using TxDataSets;
@@ -28,6 +24,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using SylaTia;
 
 using SAPbouiCOM;
+using Field = SAPbobsCOM.Field;
 using System.Drawing;
 
 namespace AlbeTix

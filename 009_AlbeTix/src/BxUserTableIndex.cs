@@ -3,17 +3,13 @@ using System;
 using System.Data.SqlClient;
 
 using SAPbobsCOM;
-using AlbeTix.BxForm;
 
 using BelvoTor;
-using BelvoTor.License;
-using BelvoTor.ldap;
 
 using BxDALforADONET;
 using BxDALforSBODIAPI;
 using BxDALInterfaces;
 
-using AlbeTix.BxControls;
 using AlbeTix;
 
 using TxDataSets;

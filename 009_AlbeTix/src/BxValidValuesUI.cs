@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using SAPbouiCOM;
 
 using BelvoTor;
-using BxDALdotNET;
 
 namespace AlbeTix
 {	

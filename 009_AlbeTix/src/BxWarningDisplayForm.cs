@@ -101,7 +101,7 @@ namespace AlbeTix
         {
             // Acts only after the press has been handled. The closed flag is set on the
             // application before the form closes.
-            if (!eventData.BeforeAction && eventData.ItemUID == BxFormUI.OKButtonID)
+            if (!eventData.BeforeAction && eventData.ItemUID == OKButtonID)
             {
                 App.IsErrorFormClosed = true;
                 Close();

@@ -3,5 +3,5 @@ namespace AlbeTix
 	/// <summary>
 	/// Enumeration of the color skins available.
 	/// </summary>
-	public enum TxColorSkin {Classic, Signature, GoldenThread, BrightMorning};
+	public enum TxColorSkin {Classic, Signature, GoldenThread, BrightMorning, Native};
 }

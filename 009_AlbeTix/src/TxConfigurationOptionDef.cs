@@ -5,10 +5,8 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using BelvoTor;
-using BxDatasets;
 using SylaTia;
 using BxDALInterfaces;
-using BxBOInterfaces;
 using TxDataSets;
 
 

@@ -5,6 +5,7 @@ using BelvoTor;
 using TxLocalization;
 using SAPbobsCOM;
 using SAPbouiCOM;
+using Field = SAPbobsCOM.Field;
 
 using Item = SAPbouiCOM.Item;
 using ComboBox = SAPbouiCOM.ComboBox;

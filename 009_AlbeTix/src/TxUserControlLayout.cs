@@ -7,7 +7,6 @@ using SAPbobsCOM;
 using SAPbouiCOM;
 
 using TxLocalization;
-using BxBOImplementations;
 
 namespace AlbeTix
 {

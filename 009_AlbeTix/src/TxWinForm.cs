@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SAPbobsCOM;
-using SAPbouiCOM;
 using BelvoTor;
 using System.Drawing;
 using System.Threading;

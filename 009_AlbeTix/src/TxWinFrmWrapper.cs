@@ -1,5 +1,4 @@
 using System;
-using SAPbouiCOM;
 using System.Windows.Forms;
 
 namespace AlbeTix

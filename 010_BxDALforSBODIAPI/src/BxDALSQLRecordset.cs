@@ -444,7 +444,7 @@ namespace BxDALforSBODIAPI
 			{
 				// The COM object is released explicitly rather than left to the GC. Setting the
 				// property to null also clears the cached Fields.
-				Marshal.ReleaseComObject(myRecordset);
+				if (Marshal.IsComObject(myRecordset)) Marshal.ReleaseComObject(myRecordset);
 				Recordset = null;
 			}
 		}

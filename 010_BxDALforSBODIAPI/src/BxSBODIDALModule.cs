@@ -356,7 +356,7 @@ namespace BxDALforSBODIAPI
 				catch (Exception e)
 				{
 					//log the error and continue the process - do not break the process as this is a failsafe
-					myDBConnectionParams.Logger.Log(System.Diagnostics.EventLogEntryType.Warning, "SBO DI QueryDataTable RecordSet with GetAsXML() has failed. Number of successful queries is: " + mySuccessfulQueryCounter.ToString() + " - " + e.Message + e.StackTrace, null, null, null, null, null, null, null, null, sqlCommand);
+					myDBConnectionParams.Logger.Log(System.Diagnostics.EventLogEntryType.Warning, "SBO DI QueryDataTable RecordSet with GetAsXML() has failed. Number of successful queries is: " + mySuccessfulQueryCounter.ToString() + " - " + e.Message + e.StackTrace, null, null, null, null, null, null, null, null, sqlCommand, null);
 					// The counter starts again from zero, so the next warning reports the
 					// successful queries since this failure.
 					mySuccessfulQueryCounter = 0; //zeroed out for next query

@@ -553,7 +553,7 @@ namespace BxDALforSBODIAPI
             // The COM object is released here, and every later access to Company throws "DICompany
             // not connected".
             myCompany.Disconnect();
-            Marshal.ReleaseComObject(myCompany);
+            if (Marshal.IsComObject(myCompany)) Marshal.ReleaseComObject(myCompany);
 
             myCompany = null;
         }

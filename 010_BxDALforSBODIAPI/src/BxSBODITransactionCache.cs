@@ -1,4 +1,5 @@
 using BelvoTor;
+using BxDALInterfaces;
 using SAPbobsCOM;
 
 namespace BxDALforSBODIAPI
@@ -239,7 +240,7 @@ namespace BxDALforSBODIAPI
             {
                 if (company.Connected)
                     company.Disconnect();
-                Marshal.ReleaseComObject(company);
+                if (Marshal.IsComObject(company)) Marshal.ReleaseComObject(company);
                 mySharedCompanies.Remove(companyName);
                 company = null;
             }

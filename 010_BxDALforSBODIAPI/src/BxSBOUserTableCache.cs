@@ -142,7 +142,7 @@ namespace BxDALforSBODIAPI
                 myTransaction = null;
                 if (myUserTable != null)
                 {
-                    Marshal.ReleaseComObject(myUserTable);
+                    if (Marshal.IsComObject(myUserTable)) Marshal.ReleaseComObject(myUserTable);
                 }
 
                 if (myCompanyDB != null)

@@ -204,25 +204,25 @@ namespace BxDALforSBODIAPI
             switch (company.DbServerType)
             {
                 case BoDataServerTypes.dst_MSSQL2005:
-                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2005;
+                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.MSSQL2005;
                     break;
                 case BoDataServerTypes.dst_MSSQL2008:
-                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2008;
+                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.MSSQL2008;
                     break;
                 case BoDataServerTypes.dst_MSSQL2012:
-                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2012;
+                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.MSSQL2012;
                     break;
                 case BoDataServerTypes.dst_MSSQL2014:
-                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2014;
+                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.MSSQL2014;
                     break;
                 case BoDataServerTypes.dst_MSSQL2016:
-                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2016;
+                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.MSSQL2016;
                     break;
                 case BoDataServerTypes.dst_MSSQL2017:
-                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2017;
+                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.MSSQL2017;
                     break;
                 case BoDataServerTypes.dst_HANADB:
-                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.dbst_HANADB;
+                    dbConnPars.DbServerType = BxDBConnectionParams.DbServerTypeEnum.HANADB;
                     break;
             }
         }
@@ -883,7 +883,7 @@ namespace BxDALforSBODIAPI
         {
             //here we do create the instance of the required service
 
-            SAPbobsCOM.Company result = (SAPbobsCOM.Company)Activator.CreateInstance(System.Runtime.InteropServices.Marshal.GetTypeFromCLSID(new Guid("632F4591-AA62-4219-8FB6-22BCF5F60090")));
+            SAPbobsCOM.Company result = new SAPbobsCOM.Company();
             result.Server = dbConnectionParams.Server;
             result.CompanyDB = dbConnectionParams.CompanyDB;
             result.UserName = dbConnectionParams.UserName;
@@ -913,7 +913,7 @@ namespace BxDALforSBODIAPI
 
             // HANA, or a forced untrusted connection, logs in with the database user and password.
             // Otherwise Windows authentication is used.
-            if (dbConnectionParams.ForceUnTrustedConnectionWithSBODI || dbConnectionParams.DbServerType == BxDBConnectionParams.DbServerTypeEnum.dbst_HANADB)
+            if (dbConnectionParams.ForceUnTrustedConnectionWithSBODI || dbConnectionParams.DbServerType == BxDBConnectionParams.DbServerTypeEnum.HANADB)
             {
                 result.UseTrusted = false;
 
@@ -928,25 +928,25 @@ namespace BxDALforSBODIAPI
             // Server types without a case here leave the Company's own default server type.
             switch ((BxDBConnectionParams.DbServerTypeEnum)dbConnectionParams.DbServerType)
             {
-                case BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2005:
+                case BxDBConnectionParams.DbServerTypeEnum.MSSQL2005:
                     result.DbServerType = SAPbobsCOM.BoDataServerTypes.dst_MSSQL2005;
                     break;
-                case BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2008:
+                case BxDBConnectionParams.DbServerTypeEnum.MSSQL2008:
                     result.DbServerType = SAPbobsCOM.BoDataServerTypes.dst_MSSQL2008;
                     break;
-                case BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2012:
+                case BxDBConnectionParams.DbServerTypeEnum.MSSQL2012:
                     result.DbServerType = SAPbobsCOM.BoDataServerTypes.dst_MSSQL2012;
                     break;
-                case BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2014:
+                case BxDBConnectionParams.DbServerTypeEnum.MSSQL2014:
                     result.DbServerType = SAPbobsCOM.BoDataServerTypes.dst_MSSQL2014;
                     break;
-                case BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2016:
+                case BxDBConnectionParams.DbServerTypeEnum.MSSQL2016:
                     result.DbServerType = SAPbobsCOM.BoDataServerTypes.dst_MSSQL2016;
                     break;
-                case BxDBConnectionParams.DbServerTypeEnum.dbst_MSSQL2017:
+                case BxDBConnectionParams.DbServerTypeEnum.MSSQL2017:
                     result.DbServerType = SAPbobsCOM.BoDataServerTypes.dst_MSSQL2017;
                     break;
-                case BxDBConnectionParams.DbServerTypeEnum.dbst_HANADB:
+                case BxDBConnectionParams.DbServerTypeEnum.HANADB:
                     result.DbServerType = SAPbobsCOM.BoDataServerTypes.dst_HANADB;
                     break;
             }

@@ -53,7 +53,7 @@ namespace BxDALforSBODIAPI
         {
             // This drops the runtime wrapper's reference to the COM object. Resetting the field
             // makes a second Dispose do nothing, and after that Obj returns default.
-            if (myCOMObject != null) Marshal.ReleaseComObject(myCOMObject);
+            if (myCOMObject != null && Marshal.IsComObject(myCOMObject)) Marshal.ReleaseComObject(myCOMObject);
             myCOMObject = default(T);
         }
         T myCOMObject;

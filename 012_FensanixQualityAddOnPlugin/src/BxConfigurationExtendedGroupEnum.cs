@@ -1,5 +1,4 @@
 using AlbeTix;
-using AlbeTix.BxData.Processing;
 
 namespace Fensanix.Quality.AddOnPlugin
 {

@@ -9,6 +9,7 @@ using RennoVo;
 using Fensanix.Quality.Localization;
 using SAPbobsCOM;
 using SAPbouiCOM;
+using DataColumn = System.Data.DataColumn;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -24,7 +24,7 @@ namespace Fensanix.Quality.BOImplementations
         /// </summary>
         public virtual SoldaRen.ParametersDataTable QueryByTestTemplateCode(string testTemplateCode)
         {
-            SoldaRen.QCTestTemplatesDataTable templates = TordeniaQualityBOFactoryImpl.Me.GetQCTestTemplates(myTransaction).QueryByTestTemplateCode(testTemplateCode);
+            SoldaRen.TestTemplateDataTable templates = TordeniaQualityBOFactoryImpl.Me.GetQCTestTemplates(myTransaction).QueryByTestTemplateCode(testTemplateCode);
             if (templates.Count > 0)
             {
                 // The template code is passed to the template-parameter lookup, so the links are
@@ -41,7 +41,7 @@ namespace Fensanix.Quality.BOImplementations
         /// </summary>
         public virtual SoldaRen.ParametersDataTable QueryByTestTemplateCodes(System.Collections.Generic.List<string> testTemplateCodes)
         {
-            SoldaRen.QCTestTemplatesDataTable templates =
+            SoldaRen.TestTemplateDataTable templates =
                 TordeniaQualityBOFactoryImpl.Me.GetQCTestTemplates(myTransaction).QueryByTestTemplateCodes(testTemplateCodes);
             if (templates.Count > 0)
             {
@@ -95,14 +95,14 @@ namespace Fensanix.Quality.BOImplementations
             string sort = BxCoreUtility.QDBColumnName(SoldaRen.Me.Parameters.CodeSBOColumn);
             switch (type)
             {
-                case BxNavigationType.Next:
+                case BxNavigationType.nt_Next:
                     filter = BxCoreUtility.ClauseGT(SoldaRen.Me.Parameters.CodeSBOColumn, pkValue);
                     break;
-                case BxNavigationType.Prev:
+                case BxNavigationType.nt_Previous:
                     filter = BxCoreUtility.ClauseLT(SoldaRen.Me.Parameters.CodeSBOColumn, pkValue);
                     sort = sort + " DESC";
                     break;
-                case BxNavigationType.Last:
+                case BxNavigationType.nt_Last:
                     sort = sort + " DESC";
                     break;
             }
@@ -115,18 +115,18 @@ namespace Fensanix.Quality.BOImplementations
                 searchDt = myTransaction.QueryDataTable<SoldaRen.ParametersDataTable>(filter, sort);
                 // Every type but Next reports FirstOfType here, including First and Last on an
                 // empty table.
-                if (type == BxNavigationType.Next)
+                if (type == BxNavigationType.nt_Next)
                 {
-                    resultType = BxNavigationResultType.LastOfType;
+                    resultType = BxNavigationResultType.nt_CycleToFirst;
                 }
                 else
                 {
-                    resultType = BxNavigationResultType.FirstOfType;
+                    resultType = BxNavigationResultType.nt_CycleToLast;
                 }
             }
             else
             {
-                resultType = BxNavigationResultType.OK;
+                resultType = BxNavigationResultType.nt_NoCycle;
             }
             // After the retry an empty table still gives null, so callers must handle a null row
             // even when resultType is not OK.

@@ -96,14 +96,14 @@ namespace Fensanix.Quality.BOImplementations
             string anOrder = BxCoreUtility.QDBColumnName(SoldaRen.Me.ReasonCodes.CodeSBOColumn);
             switch (type)
             {
-                case BxNavigationType.NEXT:
+                case BxNavigationType.nt_Next:
                     aFilter = BxCoreUtility.ClauseGT(SoldaRen.Me.ReasonCodes.CodeSBOColumn, pkValue);
                     break;
-                case BxNavigationType.PREV:
+                case BxNavigationType.nt_Previous:
                     aFilter = BxCoreUtility.ClauseLT(SoldaRen.Me.ReasonCodes.CodeSBOColumn, pkValue);
                     anOrder += " DESC";
                     break;
-                case BxNavigationType.LAST:
+                case BxNavigationType.nt_Last:
                     anOrder += " DESC";
                     break;
             }
@@ -118,12 +118,12 @@ namespace Fensanix.Quality.BOImplementations
                 queriedDataTable = myTransaction.QueryDataTable<SoldaRen.ReasonCodesDataTable>(aFilter, anOrder);
                 // Every type except NEXT that finds nothing is reported as hitting the beginning,
                 // FIRST and LAST on an empty table included.
-                resultType = type == BxNavigationType.NEXT ? BxNavigationResultType.NoRecordsOnEnd : BxNavigationResultType.NoRecordsOnBeginning;
+                resultType = type == BxNavigationType.nt_Next ? BxNavigationResultType.nt_CycleToFirst : BxNavigationResultType.nt_CycleToLast;
             }
             else
             {
                 // we found a record
-                resultType = BxNavigationResultType.OK;
+                resultType = BxNavigationResultType.nt_NoCycle;
             }
 
             // The table may still be empty after the retry, so the caller gets null together with

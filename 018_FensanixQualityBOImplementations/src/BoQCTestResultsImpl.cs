@@ -143,7 +143,7 @@ namespace Fensanix.Quality.BOImplementations
 		public virtual SoldaRen.TestEventsRow QueryTestEventByDocEntry(int docEntry)
 		{
 			string filter = BxCoreUtility.ClauseEQ(SoldaRen.Me.TestEvents.DocEntrySBOColumn, docEntry);
-			SoldaRen.TestEventsDataTable teTable = myTransaction.QueryDataTable<SoldaRen.TestEventsDataTable>(filter);
+			SoldaRen.TestEventsDataTable teTable = myTransaction.QueryDataTable<SoldaRen.TestEventsDataTable>(filter, null);
 			if (teTable.Count > 0)
 				return teTable[0];
 			return null;
@@ -161,14 +161,14 @@ namespace Fensanix.Quality.BOImplementations
 			string order = BxCoreUtility.QDBColumnName(SoldaRen.Me.TestEvents.DocEntrySBOColumn);
 			switch (type)
 			{
-				case BxNavigationType.First:
+				case BxNavigationType.nt_First:
 					filter = BxCoreUtility.ClauseGT(SoldaRen.Me.TestEvents.DocEntrySBOColumn, pkValue); 
 					break;
-				case BxNavigationType.Prev:
+				case BxNavigationType.nt_Previous:
 					filter = BxCoreUtility.ClauseLT(SoldaRen.Me.TestEvents.DocEntrySBOColumn, pkValue);
 					order += " DESC";
 					break;
-				case BxNavigationType.Last:
+				case BxNavigationType.nt_Last:
 					order += " DESC";
 					break;
 			}
@@ -179,10 +179,10 @@ namespace Fensanix.Quality.BOImplementations
 				result = myTransaction.QueryDataTable<SoldaRen.TestEventsDataTable>(filter, order);
 				// An empty move reports BOF only for First and EOF for every other type, Prev
 				// included.
-				resultType = type == BxNavigationType.First ? BxNavigationResultType.BOF : BxNavigationResultType.EOF;
+				resultType = type == BxNavigationType.nt_First ? BxNavigationResultType.nt_CycleToLast : BxNavigationResultType.nt_CycleToFirst;
 			}
 			else
-				resultType = BxNavigationResultType.Ok;
+				resultType = BxNavigationResultType.nt_NoCycle;
 
 			if (result.Count > 0)
 				return result[0];
@@ -199,14 +199,14 @@ namespace Fensanix.Quality.BOImplementations
 			string order = BxCoreUtility.QDBColumnName(SoldaRen.Me.TestResults.DocEntrySBOColumn);
 			switch (type)
 			{
-				case BxNavigationType.First:
+				case BxNavigationType.nt_First:
 					filter = BxCoreUtility.ClauseGT(SoldaRen.Me.TestResults.DocEntrySBOColumn, pkValue); 
 					break;
-				case BxNavigationType.Prev:
+				case BxNavigationType.nt_Previous:
 					filter = BxCoreUtility.ClauseLT(SoldaRen.Me.TestResults.DocEntrySBOColumn, pkValue);
 					order += " DESC";
 					break;
-				case BxNavigationType.Last:
+				case BxNavigationType.nt_Last:
 					order += " DESC";
 					break;
 			}
@@ -215,10 +215,10 @@ namespace Fensanix.Quality.BOImplementations
 			{
 				filter = null;
 				result = myTransaction.QueryDataTable<SoldaRen.TestResultsDataTable>(filter, order);
-				resultType = type == BxNavigationType.First ? BxNavigationResultType.BOF : BxNavigationResultType.EOF;
+				resultType = type == BxNavigationType.nt_First ? BxNavigationResultType.nt_CycleToLast : BxNavigationResultType.nt_CycleToFirst;
 			}
 			else
-				resultType = BxNavigationResultType.Ok;
+				resultType = BxNavigationResultType.nt_NoCycle;
 
 			if (result.Count > 0)
 				return result[0];
@@ -245,7 +245,7 @@ namespace Fensanix.Quality.BOImplementations
 			SoldaRen.TestResultsDataTable trt = myTransaction.QueryDataTable<SoldaRen.TestResultsDataTable>(filter, order);
 			filter = BxCoreUtility.ClauseEQ(SoldaRen.Me.TestTemplateParameter.CodeSBOColumn, testTemplateCode);
 			filter += " AND " + BxCoreUtility.ClauseEQ(SoldaRen.Me.TestTemplateParameter.ParamCodeColumn, paramCode);
-			SoldaRen.TestTemplateParameterDataTable tptbt = myTransaction.QueryDataTable<SoldaRen.TestTemplateParameterDataTable>(filter);
+			SoldaRen.TestTemplateParameterDataTable tptbt = myTransaction.QueryDataTable<SoldaRen.TestTemplateParameterDataTable>(filter, null);
 			if (tptbt.Count > 0)
 			{
 				foreach (SoldaRen.TestResultsRow row in trt)
@@ -253,8 +253,8 @@ namespace Fensanix.Quality.BOImplementations
 					// Every row starts as Neutral. Only Decimal and Integer readings get a band,
 					// and only when the template/parameter pair exists. Otherwise all rows stay
 					// Neutral.
-					row.ResultCategoryTrans = SoldaRen.QCResultCategoriesEnum.Neutral;
-					if(row.ValueType == SoldaRen.QCParameterValueTypesEnum.Decimal || row.ValueType == SoldaRen.QCParameterValueTypesEnum.Integer)
+					row.ResultCategoryTrans = SoldaRen.QCResultCategoriesEnum.None;
+					if(row.ValueType == SoldaRen.QCParameterValueTypesEnum.Float || row.ValueType == SoldaRen.QCParameterValueTypesEnum.Integer)
 						row.ResultCategoryTrans = EvaluateCapturedValueResultCategory(row.NumValue, tptbt[0]);
 				}
 			}
@@ -285,7 +285,7 @@ namespace Fensanix.Quality.BOImplementations
             	// clause. The order computed on the next line is not passed to the query.
             	filter = queryParams.Filter + " AND " + BxCoreUtility.ClauseEQ(SoldaRen.Me.TestResults.ParamCodeColumn, parameter.ParamCode);
             	order = BxCoreUtility.DBColumnName(SoldaRen.Me.TestResults.DocEntrySBOColumn);
-            	SoldaRen.TestResultsDataTable testResultsOfATemplateAndParameter = myTransaction.QueryDataTable<SoldaRen.TestResultsDataTable>(filter);
+            	SoldaRen.TestResultsDataTable testResultsOfATemplateAndParameter = myTransaction.QueryDataTable<SoldaRen.TestResultsDataTable>(filter, null);
                 // if there are test results with the criteria we just specified, work on a row in the output data table
             	if (testResultsOfATemplateAndParameter.Count != 0 && 
             	    reportDataTable.Select(string.Format(
@@ -300,7 +300,7 @@ namespace Fensanix.Quality.BOImplementations
             		// Builds one output row per distinct event that has results for this
             		// parameter. The value shown comes from the first matching result row only,
             		// even when that event holds several readings.
-            		foreach (int docEntrySBO in testResultsOfATemplateAndParameter.OfType<DataRow>().Select(r => r.Field<int>(SoldaRen.Me.TestResults.DocEntrySBOColumn.ColumnName)).Distinct().ToList())
+            		foreach (int docEntrySBO in testResultsOfATemplateAndParameter.Rows.OfType<DataRow>().Select(r => r.Field<int>(SoldaRen.Me.TestResults.DocEntrySBOColumn.ColumnName)).Distinct().ToList())
 	                {
 	                    // Get the row in the table of general test results with the specified document entry
 	                    SoldaRen.TestResultsRow testResultsRow = testResultsOfATemplateAndParameter.Select(string.Format("{0} = {1}", SoldaRen.Me.TestResults.DocEntrySBOColumn.ColumnName, docEntrySBO))[0] as SoldaRen.TestResultsRow;
@@ -311,7 +311,7 @@ namespace Fensanix.Quality.BOImplementations
 	                    if (!eventsRowsDictionary.TryGetValue(docEntrySBO, out capturedEventRow))
 	                    {
 	                        filter = BxCoreUtility.ClauseEQ(SoldaRen.Me.TestEvents.DocEntrySBOColumn, docEntrySBO);
-	                        SoldaRen.TestEventsDataTable capturedEventTable = myTransaction.QueryDataTable<SoldaRen.TestEventsDataTable>(filter);
+	                        SoldaRen.TestEventsDataTable capturedEventTable = myTransaction.QueryDataTable<SoldaRen.TestEventsDataTable>(filter, null);
 	                        if (capturedEventTable.Count == 0)
 	                            throw new Exception(string.Format("Inconsistent data found. Doc entry {0} does not exist in {1} table", docEntrySBO, BxCoreUtility.DBTableName(SoldaRen.Me.TestEvents)));
 	                        capturedEventRow = capturedEventTable[0];
@@ -322,7 +322,7 @@ namespace Fensanix.Quality.BOImplementations
 	                    if (!paramsRowsDictionary.TryGetValue(parameter.ParamCode, out capturedParamRow))
 	                    {
 	                        filter = BxCoreUtility.ClauseEQ(SoldaRen.Me.Parameters.CodeSBOColumn, parameter.ParamCode);
-	                        SoldaRen.ParametersDataTable capturedParamTable = myTransaction.QueryDataTable<SoldaRen.ParametersDataTable>(filter);
+	                        SoldaRen.ParametersDataTable capturedParamTable = myTransaction.QueryDataTable<SoldaRen.ParametersDataTable>(filter, null);
 	                        if (capturedParamTable.Count == 0)
 	                            throw new Exception(string.Format("Inconsistent data found. Paramater \"{0}\" does not exist in {1} table", parameter.ParamCode, BxCoreUtility.DBTableName(SoldaRen.Me.Parameters)));
 	                        capturedParamRow = capturedParamTable[0];
@@ -336,22 +336,22 @@ namespace Fensanix.Quality.BOImplementations
 	                    outputRow.ParameterCodeTrans = capturedParamRow.CodeSBO;
 	                    outputRow.ParameterNameTrans = capturedParamRow.NameSBO;
 	                    outputRow.TypeTrans = capturedParamRow.ValueType;
-	                    outputRow.ResultCategoryTrans = SoldaRen.QCResultCategoriesEnum.Neutral;
+	                    outputRow.ResultCategoryTrans = SoldaRen.QCResultCategoriesEnum.None;
 	                    switch (capturedParamRow.ValueType)
 	                    {
-	                        case SoldaRen.QCParameterValueTypesEnum.DecisionBox:
+	                        case SoldaRen.QCParameterValueTypesEnum.Boolean:
 	                            if (parameter.HasDefaultValue && !parameter.IgnoreDefaultValue) outputRow.DefaultBooleanValueTrans = parameter.DefaultBooleanValue;
 	                            outputRow.ResultTrans = testResultsRow.StrValue ?? string.Empty;
 	                            break;
-	                        case SoldaRen.QCParameterValueTypesEnum.Decimal:
+	                        case SoldaRen.QCParameterValueTypesEnum.Float:
 	                        case SoldaRen.QCParameterValueTypesEnum.Integer:
 	                            if (parameter.HasDefaultValue && !parameter.IgnoreDefaultValue) outputRow.DefaultNumericValueTrans = parameter.DefaultNumericValue;
 	                            outputRow.ResultTrans = BxCoreUtility.ToString(testResultsRow.NumValue);
 	                            outputRow.ResultCategoryTrans = EvaluateCapturedValueResultCategory(testResultsRow.NumValue, parameter);
 	                            break;
-	                        case SoldaRen.QCParameterValueTypesEnum.Text:
-	                        case SoldaRen.QCParameterValueTypesEnum.TextArea:
-	                        case SoldaRen.QCParameterValueTypesEnum.Selection:
+	                        case SoldaRen.QCParameterValueTypesEnum.String:
+	                        case SoldaRen.QCParameterValueTypesEnum.Time:
+	                        case SoldaRen.QCParameterValueTypesEnum.ValidValues:
 	                            if (parameter.HasDefaultValue && !parameter.IgnoreDefaultValue) outputRow.DefaultStringValueTrans = parameter.DefaultStrValue;
 	                            outputRow.ResultTrans = testResultsRow.StrValue ?? string.Empty;
 	                            break;
@@ -433,19 +433,19 @@ namespace Fensanix.Quality.BOImplementations
 			// critical value: captured value is less than the Min Fail
 			if (capturedNumericValue >= testTemplateParameterRow.MinEntryValue && capturedNumericValue < testTemplateParameterRow.MinFailValue ||
 			    capturedNumericValue <= testTemplateParameterRow.MaxEntryValue && capturedNumericValue > testTemplateParameterRow.MaxFailValue)
-				return SoldaRen.QCResultCategoriesEnum.Critical;
+				return SoldaRen.QCResultCategoriesEnum.Fail;
 
 			// warning value: captured value is less than the Min OK Value and greater than Min Fail
 			if (capturedNumericValue >= testTemplateParameterRow.MinFailValue && capturedNumericValue < testTemplateParameterRow.MinOKValue ||
 			    capturedNumericValue <= testTemplateParameterRow.MaxFailValue && capturedNumericValue > testTemplateParameterRow.MaxOKValue)
-				return SoldaRen.QCResultCategoriesEnum.Warning;
+				return SoldaRen.QCResultCategoriesEnum.Tolerance;
 
 			// ok value: captured value is greater the Min OK Value but less than the Max OK Value
 			if (capturedNumericValue >= testTemplateParameterRow.MinOKValue && capturedNumericValue <= testTemplateParameterRow.MaxOKValue)
-				return SoldaRen.QCResultCategoriesEnum.OK;
+				return SoldaRen.QCResultCategoriesEnum.Pass;
 
 			// neutral value: captured value is outside the entry range
-			return SoldaRen.QCResultCategoriesEnum.Neutral;
+			return SoldaRen.QCResultCategoriesEnum.None;
 		}
 
 		public class TestResultDetailsQueryParams

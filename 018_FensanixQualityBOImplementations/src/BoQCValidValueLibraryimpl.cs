@@ -69,14 +69,14 @@ namespace Fensanix.Quality.BOImplementations
             string sort = BxCoreUtility.QDBColumnName(SoldaRen.Me.ValidValueLibrary.CodeSBOColumn);
             switch (type)
             {
-                case BxNavigationType.Next:
+                case BxNavigationType.nt_Next:
                     filter = BxCoreUtility.ClauseGT(SoldaRen.Me.ValidValueLibrary.CodeSBOColumn, pkValue);
                     break;
-                case BxNavigationType.Prev:
+                case BxNavigationType.nt_Previous:
                     filter = BxCoreUtility.ClauseLT(SoldaRen.Me.ValidValueLibrary.CodeSBOColumn, pkValue);
                     sort += " DESC";
                     break;
-                case BxNavigationType.Last:
+                case BxNavigationType.nt_Last:
                     sort += " DESC";
                     break;
             }
@@ -85,11 +85,11 @@ namespace Fensanix.Quality.BOImplementations
             {
                 filter = null;
                 searchDt = myTransaction.QueryDataTable<SoldaRen.ValidValueLibraryDataTable>(filter, sort);
-                resultType = type == BxNavigationType.Next ? BxNavigationResultType.LastOfType : BxNavigationResultType.FirstOfType;
+                resultType = type == BxNavigationType.nt_Next ? BxNavigationResultType.nt_CycleToFirst : BxNavigationResultType.nt_CycleToLast;
             }
             else
             {
-                resultType = BxNavigationResultType.OK;
+                resultType = BxNavigationResultType.nt_NoCycle;
             }
             return searchDt.Count > 0 ? searchDt[0] : null;
         }

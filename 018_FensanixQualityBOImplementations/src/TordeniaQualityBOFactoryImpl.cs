@@ -93,19 +93,19 @@ namespace Fensanix.Quality.BOImplementations
 
             switch (type)
             {
-                case BxNavigationType.First:
+                case BxNavigationType.nt_First:
                     break;
-                case BxNavigationType.Next:
+                case BxNavigationType.nt_Next:
                     filter = BxCoreUtility.ClauseGT(SoldaRen.Me.TestTemplate.CodeSBOColumn, pkValue);
                     break;
-                case BxNavigationType.Previous:
+                case BxNavigationType.nt_Previous:
                     filter = BxCoreUtility.ClauseLT(SoldaRen.Me.TestTemplate.CodeSBOColumn, pkValue);
                     // Descending order combined with a "less than" filter makes row 0 the nearest
                     // code before pkValue. For example, with codes A, B, C and pkValue C, the
                     // filter keeps A and B, the sort gives B, A, and B is returned.
                     orderBy += " DESC";
                     break;
-                case BxNavigationType.Last:
+                case BxNavigationType.nt_Last:
                     orderBy += " DESC";
                     break;
             }
@@ -122,11 +122,11 @@ namespace Fensanix.Quality.BOImplementations
                 table = myTransaction.QueryDataTable<SoldaRen.TestTemplateDataTable>(filter, orderBy);
                 // Only Next reports EndReached; every other navigation type that comes back empty
                 // reports BeginningReached.
-                resultType = ((type == BxNavigationType.Next) ? BxNavigationResultType.EndReached : BxNavigationResultType.BeginningReached);
+                resultType = ((type == BxNavigationType.nt_Next) ? BxNavigationResultType.nt_CycleToFirst : BxNavigationResultType.nt_CycleToLast);
             }
             else
             {
-                resultType = BxNavigationResultType.Ok;
+                resultType = BxNavigationResultType.nt_NoCycle;
             }
 
             // The fallback query can also be empty when no templates exist at all. In that case
@@ -224,10 +224,10 @@ namespace Fensanix.Quality.BOImplementations
             // which is how the template stores its SAP document type.
             if (objectType == ((int)BoObjectTypes.oProductionOrders).ToString())
             {
-                if (actionType == TordeniaQCEntryActionType.ProductionOrderIssued ||
-                    actionType == TordeniaQCEntryActionType.ProductionOrderReceived ||
-                    actionType == TordeniaQCEntryActionType.ProductionOrderMasterDataAdded ||
-                    actionType == TordeniaQCEntryActionType.ProductionOrderBatchRevisionAdded)
+                if (actionType == TordeniaQCEntryActionType.Issued ||
+                    actionType == TordeniaQCEntryActionType.Received ||
+                    actionType == TordeniaQCEntryActionType.Release ||
+                    actionType == TordeniaQCEntryActionType.Batch)
                 {
                     SoldaRen.ProductionOrdersOWORRow productOrder = TordeniaQualityBOFactoryImpl.Me.GetProductionOrders(myTransaction).QueryByAbsEntry(docEntry, false);
                     if (productOrder != null)
@@ -245,7 +245,7 @@ namespace Fensanix.Quality.BOImplementations
                 }
             }
 
-            if (objectType == ((int)BoObjectTypes.oInventoryGenEntry).ToString() && actionType == TordeniaQCEntryActionType.GoodReceipt)
+            if (objectType == ((int)BoObjectTypes.oInventoryGenEntry).ToString() && actionType == TordeniaQCEntryActionType.Received)
             {
                 SoldaRen.GoodsReceiptLinesIGN1DataTable goodsReceiptLines = TordeniaQualityBOFactoryImpl.Me.GetGoodsReceipts(myTransaction).QueryByDocEntry(docEntry);
                 foreach (SoldaRen.GoodsReceiptLinesIGN1Row goodsReceiptLine in goodsReceiptLines)
@@ -262,7 +262,7 @@ namespace Fensanix.Quality.BOImplementations
                 }
             }
 
-            if (objectType == ((int)BoObjectTypes.oInventoryGenExit).ToString() && actionType == TordeniaQCEntryActionType.GoodIssue)
+            if (objectType == ((int)BoObjectTypes.oInventoryGenExit).ToString() && actionType == TordeniaQCEntryActionType.Issued)
             {
                 SoldaRen.GoodsIssueLinesIGE1DataTable goodsReceiptLines = TordeniaQualityBOFactoryImpl.Me.GetGoodsIssues(myTransaction).QueryByDocEntry(docEntry);
                 foreach (SoldaRen.GoodsIssueLinesIGE1Row goodsReceiptLine in goodsReceiptLines)
@@ -417,7 +417,7 @@ namespace Fensanix.Quality.BOImplementations
             }
             // Templates flagged to include batch numbers are matched for this event only. The
             // batchNumber argument itself does not take part in any filter.
-            if (actionType == TordeniaQCEntryActionType.BatchSpecificationNewSaved)
+            if (actionType == TordeniaQCEntryActionType.Batch)
             {
                 filter = BxCoreUtility.ClauseEQ(SoldaRen.Me.TestTemplate.IncludeBatchNumbersColumn, "Y");
                 filter += " AND " + BxCoreUtility.ClauseEQ(SoldaRen.Me.TestTemplate.WMSWorkflowEventColumn, (int)actionType);

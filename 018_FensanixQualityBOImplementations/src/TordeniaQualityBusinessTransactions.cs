@@ -387,11 +387,11 @@ namespace Fensanix.Quality.BOImplementations
                 try
                 {
                     Dictionary<string, string> parameters = new Dictionary<string, string>();
-                    parameters.Add("[%1]", actionType.ToSQLString());
-                    parameters.Add("[%2]", objectType.ToSQLString());
+                    parameters.Add("[%1]", BxCoreUtility.ToSQLString(actionType));
+                    parameters.Add("[%2]", BxCoreUtility.ToSQLString(objectType));
                     // docEntry is optional. When it is null, no value is given for "[%3]", so any
                     // "[%3]" in the query text is left untouched.
-                    if(docEntry != null) parameters.Add("[%3]", ((int)docEntry).ToSQLString());
+                    if(docEntry != null) parameters.Add("[%3]", BxCoreUtility.ToSQLString((int)docEntry));
                     List<string> columns;
                     foreach(List<object> row in this.UserQueryExecute_General(tx, userQueryName, parameters, out columns))
                     {
@@ -399,7 +399,7 @@ namespace Fensanix.Quality.BOImplementations
                         // checkpoint passes, and any other value means it fails. If the query
                         // gives no rows, or cannot be found, result keeps its starting value of
                         // true.
-                        result = row[0].IsEmpty();
+                        result = BxCoreUtility.IsEmpty(row[0]);
                         break;
                     }
 
@@ -427,9 +427,9 @@ namespace Fensanix.Quality.BOImplementations
                 {
                     TordeniaQCReplyQualityStatus result = new TordeniaQCReplyQualityStatus();
                     Dictionary<string, string> parameters = new Dictionary<string, string>();
-                    parameters.Add("[%1]", actionType.ToSQLString());
-                    parameters.Add("[%2]", objectType.ToSQLString());
-                    if (docEntry != null) parameters.Add("[%3]", ((int)docEntry).ToSQLString());
+                    parameters.Add("[%1]", BxCoreUtility.ToSQLString(actionType));
+                    parameters.Add("[%2]", BxCoreUtility.ToSQLString(objectType));
+                    if (docEntry != null) parameters.Add("[%3]", BxCoreUtility.ToSQLString((int)docEntry));
                     List<string> columns;
                     foreach (List<object> row in this.UserQueryExecute_General(tx, userQueryName, parameters, out columns))
                     {
@@ -438,7 +438,7 @@ namespace Fensanix.Quality.BOImplementations
                         // code still work. A null in that column leaves UpdateFullBatch unchanged.
                         if (row.Count > 1 && row[1] != null)
                         {
-                            result.UpdateFullBatch = row[1].BoolParse();
+                            result.UpdateFullBatch = BxCoreUtility.BoolParse(row[1]);
                         }
                         // Only the first row is used, and any later rows are ignored.
                         break;
@@ -469,7 +469,7 @@ namespace Fensanix.Quality.BOImplementations
             string query = null;
             // The name is passed through ToSQLString before it is placed in the lookup, so it goes
             // in as a SQL literal and is not joined in raw.
-            var qString = $"SELECT QString FROM OUQR WHERE QName = {userQueryName.ToSQLString()}";
+            var qString = $"SELECT QString FROM OUQR WHERE QName = {BxCoreUtility.ToSQLString(userQueryName)}";
             using (TxISQLRecordset rs = tx.GetRecordset(qString))
             {
                 // Only the first matching record is read. If several user queries share one name,
@@ -477,7 +477,7 @@ namespace Fensanix.Quality.BOImplementations
                 if (!rs.EoF) query = rs.GetFieldString("QString");
             }
             resultFieldNames = new List<string>();
-            if (!query.IsEmpty())
+            if (!BxCoreUtility.IsEmpty(query))
             {
                 // Each key is swapped for its value by plain text replacement, so callers must
                 // already have made every value a SQL literal. Keys are applied in dictionary

@@ -405,7 +405,7 @@ namespace Fensanix.Quality.BusinessLogic
             TordeniaQCAddedReply output = new TordeniaQCAddedReply()
             {
                 CanProceed = qcObj,
-                Result = qcObj ? TordeniaQCReplyResult.OK : TordeniaQCReplyResult.Fail,
+                Result = qcObj ? TordeniaQCReplyResult.OK : TordeniaQCReplyResult.Block,
                 QualityStatus = BLL.ExecuteUserQuery_GetQualityStatus(session, actionType, objType, docEntry, "PMXQC_UQ_GETQUALITYSTATUS")
             };
 

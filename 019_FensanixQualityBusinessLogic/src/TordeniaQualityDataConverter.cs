@@ -70,40 +70,31 @@ namespace Fensanix.Quality.BusinessLogic
 
                 if (docLine  > -1) param.LineNum = docLine;
 
-                // ByCode and UserByCode parameters get no target value. A value type that no case
-                // handles leaves DataType at its default.
+                // A value type that no case handles leaves DataType at its default.
                 switch (paramData.ValueType)
                 {
                     case SoldaRen.QCParameterValueTypesEnum.Boolean:
-                        param.DataType = TordeniaVVQCParameterValueTypes.Boolean;
+                        param.DataType = TordeniaVVQCParameterValueTypes.Bool;
                         param.TargetValue = paramEntry.DefaultBooleanValue;
                         break;
 
-                    case SoldaRen.QCParameterValueTypesEnum.ByCode:
-                        param.DataType = TordeniaVVQCParameterValueTypes.External;
-                        break;
-
-                    case SoldaRen.QCParameterValueTypesEnum.DecimalDigit:
-                        param.DataType = TordeniaVVQCParameterValueTypes.Numeric;
+                    case SoldaRen.QCParameterValueTypesEnum.Float:
+                        param.DataType = TordeniaVVQCParameterValueTypes.Double;
                         param.TargetValue = paramEntry.DefaultNumericValue;
                         break;
 
                     case SoldaRen.QCParameterValueTypesEnum.Integer:
-                        param.DataType = TordeniaVVQCParameterValueTypes.Integer;
+                        param.DataType = TordeniaVVQCParameterValueTypes.Int;
                         param.TargetValue = paramEntry.DefaultNumericValue;
                         break;
 
                     case SoldaRen.QCParameterValueTypesEnum.String:
-                        param.DataType = TordeniaVVQCParameterValueTypes.Text;
+                        param.DataType = TordeniaVVQCParameterValueTypes.String;
                         param.TargetValue = paramEntry.DefaultStrValue;
                         break;
 
-                    case SoldaRen.QCParameterValueTypesEnum.UserByCode:
-                        param.DataType = TordeniaVVQCParameterValueTypes.User;
-                        break;
-
                     case SoldaRen.QCParameterValueTypesEnum.ValidValues:
-                        param.DataType = TordeniaVVQCParameterValueTypes.Selectable;
+                        param.DataType = TordeniaVVQCParameterValueTypes.List;
                         param.TargetValue = paramEntry.DefaultStrValue;
 
                         // Only selectable parameters carry their list of valid values. One lookup
@@ -185,20 +176,20 @@ namespace Fensanix.Quality.BusinessLogic
                 {
                     ttRow.SAPDocType = BxCoreUtility.ToInt(objType);
                 }
-                else if (actionType == TordeniaQCEntryActionType.BeforeDelivery)
+                else if (actionType == TordeniaQCEntryActionType.Batch)
                 {
                     ttRow.SAPDocType = 10000044;
                 }
-                else if (actionType == TordeniaQCEntryActionType.Delivery)
+                else if (actionType == TordeniaQCEntryActionType.Resource)
                 {
                     ttRow.SAPDocType = 290;
                 }
-                else if (actionType == TordeniaQCEntryActionType.AfterDelivery || actionType == TordeniaQCEntryActionType.AfterReceipt)
+                else if (actionType == TordeniaQCEntryActionType.PurchaseStart || actionType == TordeniaQCEntryActionType.PurchaseEnd)
                 {
                     ttRow.SAPDocType = 20;
                 }
-                else if (actionType == TordeniaQCEntryActionType.BeforeReceipt || actionType == TordeniaQCEntryActionType.Receipt
-                    || actionType == TordeniaQCEntryActionType.BeforeIssue || actionType == TordeniaQCEntryActionType.Issue)
+                else if (actionType == TordeniaQCEntryActionType.Release || actionType == TordeniaQCEntryActionType.Received
+                    || actionType == TordeniaQCEntryActionType.Start || actionType == TordeniaQCEntryActionType.Issued)
                 {
                     ttRow.SAPDocType = 202;
                 }
@@ -217,7 +208,7 @@ namespace Fensanix.Quality.BusinessLogic
                 Users capturedByUser = null;
 
                 // Users are cached per call, so each user sign is fetched at most once per batch.
-                if (!usersDictionary.TryGetValue(paramEntry.CapturedByUserSign, ref capturedByUser))
+                if (!usersDictionary.TryGetValue(paramEntry.CapturedByUserSign, out capturedByUser))
                 {
                     capturedByUser = qcBLL.GetSAPUserByUserSign(session, paramEntry.CapturedByUserSign);
                     usersDictionary.Add(paramEntry.CapturedByUserSign, capturedByUser);
@@ -246,7 +237,7 @@ namespace Fensanix.Quality.BusinessLogic
                 SoldaRen.ParametersRow parametersData = null;
 
                 // A parameter code with no row in the database aborts the whole batch.
-                if(! paramsDictionary.TryGetValue(paramEntry.Code, ref parametersData) )
+                if(! paramsDictionary.TryGetValue(paramEntry.Code, out parametersData) )
                 {
                     var parametersTable = qcBLL.QCParameters_GetParameterByCode(session, paramEntry.Code);
 
@@ -278,7 +269,7 @@ namespace Fensanix.Quality.BusinessLogic
                 {
                     SoldaRen.ProductionOrdersOWORRow workOrder = null;
                     // Orders and items are cached per call, keyed by doc entry and item code.
-                    if (!prodOrdersDictionary.TryGetValue(ttRow.SAPDocEntry, ref workOrder))
+                    if (!prodOrdersDictionary.TryGetValue(ttRow.SAPDocEntry, out workOrder))
                     {
                         workOrder = qcBLL.ProductionOrder_GetByDocEntry(session, ttRow.SAPDocEntry, true);
                         prodOrdersDictionary.Add(ttRow.SAPDocEntry, workOrder);
@@ -288,7 +279,7 @@ namespace Fensanix.Quality.BusinessLogic
 
                     SoldaRen.ItemsOITMRow item = null;
 
-                    if (!itemsDictionary.TryGetValue(ttRow.ItemCode, ref item))
+                    if (!itemsDictionary.TryGetValue(ttRow.ItemCode, out item))
                     {
                         item = qcBLL.Items_QueryByItemCode(session, ttRow.ItemCode);
                         itemsDictionary.Add(ttRow.ItemCode, item);

@@ -229,7 +229,7 @@ namespace SylaTia
       // The COM object is released before the return code is checked, so it is freed even when Add
       // fails. A non-zero code throws with the company's last error text.
       int lRetCode = userKeyMD.Add ();
-      System.Runtime.InteropServices.Marshal.ReleaseComObject (userKeyMD);
+      if (System.Runtime.InteropServices.Marshal.IsComObject (userKeyMD)) System.Runtime.InteropServices.Marshal.ReleaseComObject (userKeyMD);
       if (lRetCode != 0)
         throw new Exception (lRetCode + " " + comp.GetLastErrorDescription ());
     }

@@ -8,6 +8,7 @@ using TxDataSets;
 using SAPbobsCOM;
 using TxLocalization;
 using BelvoTor;
+using TxBOFactory = SylaTia.QuareVikFactory;
 
 namespace SylaTia
 {

@@ -2,7 +2,7 @@ namespace BxExtensionModules.BxReportModule {
     using AlbeTix;
     using TxDataSets;
     using System.Windows.Forms;
-    using BxExtensionModules.BxReportModule.BxReportForm;
+    using BxExtensionModules.BxReportModule;
 
     /// <summary>
     /// Parameters planed to pass to modal dialog

@@ -41,7 +41,7 @@ namespace BxExtensionModules.BxReportModule {
                     bool translationFound = false;
                     // translationFound is set by the call; a miss is logged using the text as
                     // returned, which may be the original key.
-                    textObj.Text = App.LanguageTransformForCrystalReport(textObj.Text, ref translationFound);
+                    textObj.Text = App.LanguageTransformForCrystalReport(textObj.Text, out translationFound);
                     if (!translationFound) {
                         BxResourceManagerSet.Me.LogNotFoundReport(textObj.Text);
                     }
@@ -70,7 +70,7 @@ namespace BxExtensionModules.BxReportModule {
                 if(pfield.Name.StartsWith(LANG_PREFIX)) {
                     var key = pfield.Name.Substring(LANG_PREFIX.Length);
                     bool found = false;
-                    var d = App.LanguageTransformForCrystalReport(key, ref found);
+                    var d = App.LanguageTransformForCrystalReport(key, out found);
                     ParameterDiscreteValue pdv = new ParameterDiscreteValue();
                     pdv.Value = d;
                     pdv.Description = d;

@@ -5,7 +5,7 @@ using TxLocalization;
 using BelvoTor;
 using SAPbouiCOM;
 using BxDALforSBODIAPI;
-using TxDataSets.TxDataSet;
+using static TxDataSets.TxDataSet;
 using BxDALInterfaces;
 
 namespace BxExtensionModules.BxReportModule

@@ -3,7 +3,7 @@ namespace BxExtensionModules.BxReportModule {
     using AlbeTix;
     using TxDataSets;
     using System.Windows.Forms;
-    using BxExtensionModules.BxReportModule.BxReportForm;
+    using BxExtensionModules.BxReportModule;
 
     /// <summary>
     /// Single report document about to be printed/showed
@@ -27,5 +27,9 @@ namespace BxExtensionModules.BxReportModule {
         /// If true, the document will be shown to the user in the Document Show Form
         /// </summary>
         public bool Show;
+        /// <summary>
+        /// Form that is disabled while the report form is open (null = none)
+        /// </summary>
+        public BxFormUI ParentForm;
     }
 }

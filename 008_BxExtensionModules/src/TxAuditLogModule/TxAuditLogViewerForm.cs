@@ -7,8 +7,8 @@ namespace BxExtensionModules.TxAuditLogModule {
 	using AlbeTix;
 	using BelvoTor;
 	using TxDataSets;
-	using TxExtensionModules;
-	using TxExtensionModules.TxAuditLogModule;
+	using BxExtensionModules;
+	using BxExtensionModules.TxAuditLogModule;
 	using BxExtensionModules.TxAuditLogModule.TxAuditLogBOImplementations;
 	using BxDALInterfaces;
 

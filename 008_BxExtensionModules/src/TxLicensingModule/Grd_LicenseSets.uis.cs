@@ -14,7 +14,7 @@ namespace BxExtensionModules.TxLicensingModule {
     using BxDALInterfaces;
     using AlbeTix;
     using BelvoTor;
-    using TxDataGeneratedBase;
+    using TxDataSets;
 
 
 

@@ -3,7 +3,7 @@ using AlbeTix;
 using BelvoTor;
 using SAPbobsCOM;
 using BxDALInterfaces;
-using BxExtensionModules.TxLicensingModule.TxLicensingBOImplementations;
+using TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementations;
 using System.IO;
 using System.Collections.Generic;
 using TxExtensionModulesBoImpl.TxLicensingBOImplementations;

@@ -80,18 +80,18 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         public override void InitializeComponent()
         {
             BxItemBox box = new BxItemBox(this.App, this, new BxLayoutConditions(1, true, 5, false));
-            myNumberOfReadingsField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.NumberOfReadingsTransColumn, 0, BxLinkedObject.None, L.NumberOfReadings, false, false, true, SoldaRen.Me.TestResultDetails.NumberOfReadingsTransColumn.ColumnName, null, false);
+            myNumberOfReadingsField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.NumberOfReadingsTransColumn, 0, BxLinkedObject.lf_None, L.NumberOfReadings, false, false, true, SoldaRen.Me.TestResultDetails.NumberOfReadingsTransColumn.ColumnName, null, false);
             myNumberOfReadingsField.Enable = false;
-            myNumberOfPassField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.NumberOfPassTransColumn, 0, BxLinkedObject.None, L.NumberOfPass, false, false, true, SoldaRen.Me.TestResultDetails.NumberOfPassTransColumn.ColumnName, null, false);
+            myNumberOfPassField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.NumberOfPassTransColumn, 0, BxLinkedObject.lf_None, L.NumberOfPass, false, false, true, SoldaRen.Me.TestResultDetails.NumberOfPassTransColumn.ColumnName, null, false);
             myNumberOfPassField.Enable = false;
-            myNumberOfFailField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.NumberOfFailTransColumn, 0, BxLinkedObject.None, L.NumberOfFail, false, false, true, SoldaRen.Me.TestResultDetails.NumberOfFailTransColumn.ColumnName, null, false);
+            myNumberOfFailField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.NumberOfFailTransColumn, 0, BxLinkedObject.lf_None, L.NumberOfFail, false, false, true, SoldaRen.Me.TestResultDetails.NumberOfFailTransColumn.ColumnName, null, false);
             myNumberOfFailField.Enable = false;
             
             box = new BxItemBox(this.App, this, new BxLayoutConditions(1, false, 0, false));
-            myDocEntryField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.DocEntrySBOColumn, 0, BxLinkedObject.None, L.DocumentNumber, false, false, true, SoldaRen.Me.TestResults.DocEntrySBOColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.TestEvents), true);
-            myPassPercentageField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.PassPercentageTransColumn, 0, BxLinkedObject.None, L.PassPercent, false, false, true, SoldaRen.Me.TestResultDetails.PassPercentageTransColumn.ColumnName, null, false);
+            myDocEntryField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.DocEntrySBOColumn, 0, BxLinkedObject.lf_None, L.DocumentNumber, false, false, true, SoldaRen.Me.TestResults.DocEntrySBOColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.TestEvents), true);
+            myPassPercentageField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.PassPercentageTransColumn, 0, BxLinkedObject.lf_None, L.PassPercent, false, false, true, SoldaRen.Me.TestResultDetails.PassPercentageTransColumn.ColumnName, null, false);
             myPassPercentageField.Enable = false;
-            myFailPercentageField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.FailPercentageTransColumn, 0, BxLinkedObject.None, L.FailPercent, false, false, true, SoldaRen.Me.TestResultDetails.FailPercentageTransColumn.ColumnName, null, false);
+            myFailPercentageField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.FailPercentageTransColumn, 0, BxLinkedObject.lf_None, L.FailPercent, false, false, true, SoldaRen.Me.TestResultDetails.FailPercentageTransColumn.ColumnName, null, false);
             myFailPercentageField.Enable = false;
 
             myGrid = new Grd_QCMultipleTestResults(this.App, this, new BxLayoutConditions(2, true, 5, false), 30);
@@ -122,7 +122,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                 EnableMatrixDeleteRowMenu = false;
                 EnableMatrixDuplicateRowMenu = false;
 
-                FormMode = BxFormMode.EditMode;
+                FormMode = BxFormMode.fm_EDIT_MODE;
             }
 
             // Needs the table, details row and test event passed through PreInitialize; with null
@@ -258,14 +258,13 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                     string resultString;
                     switch(testResultRow.ValueType)
                     {
-                        case SoldaRen.QCParameterValueTypesEnum.Int:
-                        case SoldaRen.QCParameterValueTypesEnum.Decimal:
+                        case SoldaRen.QCParameterValueTypesEnum.Integer:
+                        case SoldaRen.QCParameterValueTypesEnum.Float:
                             resultString = BxCoreUtility.ToString(testResultRow.NumValue);
                             break;
-                        case SoldaRen.QCParameterValueTypesEnum.FreeText:
+                        case SoldaRen.QCParameterValueTypesEnum.String:
                         case SoldaRen.QCParameterValueTypesEnum.Date:
                         case SoldaRen.QCParameterValueTypesEnum.Time:
-                        case SoldaRen.QCParameterValueTypesEnum.Datetime:
                             resultString = testResultRow.StrValue;
                             break;
                         default:
@@ -288,7 +287,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                     // Highlighting uses the parent results form's colour for the result category,
                     // so this form needs its parent form set. The row index passed here has
                     // already been incremented.
-                    if (testResultRow.ResultCategoryTrans != SoldaRen.QCResultCategoriesEnum.IN_LIMITS)
+                    if (testResultRow.ResultCategoryTrans != SoldaRen.QCResultCategoriesEnum.None)
                     {
                         AsGrid.CommonSetting.SetCellBackColor(rowInMatrix, COLIDX_PASSFAIL, ((Frm_QCMultipleTestResults)ParentForm).myParentTestResultsForm.GetResultCategoryColor(testResultRow.ResultCategoryTrans));
                     }

@@ -56,12 +56,12 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             //left pane
             BxItemBox itemBox = new BxItemBox(App, this, new BxLayoutConditions(1, true, 5, false));
                         
-            myCodeField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.CodeSBOColumn, 0, BxLinkedObject.None, L.Code, false, false, true, SoldaRen.Me.Parameters.CodeSBOColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
+            myCodeField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.CodeSBOColumn, 0, BxLinkedObject.lf_None, L.Code, false, false, true, SoldaRen.Me.Parameters.CodeSBOColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
             
-            myNameField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.NameSBOColumn, 0, BxLinkedObject.None, L.Name, false, false, true, SoldaRen.Me.Parameters.NameSBOColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
-            myCancelledChb = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.ReasonCodes.CanceledSBOColumn, 0, BxLinkedObject.None, L.Cancelled, false, false, true, SoldaRen.Me.Parameters.CanceledSBOColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
-            myValueTypeField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.ValueTypeColumn, 0, BxLinkedObject.None, L.ValueType, false, false, true, SoldaRen.Me.Parameters.ValueTypeColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
-            myCommentField = itemBox.AddLabeledExtEdit(L.Comment, QCPARAMETER_COMMENT_FIELD, 0, 3, BxLinkedObject.None, SoldaRen.Me.Parameters.CommentColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), BxDataType.Text, 250);
+            myNameField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.NameSBOColumn, 0, BxLinkedObject.lf_None, L.Name, false, false, true, SoldaRen.Me.Parameters.NameSBOColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
+            myCancelledChb = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.ReasonCodes.CanceledSBOColumn, 0, BxLinkedObject.lf_None, L.Cancelled, false, false, true, SoldaRen.Me.Parameters.CanceledSBOColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
+            myValueTypeField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.ValueTypeColumn, 0, BxLinkedObject.lf_None, L.ValueType, false, false, true, SoldaRen.Me.Parameters.ValueTypeColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
+            myCommentField = itemBox.AddLabeledExtEdit(L.Comment, QCPARAMETER_COMMENT_FIELD, 0, 3, BxLinkedObject.lf_None, SoldaRen.Me.Parameters.CommentColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), BxDataType.Text, 250);
             itemBox.AddLabel(L.ListOfValidValues, QCPARAMETER_LISTOFVALIDVALUES_LABEL);
 
             //right pane
@@ -71,9 +71,9 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             itemBox.AddLabel("", "PLCHLDR1");
             itemBox.AddLabel("", "PLCHLDR2");
                         
-            myUoMField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.UoMColumn, 0, BxLinkedObject.None, L.UoM, false, false, true, SoldaRen.Me.Parameters.UoMColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
-            myParamNameTransKeyField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.ParamNameTransKeyColumn, 0, BxLinkedObject.None, L.ParamNameTransKey, false, false, true, SoldaRen.Me.Parameters.ParamNameTransKeyColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
-            myDetailedDescriptionField = itemBox.AddLabeledExtEdit(L.Remark, QCPARAMETER_DESCRIPTION_FIELD, 0, 3, BxLinkedObject.None, SoldaRen.Me.Parameters.DetailedDescriptionColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), BxDataType.Text, 250);
+            myUoMField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.UoMColumn, 0, BxLinkedObject.lf_None, L.UoM, false, false, true, SoldaRen.Me.Parameters.UoMColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
+            myParamNameTransKeyField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.ParamNameTransKeyColumn, 0, BxLinkedObject.lf_None, L.ParamNameTransKey, false, false, true, SoldaRen.Me.Parameters.ParamNameTransKeyColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
+            myDetailedDescriptionField = itemBox.AddLabeledExtEdit(L.Remark, QCPARAMETER_DESCRIPTION_FIELD, 0, 3, BxLinkedObject.lf_None, SoldaRen.Me.Parameters.DetailedDescriptionColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), BxDataType.Text, 250);
 
 
             myPVVMatrix = new Mtx_QCParameterValidValues(App, this, new BxLayoutConditions(2, true, 5, false), "PQCPVVMTXV", 1);
@@ -118,7 +118,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                 // start in Find mode.
                 if (myCFLCallerForm == null)
                 {
-                    this.FormMode = BxFormMode.Find;
+                    this.FormMode = BxFormMode.fm_FIND_MODE;
                 }
 
 
@@ -157,7 +157,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             // mode the default handling is left in place.
             if (menuUID == "1292" &&
                 eventData.BeforeAction == true &&
-                this.FormMode != BxFormMode.Find)
+                this.FormMode != BxFormMode.fm_FIND_MODE)
             {
                 myPVVMatrix.AppendRowDS();
                 bubbleEvent.Value = false;
@@ -172,7 +172,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             {
                 if (eventData.ItemUID == myValueTypeField.ComboBox.Item.UniqueID &&
                      myValueTypeField.ComboBox.Value != null &&
-                     this.FormMode != BxFormMode.Find)
+                     this.FormMode != BxFormMode.fm_FIND_MODE)
                 {
                     SetMatrixColumnsEditable();
                 }
@@ -350,15 +350,15 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 
             public override void InitializeComponent()
             {
-                this.myCodeColumn = AddColumnNoTranslate(L.Code, QCPARAMETERVALUES_MATRIX_CODE, BxFormItemTypes.EditText, BxLinkedObject.Invalid);
+                this.myCodeColumn = AddColumnNoTranslate(L.Code, QCPARAMETERVALUES_MATRIX_CODE, BxFormItemTypes.it_EDIT, BxLinkedObject.Invalid);
                 myCodeColumn.Visible = false;
                 this.myCodeColumn.Column.DataBind.SetBound(true, SoldaRen.Me.ParamValidValues.DBTableName(), SoldaRen.Me.ParamValidValues.CodeSBOColumn.ColumnName);
                 
-                this.myLineIdColumn = AddColumnNoTranslate(L.LineID, QCPARAMETERVALUES_MATRIX_LINEID, BxFormItemTypes.EditText, BxLinkedObject.Invalid);
+                this.myLineIdColumn = AddColumnNoTranslate(L.LineID, QCPARAMETERVALUES_MATRIX_LINEID, BxFormItemTypes.it_EDIT, BxLinkedObject.Invalid);
                 myLineIdColumn.Visible = false;
                 this.myLineIdColumn.Column.DataBind.SetBound(true, SoldaRen.Me.ParamValidValues.DBTableName(), SoldaRen.Me.ParamValidValues.LineIdSBOColumn.ColumnName);
 
-                this.myVVCodeColumn = base.AddColumnForUDTFieldUID(L.VVCode, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_VVCODE, false, false, BxDataType.Search, SoldaRen.Me.ValidValueLibrary.CodeSBOColumn.MaxLength, null, BxLinkedObject.Item, "ItemCode", new BxFormUI.CFLCondition[0]);                
+                this.myVVCodeColumn = base.AddColumnForUDTFieldUID(L.VVCode, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_VVCODE, false, false, BxDataType.Search, SoldaRen.Me.ValidValueLibrary.CodeSBOColumn.MaxLength, null, BxLinkedObject.lf_Items, "ItemCode", new BxFormUI.CFLCondition[0]);                
                 this.myVVCodeColumn.Column.DataBind.SetBound(true, SoldaRen.Me.ParamValidValues.DBTableName(), SoldaRen.Me.ParamValidValues.ValidValueCodeColumn.ColumnName);
 
                 this.myVVNameTransColumn = base.AddColumnForUDTFieldUID(L.VVName, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_VVNAMETRANS, false, false, BxDataType.Search, SoldaRen.Me.ValidValueLibrary.NameSBOColumn.MaxLength, null, BxLinkedObject.Invalid, null, null);

@@ -3,7 +3,7 @@ using AlbeTix;
 using BelvoTor;
 using Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport;
 using Fensanix.Quality.Localization;
-using Fensanix.Quality.Data.RennoVo;
+using RennoVo;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 {

@@ -181,7 +181,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             // true opens the status manager at header level.
             if (myTestResultDetails != null && myTestResultDetails.Count > 0 && CollectDataForDisplay())
             {
-                DisableForServerForm(new Frm_QCTestResultsStatusManager(App, this, myMultipleResults, myTestResultDetailsRow, myTestEventsRow, true));
+                DisableForServerForm(new Frm_QCTestResultsStatusManager(App, new object[] { this, myMultipleResults, myTestResultDetailsRow, myTestEventsRow, true }));
             }
             else
             {
@@ -195,7 +195,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             {
                 // Passing null for the event row together with false opens the status manager for
                 // the selected row's lines only.
-                DisableForServerForm(new Frm_QCTestResultsStatusManager(App, this, myMultipleResults, myTestResultDetailsRow, null, false));
+                DisableForServerForm(new Frm_QCTestResultsStatusManager(App, new object[] { this, myMultipleResults, myTestResultDetailsRow, null, false }));
             }
             else
             {
@@ -209,7 +209,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             // the qualification buttons.
             if (myTestResultDetails != null && myTestResultDetails.Count > 0 && CollectDataForDisplay())
             {
-                DisableForServerForm(new Frm_QCMultipleTestResults(App, myMultipleResults, myTestResultDetailsRow, myTestEventsRow, this));
+                DisableForServerForm(new Frm_QCMultipleTestResults(App, new object[] { myMultipleResults, myTestResultDetailsRow, myTestEventsRow, this }));
             }
             else
             {
@@ -522,10 +522,10 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         /// </summary>
         public int GetResultCategoryColor(RennoVo.SoldaRen.QCResultCategoriesEnum resultCategoryTrans)
         {
-            if (resultCategoryTrans == RennoVo.SoldaRen.QCResultCategoriesEnum.Warning) {
+            if (resultCategoryTrans == RennoVo.SoldaRen.QCResultCategoriesEnum.Pass) {
                 return BxCoreUtility.ColorToInt32(System.Drawing.Color.Green); 
             }
-            else if (resultCategoryTrans == RennoVo.SoldaRen.QCResultCategoriesEnum.Question) { 
+            else if (resultCategoryTrans == RennoVo.SoldaRen.QCResultCategoriesEnum.Tolerance) { 
                 return BxCoreUtility.ColorToInt32(System.Drawing.Color.Orange); 
             } else { 
                 return BxCoreUtility.ColorToInt32(System.Drawing.Color.Red);
@@ -635,12 +635,12 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                 BxValidValues paramTypes = new BxValidValues();
                 string sTypeLocalizedColumnPrefix = RennoVo.SoldaRen.QCParameterValueTypes.Me.GetType().Name + "_";
                 paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Boolean), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Boolean)));
-                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Enum), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Enum)));
-                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.FloatingPointNumber), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.FloatingPointNumber)));
-                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.IntegerNumber), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.IntegerNumber)));
+                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.ValidValues), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.ValidValues)));
+                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Float), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Float)));
+                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Integer), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Integer)));
                 paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.String), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.String)));
-                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.PMXUDOLINESTRING), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.PMXUDOLINESTRING)));
-                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.PMXUDOMEMO), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.PMXUDOMEMO)));
+                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Date), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Date)));
+                paramTypes.Add(RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Time), BxResourceManagerSet.Me.GetLocalizedString(sTypeLocalizedColumnPrefix + RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Time)));
                 myParamTypeColumn.ValidValues = paramTypes;
 
                 myParamDefaultValueColumn = AddColumn(L.DefaultValue, UID_PARAMDEFAULTVALUECOLUMN, BoGridColumnType.gct_EditText, BoFieldsType.ft_AlphaNumeric, RennoVo.SoldaRen.Me.TestTemplateParameter.DefaultStrValueColumn.MaxLength);
@@ -700,10 +700,10 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                         case RennoVo.SoldaRen.QCParameterValueTypesEnum.Boolean:
                             SetValueString(rowIndex, UID_PARAMDEFAULTVALUECOLUMN, BxCoreUtility.BoolToString(row.DefaultBooleanValueTrans));
                             break;
-                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.Enum:
+                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.ValidValues:
                         case RennoVo.SoldaRen.QCParameterValueTypesEnum.String:
-                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.PMXUDOLINESTRING:
-                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.PMXUDOMEMO:
+                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.Date:
+                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.Time:
                             // An empty default leaves the cell blank instead of writing an empty
                             // string.
                             if (!BxCoreUtility.IsEmpty(row.DefaultStringValueTrans))
@@ -711,8 +711,8 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                                 SetValueString(rowIndex, UID_PARAMDEFAULTVALUECOLUMN, row.DefaultStringValueTrans);
                             }
                             break;
-                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.FloatingPointNumber:
-                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.IntegerNumber:
+                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.Float:
+                        case RennoVo.SoldaRen.QCParameterValueTypesEnum.Integer:
                             // An empty numeric default leaves the cell blank instead of showing a
                             // number.
                             if (!BxCoreUtility.IsEmpty(row.DefaultNumericValueTrans))
@@ -740,7 +740,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 
                     // Only rows whose category is not Normal get a colour. Normal rows keep the
                     // grid's own background.
-                    if (row.ResultCategoryTrans != RennoVo.SoldaRen.QCResultCategoriesEnum.Normal)
+                    if (row.ResultCategoryTrans != RennoVo.SoldaRen.QCResultCategoriesEnum.None)
                     {
                         // The rowIndex++ above runs first on purpose. CommonSetting rows are
                         // 1-based, so the incremented value points at the row just written.

@@ -5,7 +5,7 @@ using AlbeTix;
 using BelvoTor;
 using Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport;
 using Fensanix.Quality.Localization;
-using Fensanix.Quality.Data.RennoVo;
+using RennoVo;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 {
@@ -166,7 +166,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             base.OnLoadCompleted();
             // The form opens in OK mode even though fields are filled below, so loading values
             // does not count as an edit.
-            this.FormMode = BxFormMode.Ok;
+            this.FormMode = BxFormMode.fm_OK_MODE;
             // soft user supervisor
             this.mySupervisorField.ValueAsString = this.App.DICompany.UserName;
             // populate fields

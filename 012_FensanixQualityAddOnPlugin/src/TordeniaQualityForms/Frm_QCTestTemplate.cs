@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using AlbeTix;
-using Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaBizLogic;
 using Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport;
 using Fensanix.Quality.Localization;
 using BelvoTor;
 using RennoVo;
 using SAPbouiCOM;
+using DataTable = System.Data.DataTable;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 {
@@ -303,7 +303,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                 this.EnableMatrixDeleteRowMenu = true;
                 this.EnableMatrixDuplicateRowMenu = false;
                 this.EnableDuplicateMenu = true;
-                this.FormMode = BxFormMode.fmFind_Mode;
+                this.FormMode = BxFormMode.fm_FIND_MODE;
             }
 
             paramNameDS = SBOFormUserDataSources.Item("PQCTTPPNM");
@@ -467,7 +467,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                 case "1292":
                     if (eventData.BeforeAction)
                     {
-                        if (this.FormMode != BxFormMode.fmFind_Mode)
+                        if (this.FormMode != BxFormMode.fm_FIND_MODE)
                         {
                             this.AppendRowToMatrix();
                             bubbleEvent.Value = false;
@@ -575,13 +575,13 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 
             switch (paramType)
             {
-                case SoldaRen.QCParameterValueTypesEnum.MyFloat:
+                case SoldaRen.QCParameterValueTypesEnum.Float:
                     if (folderPaneUID == UID_FLOAT_PANE)
                     {
                         ret = true;
                     }
                     break;
-                case SoldaRen.QCParameterValueTypesEnum.MyInteger:
+                case SoldaRen.QCParameterValueTypesEnum.Integer:
                     if (folderPaneUID == UID_INTEGER_PANE)
                     {
                         ret = true;
@@ -593,7 +593,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                         ret = true;
                     }
                     break;
-                case SoldaRen.QCParameterValueTypesEnum.MyString:
+                case SoldaRen.QCParameterValueTypesEnum.String:
                     if (folderPaneUID == UID_STRINGPANE)
                     {
                         ret = true;
@@ -661,13 +661,13 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                     paramValueTypeEnumElem = SoldaRen.QCParameterValueTypesEnum.Date;
                     break;
                 case "Float":
-                    paramValueTypeEnumElem = SoldaRen.QCParameterValueTypesEnum.MyFloat;
+                    paramValueTypeEnumElem = SoldaRen.QCParameterValueTypesEnum.Float;
                     break;
                 case "Integer":
-                    paramValueTypeEnumElem = SoldaRen.QCParameterValueTypesEnum.MyInteger;
+                    paramValueTypeEnumElem = SoldaRen.QCParameterValueTypesEnum.Integer;
                     break;
                 case "String":
-                    paramValueTypeEnumElem = SoldaRen.QCParameterValueTypesEnum.MyString;
+                    paramValueTypeEnumElem = SoldaRen.QCParameterValueTypesEnum.String;
                     break;
                 case "Time":
                     paramValueTypeEnumElem = SoldaRen.QCParameterValueTypesEnum.Time;
@@ -704,13 +704,13 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                     case SoldaRen.QCParameterValueTypesEnum.Date:
                         folderPane = this.myDateTimePane;
                         break;
-                    case SoldaRen.QCParameterValueTypesEnum.MyFloat:
+                    case SoldaRen.QCParameterValueTypesEnum.Float:
                         folderPane = this.myFloatPane;
                         break;
-                    case SoldaRen.QCParameterValueTypesEnum.MyInteger:
+                    case SoldaRen.QCParameterValueTypesEnum.Integer:
                         folderPane = this.myIntegerPane;
                         break;
-                    case SoldaRen.QCParameterValueTypesEnum.MyString:
+                    case SoldaRen.QCParameterValueTypesEnum.String:
                         folderPane = this.myStringPane;
                         break;
                     case SoldaRen.QCParameterValueTypesEnum.Time:
@@ -847,7 +847,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         private bool IsAllNumericValueValid(SoldaRen.QCParameterValueTypesEnum paramType)
         {
             bool ret = true;
-            if (paramType == SoldaRen.QCParameterValueTypesEnum.MyFloat)
+            if (paramType == SoldaRen.QCParameterValueTypesEnum.Float)
             {
                 if (myFloatParMinFailure.ValueAsString.IsEmpty())
                 {
@@ -940,7 +940,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                     }
                 }
             }
-            else if (paramType == SoldaRen.QCParameterValueTypesEnum.MyInteger)
+            else if (paramType == SoldaRen.QCParameterValueTypesEnum.Integer)
             {
                 if (myIntParMinFailure.ValueAsString.IsEmpty())
                 {
@@ -1059,13 +1059,13 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                         ret = false;
                     }
                     break;
-                case SoldaRen.QCParameterValueTypesEnum.MyInteger:
+                case SoldaRen.QCParameterValueTypesEnum.Integer:
                     ret = ret && IsAllNumericValueValid(typeCode);
                     break;
-                case SoldaRen.QCParameterValueTypesEnum.MyFloat:
+                case SoldaRen.QCParameterValueTypesEnum.Float:
                     ret = ret && IsAllNumericValueValid(typeCode);
                     break;
-                case SoldaRen.QCParameterValueTypesEnum.MyString:
+                case SoldaRen.QCParameterValueTypesEnum.String:
                     if (!myStringParFrequency.IsEmpty()
                              && myStringParFrequency.ValueAsInt < 0)
                     {
@@ -1110,7 +1110,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                         FindUserDataSource(UID_BOOL_FREQUENCY).ValueEx = value;
                     }
                     break;
-                case SoldaRen.QCParameterValueTypesEnum.MyFloat:
+                case SoldaRen.QCParameterValueTypesEnum.Float:
 
                     FindUserDataSource(UID_FLOAT_DEFAULTVALUE).ValueEx = myTTParameterMatrix.GetEditTextCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_NUM_DEFAULTVALUE, row);
                     value = myTTParameterMatrix.GetEditTextCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_NUM_DECIMALS, row);
@@ -1138,7 +1138,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                         FindUserDataSource(UID_FLOAT_FREQUENCY).ValueEx = value;
                     }
                     break;
-                case SoldaRen.QCParameterValueTypesEnum.MyInteger:
+                case SoldaRen.QCParameterValueTypesEnum.Integer:
 
                     value = myTTParameterMatrix.GetEditTextCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_NUM_DEFAULTVALUE, row);
                     // Integer cells pass through ToInt and back to text so the integer pane shows
@@ -1164,7 +1164,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                         FindUserDataSource(UID_INT_FREQUENCY).ValueEx = BxCoreUtility.IntToString(BxCoreUtility.ToInt(value));
                     }
                     break;
-                case SoldaRen.QCParameterValueTypesEnum.MyString:
+                case SoldaRen.QCParameterValueTypesEnum.String:
 
                     value = myTTParameterMatrix.GetEditTextCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_STRING_DEFAULTVALUE, row);
                     if (!value.IsEmpty())
@@ -1277,7 +1277,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 
                             break;
 
-                        case SoldaRen.QCParameterValueTypesEnum.MyFloat:
+                        case SoldaRen.QCParameterValueTypesEnum.Float:
                             myTTParameterMatrix.SetCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_NUM_DEFAULTVALUE, row,
                                 myFloatParDefaultValue.ValueAsString);
                             myTTParameterMatrix.SetCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_NUM_DECIMALS, row,
@@ -1304,7 +1304,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                                 myFloatParFrequency.ValueAsString);
                             break;
 
-                        case SoldaRen.QCParameterValueTypesEnum.MyInteger:
+                        case SoldaRen.QCParameterValueTypesEnum.Integer:
                             myTTParameterMatrix.SetCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_NUM_DEFAULTVALUE, row,
                                 myIntParDefaultValue.ValueAsString);
                             myTTParameterMatrix.SetCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_NUM_MINENTRY, row,
@@ -1325,7 +1325,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                                 myIntParFrequency.ValueAsString);
                             break;
 
-                        case SoldaRen.QCParameterValueTypesEnum.MyString:
+                        case SoldaRen.QCParameterValueTypesEnum.String:
                             myTTParameterMatrix.SetCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_STRING_DEFAULTVALUE, row,
                                 myStringParDefaultValue.ValueAsString);
                             myTTParameterMatrix.SetCellValue(Mtx_QCTestTemplateParameter.QCTTP_MATRIX_FREQUENCY, row,
@@ -1794,7 +1794,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                 this.SetFieldsEditable(true);
 
                 TTFormData oldForm=this.SaveFormData();
-                this.FormMode = BxFormMode.fmADD_Mode;
+                this.FormMode = BxFormMode.fm_ADD_MODE;
                 this.LoadFormData(oldForm);
 
                 // Name, type, unit and comment are not part of the snapshot, so they are looked up
@@ -1991,18 +1991,18 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             public override void InitializeComponent()
             {
                 myCodeColumn = this.AddColumnNoTranslate(L.Code, Mtx_QCTestTemplateParameter.QCTTP_MATRIX_CODE,
-                BxFormItemTypes.ft_EditText, BxLinkedObject.lf_None);
+                BxFormItemTypes.it_EDIT, BxLinkedObject.lf_None);
                 myCodeColumn.Column.DataBind.SetBound(true, SoldaRen.Me.TestTemplateParameter.DBTableName(),
                     SoldaRen.Me.TestTemplateParameter.CodeSBOColumn.ColumnName);
 
                 myLineIdColumn = this.AddColumnNoTranslate(L.LineID, Mtx_QCTestTemplateParameter.QCTTP_MATRIX_LINEID,
-                BxFormItemTypes.ft_EditText, BxLinkedObject.lf_None);
+                BxFormItemTypes.it_EDIT, BxLinkedObject.lf_None);
                 myLineIdColumn.Column.DataBind.SetBound(true, SoldaRen.Me.TestTemplateParameter.DBTableName(),
                     SoldaRen.Me.TestTemplateParameter.LineIdSBOColumn.ColumnName);
 
                 myParameterCodeColumn = this.AddColumnForUDTFieldUID(L.Code, Mtx_QCTestTemplateParameter.QCTTP_MATRIX_PARAMETERCODE,
                 false, false, BxDataType.dt_SHORT_TEXT,
-                 SoldaRen.Me.Parameters.CodeSBOColumn.MaxLength, null, BxLinkedObject.lf_ItemMasterData, "ItemCode", new BxFormUI.CFLCondition[0]);
+                 SoldaRen.Me.Parameters.CodeSBOColumn.MaxLength, null, BxLinkedObject.lf_Items, "ItemCode", new BxFormUI.CFLCondition[0]);
                 myParameterCodeColumn.Column.DataBind.SetBound(true, SoldaRen.Me.TestTemplateParameter.DBTableName(),
                     SoldaRen.Me.TestTemplateParameter.ParamCodeColumn.ColumnName);
 

@@ -36,7 +36,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaUISupport
 
     public TordeniaQCFormUI(BxApplication app, string typeID, string caption, int width, int height, int boxStacks,
                     string udo, object instanceParam)
-      : base(app, BxFormBorderStyle.FixedSingle, typeID, caption, width, height, boxStacks, udo, instanceParam)
+      : base(app, BxFormBorderStyle.fbs_Fixed, typeID, caption, width, height, boxStacks, udo, instanceParam)
     { }
 
     protected TordeniaQCFormCommon myTordeniaQCFormCommon;

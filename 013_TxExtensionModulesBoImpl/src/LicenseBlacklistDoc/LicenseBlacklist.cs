@@ -29,6 +29,8 @@ namespace LicenseBlacklistDoc
 		private string systemNumberField;
 		private string hardwareKeyField;
 		private string invalidUntilYMDField;
+		private string licenseSetCodeField;
+		private string moduleTokenListField;
 
 		[System.Xml.Serialization.XmlAttribute]
 		public string InstallationID
@@ -56,6 +58,27 @@ namespace LicenseBlacklistDoc
 		{
 			get { return this.invalidUntilYMDField; }
 			set { this.invalidUntilYMDField = value; }
+		}
+
+		[System.Xml.Serialization.XmlAttribute]
+		public string LicenseSetCode
+		{
+			get { return this.licenseSetCodeField; }
+			set { this.licenseSetCodeField = value; }
+		}
+
+		[System.Xml.Serialization.XmlAttribute]
+		public string ModuleTokenList
+		{
+			get { return this.moduleTokenListField; }
+			set { this.moduleTokenListField = value; }
+		}
+
+		/// <summary>InvalidUntilYMD read in the licence files' date format, yyyy-MM-dd.</summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public System.DateTime InvalidUntil
+		{
+			get { return System.DateTime.ParseExact(this.invalidUntilYMDField, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture); }
 		}
 	}
 }

@@ -4,7 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Xml.Serialization;
 using TxLocalization;
-using TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementations.Schema;
+using LicenseBlacklistDoc;
 
 namespace TxExtensionModulesBoImpl.TxLicensingBOImplementations {
     public class LicenseBlacklist {
@@ -68,7 +68,7 @@ namespace TxExtensionModulesBoImpl.TxLicensingBOImplementations {
                 string embeddedFullName = "TxExtensionModulesBoImpl.TxLicensingBOImplementations.BlacklistedLicenses.xml";
                 string blacklistXML = LoadResourceFile(Assembly.GetExecutingAssembly(), embeddedFullName);
 
-                XmlSerializer ser = new XmlSerializer(typeof(TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementations.Schema.Blacklist));
+                XmlSerializer ser = new XmlSerializer(typeof(Blacklist));
                 StringReader sr = new StringReader(blacklistXML);
                 var blacklist = ((Blacklist)(ser.Deserialize(sr)));
                 foreach (BlacklistLicense bll in blacklist.Items) {

@@ -6,9 +6,7 @@ using AlbeTix;
 using Fensanix.Quality.AddOnPlugin;
 
 using Fensanix.Quality.Localization;
-using SoldaRen = Fensanix.Quality.DataSets.RennoVo.SoldaRen;
-using SoldaRenTableAdapters = Fensanix.Quality.DataSets.RennoVo.SoldaRenTableAdapters;
-using Fensanix.Quality.DataSets.RennoVo;
+using SoldaRen = RennoVo.SoldaRen;
 using BelvoTor;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport

@@ -5,8 +5,7 @@ using AlbeTix;
 using Fensanix.Quality.AddOnPlugin;
 
 using Fensanix.Quality.Localization;
-using RennoVo = Fensanix.Quality.DataSets;
-using SoldaRen = Fensanix.Quality.DataSets.RennoVo.SoldaRen;
+using SoldaRen = RennoVo.SoldaRen;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
 {

@@ -1,10 +1,9 @@
 using System;
 using System.Linq;
 using System.Data;
-using SoldaRen = Fensanix.Quality.DataSets.RennoVo.SoldaRen;
+using SoldaRen = RennoVo.SoldaRen;
 using AlbeTix;
 using BelvoTor;
-using Fensanix.Quality.DataSets.RennoVo;
 using Fensanix.Quality.Localization;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport

@@ -1,13 +1,6 @@
 using AlbeTix;
 using Fensanix.Quality.AddOnPlugin.TordeniaQualityForms;
-using AlbeTix.BxData.Enums;
-using AlbeTix.BxResourceCore;
 using Fensanix.Quality.Data;
-using Fensanix.Quality.Data.Loaders;
-using Fensanix.Quality.Data.SearchCriteria;
-using Fensanix.Quality.Core.Enums;
-using Fensanix.Quality.Core.Utility;
-using AlbeTix.BxVersioning;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
 {

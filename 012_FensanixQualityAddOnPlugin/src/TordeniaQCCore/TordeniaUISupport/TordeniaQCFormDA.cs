@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using SAPbouiCOM;
+using DataTable = System.Data.DataTable;
 using SAPbobsCOM;
 using AlbeTix;
 using BelvoTor;
@@ -10,7 +11,6 @@ using Fensanix.Quality.Localization;
 using Fensanix.Quality.Data;
 using RennoVo;
 using Fensanix.Quality.BOImplementations;
-using Fensanix.Quality.AddOnPlugin.TordeniaLogic;
 using Fensanix.Quality.AddOnPlugin.TordeniaUISupport;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
@@ -173,7 +173,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
 
                 // In Ok mode nothing is pending, so the message box raised during closing is
                 // answered automatically with its second button.
-                if (FormMode == BxFormMode.Ok) {
+                if (FormMode == BxFormMode.fm_OK_MODE) {
                     App.AutoClickMessageBoxButton = "2";
                 }
             } else {
@@ -228,7 +228,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
                 this.EnableMatrixAddRowMenu = true;
                 this.EnableMatrixDeleteRowMenu = true;
                 // Such forms open in Find mode, so the user starts by searching for a record.
-                this.FormMode = BxFormMode.Find;
+                this.FormMode = BxFormMode.fm_FIND_MODE;
             }
         }
 

@@ -6,7 +6,6 @@ using BelvoTor;
 using BxDALInterfaces;
 using BxExtensionModules;
 using Fensanix.Quality.Localization;
-using Fensanix.Quality.AddOnPlugin.TordeniaLogic;
 using Fensanix.Quality.AddOnPlugin.TordeniaUISupport;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
@@ -45,7 +44,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
             if (eventData.BeforeAction && bubbleEvent.Value) {
                 // Only a saved, unchanged record in Ok mode may be duplicated; otherwise the user
                 // is told to save first.
-                if (FormMode != BxFormMode.Ok) {
+                if (FormMode != BxFormMode.fm_OK_MODE) {
                     App.ShowBlueText(L.DuplicationIsSupportedOnlyInOKModeSaveDataFirst);
                     bubbleEvent.Value = false;
                     return;
@@ -109,7 +108,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
                 // With no record to show, the form falls back to Find mode and duplicate and
                 // remove are turned off, since nothing is loaded.
                 App.ShowBlueText(L.NoRecordsFound);
-                FormMode = BxFormMode.Find;
+                FormMode = BxFormMode.fm_FIND_MODE;
                 EnableDuplicateMenu = false;
                 EnableRemoveMenu = false;
             }
@@ -130,10 +129,10 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
                 if (CanGoOnWithDataLoss()) {
                     // With no record loaded in Find or Add mode, the first record is taken instead
                     // of the next one.
-                    if (FormMode == BxFormMode.Find || FormMode == BxFormMode.Add) {
-                        Navigate(BxNavigationType.First);
+                    if (FormMode == BxFormMode.fm_FIND_MODE || FormMode == BxFormMode.fm_ADD_MODE) {
+                        Navigate(BxNavigationType.nt_First);
                     } else {
-                        Navigate(BxNavigationType.Next);
+                        Navigate(BxNavigationType.nt_Next);
                     }
                     RedrawScreen();
                 }
@@ -155,12 +154,12 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
             base.OnMovePrevious(eventData, bubbleEvent);
             if (bubbleEvent.Value && !IsExtendedForm) {
                 if (CanGoOnWithDataLoss()) {
-                    if (FormMode == BxFormMode.Find || FormMode == BxFormMode.Add) {
+                    if (FormMode == BxFormMode.fm_FIND_MODE || FormMode == BxFormMode.fm_ADD_MODE) {
                         // With no record loaded, the last record is taken instead of the previous
                         // one.
-                        Navigate(BxNavigationType.Last);
+                        Navigate(BxNavigationType.nt_Last);
                     } else {
-                        Navigate(BxNavigationType.Previous);
+                        Navigate(BxNavigationType.nt_Previous);
                     }
                     RedrawScreen();
                 }
@@ -181,23 +180,23 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
             base.OnMoveFirst(eventData, bubbleEvent);
             if (bubbleEvent.Value && !IsExtendedForm) {
                 if (CanGoOnWithDataLoss()) {
-                    if (FormMode == BxFormMode.Find || FormMode == BxFormMode.Add)
+                    if (FormMode == BxFormMode.fm_FIND_MODE || FormMode == BxFormMode.fm_ADD_MODE)
                     {
-                        Navigate(BxNavigationType.First);
+                        Navigate(BxNavigationType.nt_First);
                     }
                     else
                     {
                         BxNavigationResultType resultType;
                         // A null key asks for the first record regardless of the current one; if
                         // none exists, the current row becomes null and the form is left as it is.
-                        myCurrentDataRow = NavigateRecord(null, BxNavigationType.First, out resultType);
+                        myCurrentDataRow = NavigateRecord(null, BxNavigationType.nt_First, out resultType);
                         if (myCurrentDataRow != null) {
                             LoadDataForDataRow(myCurrentDataRow);
 
                             // View mode is kept; any other mode becomes Ok, since the loaded
                             // record is unchanged.
-                            if (FormMode != BxFormMode.View) {
-                                FormMode = BxFormMode.Ok;
+                            if (FormMode != BxFormMode.fm_VIEW_MODE) {
+                                FormMode = BxFormMode.fm_OK_MODE;
                             }
                         }
                     }
@@ -220,23 +219,23 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
             base.OnMoveLast(eventData, bubbleEvent);
             if (bubbleEvent.Value && !IsExtendedForm) {
                 if (CanGoOnWithDataLoss()) {
-                    if (FormMode == BxFormMode.Find || FormMode == BxFormMode.Add)
+                    if (FormMode == BxFormMode.fm_FIND_MODE || FormMode == BxFormMode.fm_ADD_MODE)
                     {
-                        Navigate(BxNavigationType.Last);
+                        Navigate(BxNavigationType.nt_Last);
                     }
                     else
                     {
                         BxNavigationResultType resultType;
                         // A null key asks for the last record regardless of the current one; a
                         // null result leaves the current row null.
-                        myCurrentDataRow = NavigateRecord(null, BxNavigationType.Last, out resultType);
+                        myCurrentDataRow = NavigateRecord(null, BxNavigationType.nt_Last, out resultType);
                         if (myCurrentDataRow != null)
                         {
                             LoadDataForDataRow(myCurrentDataRow);
 
-                            if (FormMode != BxFormMode.View)
+                            if (FormMode != BxFormMode.fm_VIEW_MODE)
                             {
-                                FormMode = BxFormMode.Ok;
+                                FormMode = BxFormMode.fm_OK_MODE;
                             }
                         }
                     }

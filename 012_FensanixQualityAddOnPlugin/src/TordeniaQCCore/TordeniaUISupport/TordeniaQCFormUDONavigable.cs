@@ -6,7 +6,6 @@ using BelvoTor;
 using BxDALInterfaces;
 using BxExtensionModules;
 using Fensanix.Quality.Localization;
-using Fensanix.Quality.AddOnPlugin.TordeniaLogic;
 using Fensanix.Quality.AddOnPlugin.TordeniaUISupport;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
@@ -84,7 +83,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
             // When the form was opened from a picker it starts in Add mode to create the new
             // record.
             if (myCFLCallerForm != null) {
-                this.FormMode = BxFormMode.Add;  // NonCancel, NonDelete.
+                this.FormMode = BxFormMode.fm_ADD_MODE;  // NonCancel, NonDelete.
             }
         }
 
@@ -99,7 +98,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
 
             // The mode is saved because loading goes through Find mode and pressing the OK button.
             BxFormMode formMode = FormMode;
-            this.FormMode = BxFormMode.Find;
+            this.FormMode = BxFormMode.fm_FIND_MODE;
             try {
                 // In Find mode the OK button runs a search with the code set by SetFieldsForFind,
                 // which loads the record.

@@ -1,13 +1,5 @@
 using AlbeTix;
-using AlbeTix.BxData.Enums;
 using Fensanix.Quality.Data;
-using Fensanix.Quality.Data.SearchCriteria;
-using AlbeTix.BxVersioning;
-using Fensanix.Quality.Data.Loaders;
-using Fensanix.Quality.Core.Enums;
-using AlbeTix.BxData.Formatting;
-using AlbeTix.BxTypes;
-using static Fensanix.Quality.Core.Constants.QualityAddOnCoreConstants;
 
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport

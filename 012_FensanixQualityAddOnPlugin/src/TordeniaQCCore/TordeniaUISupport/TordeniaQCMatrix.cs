@@ -2,11 +2,7 @@ using System;
 
 using Fensanix.Quality.AddOnPlugin;
 using AlbeTix;
-using Fensanix.Quality.DataSets.RennoVo;
 using SAPbobsCOM;
-using Fensanix.Quality.Data.BOImplementations;
-using Fensanix.Quality.DataSets;
-using BxExtensionModules.TordeniaLocalization;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
 {
@@ -76,7 +72,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
     /// </summary>
     protected override void FocusOnCell(string colUID, int row)
     {
-      if (Matrix.RowCount == 0 || ParentForm.FormMode == BxFormMode.Add)
+      if (Matrix.RowCount == 0 || ParentForm.FormMode == BxFormMode.fm_ADD_MODE)
       {
         return;
       }
@@ -117,7 +113,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
         // is narrowed to update.
         if (this.ContainerForm.FormMode == BxFormMode.UpdateOrCreate)
         {
-          ContainerForm.FormMode = BxFormMode.Update;
+          ContainerForm.FormMode = BxFormMode.fm_UPDATE_MODE;
         }
 
         FillRowDetails();

@@ -1,4 +1,3 @@
-using TordeniaCommonConst = BxExtensionModules.TordeniaLocalization.TordeniaCommonConst;
 
 using Fensanix.Quality.AddOnPlugin;
 
@@ -6,7 +5,7 @@ using AlbeTix;
 using SAPbouiCOM;
 
 using Fensanix.Quality.Localization;
-using Fensanix.Quality.DataSets.RennoVo;
+using RennoVo;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
 {

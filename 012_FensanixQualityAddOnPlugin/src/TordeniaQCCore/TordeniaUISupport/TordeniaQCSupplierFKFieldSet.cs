@@ -1,11 +1,8 @@
 using AlbeTix;
 using SAPbouiCOM;
-using Fensanix.Quality.DataSets.RennoVo;
-using Fensanix.Quality.Data.BOImplementations;
+using RennoVo;
 using Fensanix.Quality.Localization;
-using Fensanix.Quality.DataSets;
 
-using TordeniaCommonConst = BxExtensionModules.TordeniaLocalization.TordeniaCommonConst;
 using BelvoTor;
 
 namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport

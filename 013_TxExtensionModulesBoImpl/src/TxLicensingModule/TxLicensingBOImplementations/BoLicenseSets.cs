@@ -683,13 +683,13 @@ namespace TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementation
             string filter = BxCoreUtility.ClauseNE(TxDataSet.Me.LicenseSets.SignatureKeyIDColumn, "Variatec");
             filter += " AND " + BxCoreUtility.ClauseNE(TxDataSet.Me.LicenseSets.SignatureKeyIDColumn, "Versino");
                 
-            BxCoreUtility.CopyTableRowsToTableWithImport(myTransaction.QueryDataTable<TxDataSet.LicenseSetsDataTable>(filter), all.LicenseSets);
+            BxCoreUtility.CopyTableRowsToTableWithImport(myTransaction.QueryDataTable<TxDataSet.LicenseSetsDataTable>(filter, null), all.LicenseSets);
 
             //Load allocations
-            BxCoreUtility.CopyTableRowsToTableWithImport(myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(), all.UserLicense);
+            BxCoreUtility.CopyTableRowsToTableWithImport(myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(null, null), all.UserLicense);
 
             //Load terminal list
-            BxCoreUtility.CopyTableRowsToTableWithImport(myTransaction.QueryDataTable<TxDataSet.LicenseTerminalsDataTable>(), all.LicenseTerminals);
+            BxCoreUtility.CopyTableRowsToTableWithImport(myTransaction.QueryDataTable<TxDataSet.LicenseTerminalsDataTable>(null, null), all.LicenseTerminals);
             
             return all;
         }
@@ -705,7 +705,7 @@ namespace TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementation
         internal TxDataSet.LicenseSetsRow GetByCode(string code) {
             string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.LicenseSets.CodeColumn, code);
 
-            TxDataSet.LicenseSetsDataTable tab = myTransaction.QueryDataTable<TxDataSet.LicenseSetsDataTable>(filter);
+            TxDataSet.LicenseSetsDataTable tab = myTransaction.QueryDataTable<TxDataSet.LicenseSetsDataTable>(filter, null);
             // Codes are expected to be unique in the table; two rows with one code throw rather
             // than pick one.
             if (tab.Count > 1)
@@ -724,7 +724,7 @@ namespace TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementation
         internal void CheckIntegrity(TxDataSet.LicenseSetsRow licenseRow, TxLicensingContext context) {
             string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.UserLicense.LicenseSetNameColumn, licenseRow.Code);
 
-            TxDataSet.UserLicenseDataTable userLicenseTable = myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(filter);
+            TxDataSet.UserLicenseDataTable userLicenseTable = myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(filter, null);
             CheckLicenseIntegrity(licenseRow, userLicenseTable, context);
         }
 
@@ -732,7 +732,7 @@ namespace TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementation
         internal void CalculateCurrentAllocations(TxDataSet.LicenseSetsRow licenseRow) {
             string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.UserLicense.LicenseSetNameColumn, licenseRow.Code);
 
-            TxDataSet.UserLicenseDataTable userLicenseTable = myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(filter);
+            TxDataSet.UserLicenseDataTable userLicenseTable = myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(filter, null);
             CalculateCurrentAllocations(licenseRow, userLicenseTable);
         }
 
@@ -827,7 +827,7 @@ namespace TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementation
             // Employees and Terminals on the row are the desired state.
             string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.UserLicense.LicenseSetNameColumn, licenseRow.Code);
 
-            TxDataSet.UserLicenseDataTable userLicenseTable = myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(filter);
+            TxDataSet.UserLicenseDataTable userLicenseTable = myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(filter, null);
             
 
             //Possible algorithm:
@@ -1121,7 +1121,7 @@ namespace TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementation
         internal void DeleteAllocationsForLicense(TxDataSet.LicenseSetsRow licenseRow) {
             string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.UserLicense.LicenseSetNameColumn, licenseRow.Code);
 
-            foreach (TxDataSet.UserLicenseRow userRow in myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(filter)) {
+            foreach (TxDataSet.UserLicenseRow userRow in myTransaction.QueryDataTable<TxDataSet.UserLicenseDataTable>(filter, null)) {
                 myTransaction.RemoveDataRow(userRow);
             }
         }

@@ -88,8 +88,7 @@ namespace TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementation
 		{
 			ID = skey.ID;
 			PublicKey = skey.PublicKey;
-			Role = skey.Role == Schema.SignatureKeysKeyChoiceType2.LICENSE ? 
-				LicensingKeyRole.License : LicensingKeyRole.All;
+			Role = (LicensingKeyRole)skey.Role;
 			ValidUntil = skey.ValidUntil;
 		}
 
