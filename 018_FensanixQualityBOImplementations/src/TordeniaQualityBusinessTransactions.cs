@@ -399,7 +399,7 @@ namespace Fensanix.Quality.BOImplementations
                         // checkpoint passes, and any other value means it fails. If the query
                         // gives no rows, or cannot be found, result keeps its starting value of
                         // true.
-                        result = BxCoreUtility.IsEmpty(row[0]);
+                        result = row[0].IsEmpty();
                         break;
                     }
 
@@ -477,7 +477,7 @@ namespace Fensanix.Quality.BOImplementations
                 if (!rs.EoF) query = rs.GetFieldString("QString");
             }
             resultFieldNames = new List<string>();
-            if (!BxCoreUtility.IsEmpty(query))
+            if (!query.IsEmpty())
             {
                 // Each key is swapped for its value by plain text replacement, so callers must
                 // already have made every value a SQL literal. Keys are applied in dictionary

@@ -133,17 +133,17 @@ namespace SAPbobsCOM
         private static string SystemColumns(BoUTBTableType type)
         {
             const string log = ", \"Object\" varchar(20), \"LogInst\" integer";
-            const string stamps = ", \"UserSign\" integer, \"Transfered\" char(1), \"CreateDate\" timestamp, \"CreateTime\" smallint,"
-                + " \"UpdateDate\" timestamp, \"UpdateTime\" smallint, \"DataSource\" char(1)";
+            const string stamps = ", \"UserSign\" integer, \"Transfered\" char(1) DEFAULT 'N', \"CreateDate\" timestamp, \"CreateTime\" smallint,"
+                + " \"UpdateDate\" timestamp, \"UpdateTime\" smallint, \"DataSource\" char(1) DEFAULT 'I'";
             switch (type)
             {
                 case BoUTBTableType.bott_MasterData:
-                    return "\"Code\" varchar(50) PRIMARY KEY, \"Name\" varchar(100), \"DocEntry\" integer, \"Canceled\" char(1)" + log + stamps;
+                    return "\"Code\" varchar(50) PRIMARY KEY, \"Name\" varchar(100), \"DocEntry\" integer, \"Canceled\" char(1) DEFAULT 'N'" + log + stamps;
                 case BoUTBTableType.bott_MasterDataLines:
                     return "\"Code\" varchar(50), \"LineId\" integer" + log + ", PRIMARY KEY (\"Code\", \"LineId\")";
                 case BoUTBTableType.bott_Document:
-                    return "\"DocEntry\" integer PRIMARY KEY, \"DocNum\" integer, \"Period\" integer, \"Instance\" smallint, \"Series\" integer,"
-                        + " \"Handwrtten\" char(1), \"Canceled\" char(1), \"Status\" char(1), \"Remark\" text" + log + stamps;
+                    return "\"DocEntry\" integer PRIMARY KEY, \"DocNum\" integer, \"Period\" integer DEFAULT 0, \"Instance\" smallint DEFAULT 0, \"Series\" integer DEFAULT -1,"
+                        + " \"Handwrtten\" char(1) DEFAULT 'N', \"Canceled\" char(1) DEFAULT 'N', \"Status\" char(1) DEFAULT 'O', \"Remark\" text" + log + stamps;
                 case BoUTBTableType.bott_DocumentLines:
                     return "\"DocEntry\" integer, \"LineId\" integer, \"VisOrder\" integer" + log + ", PRIMARY KEY (\"DocEntry\", \"LineId\")";
                 default:

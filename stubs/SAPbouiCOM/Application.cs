@@ -304,6 +304,8 @@ namespace SAPbouiCOM
 
     public class Desktop
     {
+        /// <summary>The title of the client's main window (Client.cs keeps it, hidden).</summary>
+        public string Title { get { return "Client"; } }
         public int Width { get { return 1280; } }
         public int Height { get { return 800; } }
     }
@@ -395,6 +397,11 @@ namespace SAPbouiCOM
         public int PopUpIndicator { get { return 0; } }
     }
 
+    /// <summary>The argument of an item's own events (an edit text's validate, for instance); the stand-in raises none.</summary>
+    public class SBOItemEventArg
+    {
+    }
+
     /// <summary>The item event of a choose from list; the stand-in has no lists to choose from, so it raises none.</summary>
     public class ChooseFromListEvent : ItemEvent
     {
@@ -402,6 +409,9 @@ namespace SAPbouiCOM
             : base(form, BoEventTypes.et_CHOOSE_FROM_LIST, before, itemUID, "", -1, false)
         {
         }
+
+        /// <summary>The rows chosen in the list; null when nothing was chosen.</summary>
+        public DataTable SelectedObjects { get; internal set; }
     }
 
     public class ContextMenuInfo

@@ -26,6 +26,7 @@ namespace SAPbouiCOM
     public partial class ApplicationClass
     {
         private System.Windows.Forms.Control myInvoker;
+        private System.Windows.Forms.Form myMainWindow;
 
         /// <summary>Reads the person's lines on a thread of its own; each is carried out on this thread's message loop.</summary>
         internal void StartReader(TextReader input)
@@ -33,6 +34,10 @@ namespace SAPbouiCOM
             myInvoker = new System.Windows.Forms.Control();
             // the window that takes the lines to this thread is made now, on this thread
             GC.KeepAlive(myInvoker.Handle);
+            // the client's main window, hidden; an add-on finds it among the process's windows by its title
+            myMainWindow = new System.Windows.Forms.Form { Text = Desktop.Title, ShowInTaskbar = false, Opacity = 0 };
+            myMainWindow.Show();
+            myMainWindow.Hide();
             var reader = new Thread(() =>
             {
                 string line;
@@ -96,6 +101,7 @@ namespace SAPbouiCOM
                     break;
                 case "quit":
                     RaiseAppEvent(BoAppEventTypes.aet_ShutDown);
+                    if (myMainWindow != null) myMainWindow.Close(); // the client is gone
                     return false;
                 default:
                     Show("unknown command: " + line);

@@ -454,7 +454,25 @@ namespace SAPbouiCOM
 
     public class PictureBox
     {
-        public string Picture { get; set; }
+        private readonly IValueHolder myHolder;
+
+        internal PictureBox()
+        {
+        }
+
+        /// <summary>The picture of a matrix cell: its path is the cell's value.</summary>
+        internal PictureBox(IValueHolder holder)
+        {
+            myHolder = holder;
+        }
+
+        private string myPicture;
+
+        public string Picture
+        {
+            get { return myHolder == null ? myPicture : myHolder.Value; }
+            set { if (myHolder == null) myPicture = value; else myHolder.Value = value; }
+        }
     }
 
     /// <summary>An ActiveX item; the stand-in cannot make the control, so its Object stays null.</summary>

@@ -384,6 +384,7 @@ namespace SAPbouiCOM
                     case BoFormItemTypes.it_COMBO_BOX: return new ComboBox(myMatrix.Item, holder, myColumn.ValidValues);
                     case BoFormItemTypes.it_CHECK_BOX: return new CheckBox(myMatrix.Item, holder);
                     case BoFormItemTypes.it_BUTTON: return new Button(holder);
+                    case BoFormItemTypes.it_PICTURE: return new PictureBox(holder);
                     default: return new EditText(myMatrix.Item, holder);
                 }
             }
