@@ -87,7 +87,7 @@ namespace BxExtensionModules
         public TxConfigurationSettingsForm(BxApplication app, string typeID, string caption) : base
         (
             app,
-            BxFormBorderStyle.bfbsFixed,                // form border
+            BxFormBorderStyle.fbs_Fixed,                // form border
             typeID,                                     // form type
             caption, 1024, 600,                         // form caption, width and height
             3, null, null                               // parent type, parent UID and parent instance rank
@@ -106,10 +106,10 @@ namespace BxExtensionModules
             new BxItemBox(base.App, this, new BxLayoutConditions());
             this.myTabStrip = new BxTabStrip(base.App, this, new BxLayoutConditions(3, true, 5, false));
 
-            this.myFolderGeneral = this.AddFolder(false, TxConfigurationGroupEnum.cgGeneral, this.myTabStrip, F.CFG_General, "BXSGEN", 1);
-            this.myFolderSQL = this.AddFolder(false, TxConfigurationGroupEnum.cgSQL, this.myTabStrip, F.CFG_SQL, "BXSSQL", 1);
-            this.myFolderLogs = this.AddFolder(false, TxConfigurationGroupEnum.cgLogs, this.myTabStrip, F.CFG_Logs, "BXSLOG", 1);
-            this.myFolderReports = this.AddFolder(false, TxConfigurationGroupEnum.cgReports, this.myTabStrip, F.CFG_Reports, "BXSRPT", 1);
+            this.myFolderGeneral = this.AddFolder(false, TxConfigurationGroupEnum.General, this.myTabStrip, F.CFG_General, "BXSGEN", 1);
+            this.myFolderSQL = this.AddFolder(false, TxConfigurationGroupEnum.SQL, this.myTabStrip, F.CFG_SQL, "BXSSQL", 1);
+            this.myFolderLogs = this.AddFolder(false, TxConfigurationGroupEnum.Logs, this.myTabStrip, F.CFG_Logs, "BXSLOG", 1);
+            this.myFolderReports = this.AddFolder(false, TxConfigurationGroupEnum.Reports, this.myTabStrip, F.CFG_Reports, "BXSRPT", 1);
 
             this.AddOKButton();
             this.AddCancelButton();
@@ -151,39 +151,38 @@ namespace BxExtensionModules
                 {
                     switch ((TxDataSet.VVConfigurationValueTypesEnum)confOptDef.ValueType)
                     {
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctPassword:
+                        case TxDataSet.VVConfigurationValueTypesEnum.String:
                             labeledItem = mainBox.AddLabeledEditText(confOptDef.FullName, confOptDef.Code, 0, default(BxLinkedObject), confOptDef.Code, null, BxDataType.dt_SHORT_TEXT, 255);
                             labeledItem.ToolTip = confOptDef.Description;
                             labeledItem.Enable = !confOptDef.ReadOnly;
-                            // Only encoded password options are masked; other passwords show as
-                            // plain text.
+                            // Only encoded string options (passwords) are masked; the others show
+                            // as plain text.
                             labeledItem.EditText.IsPassword = confOptDef.Encoded;
                             this.myLabeledItemForConfigDef.Add(confOptDef, labeledItem);
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctText:
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctReadOnlyText:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Integer:
                             labeledItem = mainBox.AddLabeledEditText(confOptDef.FullName, confOptDef.Code, 0, default(BxLinkedObject), confOptDef.Code, null, BxDataType.dt_SHORT_TEXT, 255);
                             labeledItem.ToolTip = confOptDef.Description;
                             labeledItem.Enable = !confOptDef.ReadOnly;
                             this.myLabeledItemForConfigDef.Add(confOptDef, labeledItem);
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctDecimal:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Float:
                             labeledItem = mainBox.AddLabeledEditText(confOptDef.FullName, confOptDef.Code, 0, default(BxLinkedObject), confOptDef.Code, null, BxDataType.dt_SHORT_TEXT, 255);
                             labeledItem.ToolTip = confOptDef.Description;
                             labeledItem.Enable = !confOptDef.ReadOnly;
                             this.myLabeledItemForConfigDef.Add(confOptDef, labeledItem);
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctYesNo:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
                             labeledItem = mainBox.AddLabeledCheckbox(confOptDef.FullName, confOptDef.Code, confOptDef.Code);
                             labeledItem.ToolTip = confOptDef.Description;
                             labeledItem.Enable = !confOptDef.ReadOnly;
                             this.myLabeledItemForConfigDef.Add(confOptDef, labeledItem);
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctDateTime:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Date:
                             // Date fields are 18 characters long; all other text fields allow 255.
                             labeledItem = mainBox.AddLabeledEditText(confOptDef.FullName, confOptDef.Code, 0, default(BxLinkedObject), confOptDef.Code, null, BxDataType.dt_DATE, 18);
                             labeledItem.ToolTip = confOptDef.Description;
@@ -191,9 +190,9 @@ namespace BxExtensionModules
                             this.myLabeledItemForConfigDef.Add(confOptDef, labeledItem);
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctPath:
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctFile:
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctResource:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Path:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileName:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
                             labeledItem = mainBox.AddLabeledEditText(confOptDef.FullName, confOptDef.Code, 0, default(BxLinkedObject), confOptDef.Code, null, BxDataType.dt_SHORT_TEXT, 255);
                             labeledItem.ToolTip = confOptDef.Description;
 
@@ -222,7 +221,7 @@ namespace BxExtensionModules
 
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctList:
+                        case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
                             // List options are not stored in the dictionary of labeled items;
                             // their combo box is later found by the option code as item UID.
                             BxValidValues validValues = confOptDef.ValidValues;
@@ -285,39 +284,36 @@ namespace BxExtensionModules
             {
                 // Company options are shown elsewhere and are neither loaded nor saved by this
                 // form.
-                if (confOptDef.Group != TxConfigurationGroupEnum.cgCompany)
+                if (confOptDef.Group != TxConfigurationGroupEnum.None)
                 {
                     switch ((TxDataSet.VVConfigurationValueTypesEnum)confOptDef.ValueType)
                     {
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctPassword:
+                        case TxDataSet.VVConfigurationValueTypesEnum.String:
                             base.SetUDSStringValue(confOptDef.Code, this.myConfigService.GetSettingString(confOptDef));
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctText:
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctReadOnlyText:
-                            // Text options are read and written as integers here, both on load and
-                            // on save.
+                        case TxDataSet.VVConfigurationValueTypesEnum.Integer:
                             base.SetUDSIntValue(confOptDef.Code, this.myConfigService.GetSettingInt(confOptDef));
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctDecimal:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Float:
                             base.SetUDSDecimalValue(confOptDef.Code, Convert.ToDecimal(this.myConfigService.GetSettingDouble(confOptDef)));
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctYesNo:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
                             base.SetUDSBoolValue(confOptDef.Code, this.myConfigService.GetSettingBool(confOptDef));
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctDateTime:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Date:
                             base.SetUDSDateTimeValue(confOptDef.Code, this.myConfigService.GetSettingDate(confOptDef));
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctPath:
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctFile:
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctResource:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Path:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileName:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
                             base.SetUDSStringValue(confOptDef.Code, this.myConfigService.GetSettingString(confOptDef));
                             break;
 
-                        case TxDataSet.VVConfigurationValueTypesEnum.vctList:
+                        case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
                             SAPbouiCOM.Item comboItem = base.FindItem(confOptDef.Code);
                             ((SAPbouiCOM.ComboBox)comboItem.Specific).Select(this.myConfigService.GetSettingString(confOptDef), SAPbouiCOM.BoSearchKey.psk_ByValue);
                             break;
@@ -383,15 +379,15 @@ namespace BxExtensionModules
 
             // Saving runs only when OK is pressed in update mode, that is after something changed;
             // each value is written only when it differs from the stored one.
-            if (eventData.ItemUID == OKButtonID && this.FormMode == BxFormMode.fmUpdate)
+            if (eventData.ItemUID == OKButtonID && this.FormMode == BxFormMode.fm_UPDATE_MODE)
             {
                 foreach (TxConfigurationOptionDef confOptDef in this.myConfigService.ConfigurationOptionDefs)
                 {
-                    if (confOptDef.Group != TxConfigurationGroupEnum.cgCompany)
+                    if (confOptDef.Group != TxConfigurationGroupEnum.None)
                     {
                         switch ((TxDataSet.VVConfigurationValueTypesEnum)confOptDef.ValueType)
                         {
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctPassword:
+                            case TxDataSet.VVConfigurationValueTypesEnum.String:
                                 {
                                     string oldValue = this.myConfigService.GetSettingString(confOptDef);
                                     string newValue = base.GetUDSStringValue(confOptDef.Code);
@@ -404,8 +400,7 @@ namespace BxExtensionModules
                                     break;
                                 }
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctText:
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctReadOnlyText:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Integer:
                                 {
                                     int oldValue = this.myConfigService.GetSettingInt(confOptDef);
                                     int newValue = base.GetUDSIntValue(confOptDef.Code);
@@ -418,7 +413,7 @@ namespace BxExtensionModules
                                     break;
                                 }
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctDecimal:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Float:
                                 {
                                     double oldValue = this.myConfigService.GetSettingDouble(confOptDef);
                                     double newValue = Convert.ToDouble(base.GetUDSDecimalValue(confOptDef.Code));
@@ -431,7 +426,7 @@ namespace BxExtensionModules
                                     break;
                                 }
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctYesNo:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
                                 {
                                     bool oldValue = this.myConfigService.GetSettingBool(confOptDef);
                                     bool newValue = base.GetUDSBoolValue(confOptDef.Code);
@@ -444,7 +439,7 @@ namespace BxExtensionModules
                                     break;
                                 }
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctDateTime:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Date:
                                 {
                                     DateTime oldValue = this.myConfigService.GetSettingDate(confOptDef);
                                     DateTime newValue = base.GetUDSDateTimeValue(confOptDef.Code);
@@ -457,9 +452,9 @@ namespace BxExtensionModules
                                     break;
                                 }
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctPath:
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctFile:
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctResource:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Path:
+                            case TxDataSet.VVConfigurationValueTypesEnum.FileName:
+                            case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
                                 {
                                     string oldValue = this.myConfigService.GetSettingString(confOptDef);
                                     string newValue = base.GetUDSStringValue(confOptDef.Code);
@@ -472,7 +467,7 @@ namespace BxExtensionModules
                                     break;
                                 }
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.vctList:
+                            case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
                                 {
                                     // An empty combo selection leaves the stored value as it is.
                                     SAPbouiCOM.ValidValue newValue = ((SAPbouiCOM.ComboBox)base.FindItem(confOptDef.Code).Specific).Selected;
@@ -516,13 +511,13 @@ namespace BxExtensionModules
         {
             string newPath = null;
 
-            if (((TxDataSet.VVConfigurationValueTypesEnum)pathItem.VauleType) == TxDataSet.VVConfigurationValueTypesEnum.vctPath)
+            if (((TxDataSet.VVConfigurationValueTypesEnum)pathItem.VauleType) == TxDataSet.VVConfigurationValueTypesEnum.Path)
             {
                 newPath = BxFileDialog.PickADirectory(base.App);
             }
             else
             {
-                newPath = BxFileDialog.PickAFile(base.App, pathItem.FilterString, ((TxDataSet.VVConfigurationValueTypesEnum)pathItem.VauleType) == TxDataSet.VVConfigurationValueTypesEnum.vctResource);
+                newPath = BxFileDialog.PickAFile(base.App, pathItem.FilterString, ((TxDataSet.VVConfigurationValueTypesEnum)pathItem.VauleType) == TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists);
             }
 
             // A cancelled dialog gives null and leaves the field and form mode unchanged.
@@ -530,7 +525,7 @@ namespace BxExtensionModules
             {
                 base.SetUDSStringValue(pathItem.LabeledItem, newPath);
                 // Switching to update mode is what makes OK save the picked path.
-                this.FormMode = BxFormMode.fmUpdate;
+                this.FormMode = BxFormMode.fm_UPDATE_MODE;
             }
         }
         #endregion
@@ -563,7 +558,7 @@ namespace BxExtensionModules
                         // overwritten.
                         System.IO.File.Copy(newPath, copyPath);
                         this.SetUDSStringValue(confOptCode, copyPath);
-                        this.ContainerForm.FormMode = BxFormMode.fmUpdate;
+                        this.ContainerForm.FormMode = BxFormMode.fm_UPDATE_MODE;
                     }
                 }
             }

@@ -41,7 +41,7 @@ namespace AlbeTix
 		{
 			if(myDIObject != null)
 			{
-				System.Runtime.InteropServices.Marshal.ReleaseComObject(myDIObject);
+				if (System.Runtime.InteropServices.Marshal.IsComObject(myDIObject)) System.Runtime.InteropServices.Marshal.ReleaseComObject(myDIObject);
 			}
 			// Both references are cleared even when they were already null, so Close can be called
 			// more than once.

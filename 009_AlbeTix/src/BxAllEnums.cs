@@ -304,6 +304,9 @@ namespace AlbeTix
     public enum BxLinkedObject
     {
         lf_None = -1,
+
+        // The link arrow of an object the add-on opens itself (the client's user-defined object link).
+        lf_ParametrizedObject = 0,
         
         lf_Items = 4,
 

@@ -711,7 +711,7 @@ namespace AlbeTix
             catch (Exception exc)
             {
                 BxCoreUtility.DebugWriteLine("Cannot read log level from settings. " + exc);
-                level = TxDataSet.VVLogLevelSettingsEnum.Warning;
+                level = TxDataSet.VVLogLevelSettingsEnum.ErrorsAndWarnings;
             }
 
             ServiceManager.LoggingService.InitLoggerForFileLogging(logPath, LogFilePrefix, "[{TIME}] {LEVEL} - {MESSAGE}", level);
@@ -761,9 +761,9 @@ namespace AlbeTix
                     switch (option.ValueType)
                     {
                         case TxDataSet.VVConfigurationValueTypesEnum.String:
-                        case TxDataSet.VVConfigurationValueTypesEnum.Combo:
-                        case TxDataSet.VVConfigurationValueTypesEnum.FilePath:
-                        case TxDataSet.VVConfigurationValueTypesEnum.Directory:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileName:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Path:
                             message += option.Encoded ? "*****" : ServiceManager.ConfigService.GetSettingString(option);
                             break;
                         case TxDataSet.VVConfigurationValueTypesEnum.Integer:
@@ -772,7 +772,7 @@ namespace AlbeTix
                         case TxDataSet.VVConfigurationValueTypesEnum.Time:
                             message += ServiceManager.ConfigService.GetSettingTime(option).SBODBDataTableFormat;
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.Double:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Float:
                             message += ServiceManager.ConfigService.GetSettingDouble(option);
                             break;
                         case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
@@ -781,7 +781,7 @@ namespace AlbeTix
                         case TxDataSet.VVConfigurationValueTypesEnum.Date:
                             message += ServiceManager.ConfigService.GetSettingDate(option);
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.Text:
+                        case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
                             if (option.ValidValues == null)
                             {
                                 message += ServiceManager.ConfigService.GetSettingString(option);
@@ -858,7 +858,7 @@ namespace AlbeTix
                     throw new Exception("Application not connected");
                 }
 
-                return mySboApplication.Language;
+                return (SBODIVVLanguageEnum)mySboApplication.Language;
             }
         }
 
@@ -1137,7 +1137,8 @@ namespace AlbeTix
 
         /// <summary>
         /// Counterpart of StopEventHandlers: hands the client's events to the Internal handlers and
-        /// enables them. A handler that is already registered is not registered again.
+        /// enables them. A handler that is already registered is not registered again. A plug-in's
+        /// host hands it the menu, item, form data and right click events itself.
         /// </summary>
         protected virtual void SetupEventHandlers()
         {
@@ -1153,15 +1154,17 @@ namespace AlbeTix
             }
             myEnableAppEvents = true;
 
-            if (myEventHandler_MenuEventEventHandler == null)
+            if (myEventHandler_MenuEventEventHandler == null && !myIsPlugIn)
             {
-                myEventHandler_MenuEventEventHandler = new _IApplicationEvents_MenuEventEventHandler(InternalMenuEventHandler);
+                myEventHandler_MenuEventEventHandler = new _IApplicationEvents_MenuEventEventHandler(
+                    (ref MenuEvent pVal, out bool bubbleEvent) => { bubbleEvent = true; InternalMenuEventHandler(ref pVal, ref bubbleEvent); });
                 mySboApplication.MenuEvent += myEventHandler_MenuEventEventHandler;
             }
 
-            if (myEventHandler_ItemEventEventHandler == null)
+            if (myEventHandler_ItemEventEventHandler == null && !myIsPlugIn)
             {
-                myEventHandler_ItemEventEventHandler = new _IApplicationEvents_ItemEventEventHandler(InternalItemEventHandler);
+                myEventHandler_ItemEventEventHandler = new _IApplicationEvents_ItemEventEventHandler(
+                    (string formUID, ref ItemEvent pVal, out bool bubbleEvent) => { bubbleEvent = true; InternalItemEventHandler(formUID, ref pVal, ref bubbleEvent); });
                 mySboApplication.ItemEvent += myEventHandler_ItemEventEventHandler;
             }
             myEnableItemEvents = true;
@@ -1184,16 +1187,18 @@ namespace AlbeTix
                 mySboApplication.ProgressBarEvent += myEventHandler_ProgressBarEventEventHandler;
             }
 
-            if (myEventHandler_FormDataEventEventHandler == null)
+            if (myEventHandler_FormDataEventEventHandler == null && !myIsPlugIn)
             {
-                myEventHandler_FormDataEventEventHandler = new _IApplicationEvents_FormDataEventEventHandler(InternalFormDataEventHandler);
+                myEventHandler_FormDataEventEventHandler = new _IApplicationEvents_FormDataEventEventHandler(
+                    (ref BusinessObjectInfo info, out bool bubbleEvent) => { bubbleEvent = true; InternalFormDataEventHandler(ref info, ref bubbleEvent); });
                 mySboApplication.FormDataEvent += myEventHandler_FormDataEventEventHandler;
             }
             myEnableFormEvents = true;
 
-            if (myEventHandler_RightClickEventEventHandler == null)
+            if (myEventHandler_RightClickEventEventHandler == null && !myIsPlugIn)
             {
-                myEventHandler_RightClickEventEventHandler = new _IApplicationEvents_RightClickEventEventHandler(InternalRightClickEventHandler);
+                myEventHandler_RightClickEventEventHandler = new _IApplicationEvents_RightClickEventEventHandler(
+                    (ref ContextMenuInfo info, out bool bubbleEvent) => { bubbleEvent = true; InternalRightClickEventHandler(ref info, ref bubbleEvent); });
                 mySboApplication.RightClickEvent += myEventHandler_RightClickEventEventHandler;
             }
         }
@@ -1813,7 +1818,7 @@ namespace AlbeTix
 
                 try
                 {
-                    Marshal.ReleaseComObject(pBar);
+                    if (Marshal.IsComObject(pBar)) Marshal.ReleaseComObject(pBar);
                 }
                 catch (Exception)
                 {
@@ -2609,7 +2614,7 @@ namespace AlbeTix
                 result = true;
             }
 
-            Marshal.ReleaseComObject(user);
+            if (Marshal.IsComObject(user)) Marshal.ReleaseComObject(user);
             return result;
         }
 
@@ -2878,7 +2883,7 @@ namespace AlbeTix
             return bubbleEvent;
         }
 
-        protected void InternalMenuEventHandler(ref MenuEvent eventData, out bool bubbleEventSBO)
+        protected void InternalMenuEventHandler(ref MenuEvent eventData, ref bool bubbleEventSBO)
         {
             if (!DisableUIEvents)
             {
@@ -3323,7 +3328,7 @@ namespace AlbeTix
             }
         }
 
-        protected void InternalRightClickEventHandler(ref ContextMenuInfo eventData, out bool bubbleEventSBO)
+        protected void InternalRightClickEventHandler(ref ContextMenuInfo eventData, ref bool bubbleEventSBO)
         {
             var be = new BxBubbleEvent(eventData);
             try
@@ -3349,7 +3354,7 @@ namespace AlbeTix
             return bubbleEvent;
         }
 
-        protected void InternalFormDataEventHandler(ref BusinessObjectInfo eventData, out bool bubbleEventSBO)
+        protected void InternalFormDataEventHandler(ref BusinessObjectInfo eventData, ref bool bubbleEventSBO)
         {
             if (myEnableFormEvents)
             {
@@ -3507,7 +3512,7 @@ namespace AlbeTix
             }
         }
 
-        protected void InternalItemEventHandler(string formUID, ref ItemEvent eventData, out bool bubbleEventSBO)
+        protected void InternalItemEventHandler(string formUID, ref ItemEvent eventData, ref bool bubbleEventSBO)
         {
             if (myEnableItemEvents && !DisableUIEvents)
             {
@@ -4269,7 +4274,7 @@ namespace AlbeTix
                 myMenuItemUIDs.Add(mid);
             }
 
-            return new BxMenuItem(AddIconedMenu(menu._InternalSubMenus, mid, title, type, pos, icon));
+            return new BxMenuItem(AddIconedMenu(menu._InternalSubMenus, mid, title, (BoMenuType)type, pos, icon));
         }
 
         public virtual BxMenuItem AppendMenuWithStringType(BxMenuItem menu, string mid, string title)
@@ -5139,7 +5144,7 @@ namespace AlbeTix
                 if (x.GetByKey(BxCoreUtility.QDBTableName(table), keyIndex))
                 {
                     var result = x.Remove();
-                    Marshal.ReleaseComObject(x);
+                    if (Marshal.IsComObject(x)) Marshal.ReleaseComObject(x);
                     if (result != 0)
                     {
                         throw new Exception(result + " " + DICompany.GetLastErrorDescription());
@@ -5479,10 +5484,10 @@ namespace AlbeTix
             r.SendInternal = SAPbobsCOM.BoYesNoEnum.tYES;
             r.UserCode = recipientUserCode;
             ms.SendMessage(m);
-            Marshal.ReleaseComObject(r);
-            Marshal.ReleaseComObject(m);
-            Marshal.ReleaseComObject(ms);
-            Marshal.ReleaseComObject(cs);
+            if (Marshal.IsComObject(r)) Marshal.ReleaseComObject(r);
+            if (Marshal.IsComObject(m)) Marshal.ReleaseComObject(m);
+            if (Marshal.IsComObject(ms)) Marshal.ReleaseComObject(ms);
+            if (Marshal.IsComObject(cs)) Marshal.ReleaseComObject(cs);
         }
 
         public static byte[] LoadBinaryFile(string path)

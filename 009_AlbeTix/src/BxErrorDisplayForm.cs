@@ -285,41 +285,41 @@ namespace AlbeTix
             {
                 switch (dbDef.ValueType)
                 {
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_STRING:
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_TEXT:
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_USER_PASSWORD:
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_BLOB:
+                    case TxDataSet.VVConfigurationValueTypesEnum.String:
+                    case TxDataSet.VVConfigurationValueTypesEnum.FileName:
+                    case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
+                    case TxDataSet.VVConfigurationValueTypesEnum.Path:
                         // Encoded settings print as asterisks instead of their stored value.
                         message += dbDef.Description + " (" + dbDef.Code + "): "
                             + ((dbDef.Encoded) ? "*****" : App.ServiceManager.ConfigService.GetSettingString(dbDef))
                             + Environment.NewLine;
                         break;
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_INT:
+                    case TxDataSet.VVConfigurationValueTypesEnum.Integer:
                         message += dbDef.Description + " (" + dbDef.Code + "): "
                             + App.ServiceManager.ConfigService.GetSettingInt(dbDef).ToString()
                             + Environment.NewLine;
                         break;
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_TIME:
+                    case TxDataSet.VVConfigurationValueTypesEnum.Time:
                         message += dbDef.Description + " (" + dbDef.Code + "): "
                             + App.ServiceManager.ConfigService.GetSettingTime(dbDef).SBODBDataTableFormat
                             + Environment.NewLine;
                         break;
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_DOUBLE:
+                    case TxDataSet.VVConfigurationValueTypesEnum.Float:
                         message += dbDef.Description + " (" + dbDef.Code + "): "
                             + App.ServiceManager.ConfigService.GetSettingDouble(dbDef).ToString()
                             + Environment.NewLine;
                         break;
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_BOOLEAN:
+                    case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
                         message += dbDef.Description + " (" + dbDef.Code + "): "
                             + App.ServiceManager.ConfigService.GetSettingBool(dbDef).ToString()
                             + Environment.NewLine;
                         break;
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_DATE:
+                    case TxDataSet.VVConfigurationValueTypesEnum.Date:
                         message += dbDef.Description + " (" + dbDef.Code + "): "
                             + App.ServiceManager.ConfigService.GetSettingDate(dbDef).ToString()
                             + Environment.NewLine;
                         break;
-                    case TxDataSet.VVConfigurationValueTypesEnum.TYPE_SELECTION:
+                    case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
                         // Without a valid-values table the raw value prints; with one, its display
                         // text for the stored value does.
                         if (dbDef.ValidValues == null)

@@ -175,7 +175,7 @@ namespace AlbeTix
         this.mySeriesComboBoxItemUniqID = PFX_SeriesComboBox + leftUid;
       }
 
-      myRightDataEntryType = rightDataEntryType;
+      myRightDataEntryType = (BoFormItemTypes)rightDataEntryType;
       myRightDataRatio = rightDataRatio;
 
       myRightDataSourceID = null;
@@ -229,7 +229,7 @@ namespace AlbeTix
 
         if (rightDataSource != null)
         {
-          ContainerForm.CreateUserDataSource(rightDataSource, rightDataEntryType, rightDataLength);
+          ContainerForm.CreateUserDataSource(rightDataSource, rightDataType, rightDataLength);
           // Binding needs the user data source created first; this assumes the right entry is an
           // edit text, since the cast result is used without a null check.
           RightDataEntryAsEditText.DataBind.SetBound(true, null, rightDataSource);

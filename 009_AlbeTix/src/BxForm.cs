@@ -376,7 +376,7 @@ namespace AlbeTix
 
         public static void ReleaseComObject(object o)
         {
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(o);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(o)) System.Runtime.InteropServices.Marshal.ReleaseComObject(o);
         }
 
         #endregion COM

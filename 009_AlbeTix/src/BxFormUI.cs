@@ -286,11 +286,11 @@ namespace AlbeTix {
                     if (srfXml != null) {
                         // The caption argument always overrides the title of a resource-loaded
                         // form.
-                        mySBOForm = LoadTranslatedFormFromResourceSRFForTypeID(borderStyle, srfXml, typeID, UniqueID, localizationResource);
+                        mySBOForm = LoadTranslatedFormFromResourceSRFForTypeID((SAPbouiCOM.BoFormBorderStyle)borderStyle, srfXml, typeID, UniqueID, localizationResource);
                         SBOForm.Title = caption;
                     }
                     else if (App.LoadFromSRFWhenAvailable && AllowLoadingFromSRF) {
-                        mySBOForm = LoadFormFromSRFForTypeID(borderStyle, typeID, UniqueID);
+                        mySBOForm = LoadFormFromSRFForTypeID((SAPbouiCOM.BoFormBorderStyle)borderStyle, typeID, UniqueID);
                     }
 
                     if (UseBxFormPreferences) {
@@ -308,7 +308,7 @@ namespace AlbeTix {
                         SAPbouiCOM.FormCreationParams uiParams = (SAPbouiCOM.FormCreationParams)App.SBOApplication.CreateObject(SAPbouiCOM.BoCreatableObjectType.cot_FormCreationParams);
                         // A modal form is always created with a fixed border, whatever style was
                         // requested.
-                        uiParams.BorderStyle = IsModal ? BxFormBorderStyle.fbs_Fixed : borderStyle;
+                        uiParams.BorderStyle = (SAPbouiCOM.BoFormBorderStyle)(IsModal ? BxFormBorderStyle.fbs_Fixed : borderStyle);
                         uiParams.FormType = typeID;
 
                         uiParams.UniqueID = UniqueID;
@@ -1560,8 +1560,8 @@ namespace AlbeTix {
         }
 
         public virtual BxFormMode FormMode {
-            get { return SBOForm.Mode; }
-            set { SBOForm.Mode = value; }
+            get { return (BxFormMode)SBOForm.Mode; }
+            set { SBOForm.Mode = (SAPbouiCOM.BoFormMode)value; }
         }
 
         public virtual void FormEvent_FormLoad(BxItemEvent eventData, BxBubbleEvent bubbleEvent) {
@@ -2241,7 +2241,8 @@ namespace AlbeTix {
             First,
             Previous,
             Next,
-            Last
+            Last,
+            New
         }
 
         protected virtual void OnNavigate(NavigationType navigationType, BxMenuEvent eventData, BxBubbleEvent bubbleEvent) {
@@ -2934,10 +2935,10 @@ namespace AlbeTix {
                     return true;
                 }
                 // Update mode always asks. Add mode asks only if the subclass opts in.
-                if (SBOForm.Mode == BxFormMode.fm_UPDATE_MODE) {
+                if ((BxFormMode)SBOForm.Mode == BxFormMode.fm_UPDATE_MODE) {
                     return ConfirmDataLoss();
                 }
-                else if (SBOForm.Mode == BxFormMode.fm_ADD_MODE && AskForDataLossConfirmFromAddMode) {
+                else if ((BxFormMode)SBOForm.Mode == BxFormMode.fm_ADD_MODE && AskForDataLossConfirmFromAddMode) {
                     return ConfirmDataLoss();
                 }
                 else {
@@ -2952,12 +2953,12 @@ namespace AlbeTix {
 
         public void ChangeToOKOrViewMode() {
             try {
-                SBOForm.Mode = BxFormMode.fm_OK_MODE;
+                SBOForm.Mode = SAPbouiCOM.BoFormMode.fm_OK_MODE;
             }
             catch (System.Runtime.InteropServices.COMException e) {
                 // When OK mode is refused with -7032, view mode is used instead.
                 if (e.ErrorCode == -7032) {
-                    SBOForm.Mode = BxFormMode.fm_VIEW_MODE;
+                    SBOForm.Mode = SAPbouiCOM.BoFormMode.fm_VIEW_MODE;
                 }
                 else {
                     throw new Exception(e.Message, e);
@@ -2994,7 +2995,7 @@ namespace AlbeTix {
                         // route the press to the update or find handler.
                         myUpdatingInProgress = false;
                     }
-                    switch (SBOForm.Mode) {
+                    switch ((BxFormMode)SBOForm.Mode) {
                         case BxFormMode.fm_ADD_MODE:
                             OnAddButtonPressed(eventData, bubbleEvent);
                             break;
@@ -3499,7 +3500,7 @@ namespace AlbeTix {
                 throw new Exception("Cannot find UserDataSource: " + li.DataEntryItemUniqueID);
             }
             object retVal = null;
-            switch (uds.DataType) {
+            switch ((BxDataType)uds.DataType) {
                 case BxDataType.dt_SHORT_TEXT:
                     retVal = GetUDSStringValue(li);
                     break;

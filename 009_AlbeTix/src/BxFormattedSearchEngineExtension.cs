@@ -151,7 +151,7 @@ namespace AlbeTix
 			{
 				// Only formatted searches with auto-refresh on are kept; field-based triggers are
 				// keyed by field ID alone.
-				if(row.ActionSBO == TxDataSet.VVFormattedSearchActionTypeEnum.fsaFormattedSearch && row.RefreshSBO)
+				if(row.ActionSBO == TxDataSet.VVFormattedSearchActionTypeEnum.Query && row.RefreshSBO)
 				{
 					if(row.ByFieldSBO)
 					{

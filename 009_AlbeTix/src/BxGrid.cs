@@ -437,7 +437,7 @@ namespace AlbeTix
 		/// <param name="dataType">Data column type</param>
 		/// <param name="dataLength">Data column length</param>
 		/// <returns>Reference to the BxGridColumn that we create in here</returns>
-		public BxGridColumn AddColumn(string caption, string uid, BoGridColumnType uiType, BoFieldsType dataType, int dataLength, BoLinkedObject linkedObject)
+		public BxGridColumn AddColumn(string caption, string uid, BoGridColumnType uiType, BoFieldsType dataType, int dataLength, BoLinkedObject linkedObject = BoLinkedObject.lf_None)
 		{
 			// Adding a uid that is already registered returns the existing column and ignores the
 			// new caption and types.

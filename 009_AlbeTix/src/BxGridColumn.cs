@@ -69,6 +69,28 @@ namespace AlbeTix
                     this.ValidValues = this.myValidValues;
             }
         }
+        /// <summary>
+        /// Writes the stored settings onto the live grid column, once the column is on the grid
+        /// (after the columns are added, and after the data table is reloaded).
+        /// </summary>
+        internal void RestoreUIProperties()
+        {
+            if (!IsColumnOnGrid || this.Column == null)
+                return;
+            BxGridColUIProperties p = this.myUIProperties;
+            this.Caption = p.Caption;
+            this.UIType = p.UIType;
+            this.Width = p.Width;
+            this.RightJustified = p.RightJustified;
+            this.Editable = p.Editable;
+            this.Visible = p.Visible;
+            if (p.UIType == SAPbouiCOM.BoGridColumnType.gct_ComboBox)
+            {
+                this.ComboDisplayDescription = p.ComboDisplayType == SAPbouiCOM.BoComboDisplayType.cdt_Description;
+                if (this.myValidValues != null)
+                    this.ValidValues = this.myValidValues;
+            }
+        }
         public BxChooseFromList CFL
         {
             get { return myCFL; }

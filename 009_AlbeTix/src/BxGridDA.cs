@@ -107,7 +107,7 @@ namespace AlbeTix
             }
         }
 
-        public BxGridDA(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions, String uid, int rows, bool systemGrid, object instanceParam)
+        public BxGridDA(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions, String uid, int rows, bool systemGrid, object instanceParam = null)
             : base(app, parent, layoutConditions, uid, rows, systemGrid, instanceParam)
         {
         }
@@ -740,7 +740,7 @@ namespace AlbeTix
 
             // The choose-from-list UID joins the grid UID and the column UID, so every grid column
             // gets its own list.
-            BxForm.BxChooseFromList cfl = ParentForm.AddSystemChooseFromList(UniqueID + gridColumn.UniqueID, (int)linkedObject, cflRequestedColumnAlias, conditions, multiSelection);
+            BxForm.BxChooseFromList cfl = (BxForm.BxChooseFromList)ParentForm.AddSystemChooseFromList(UniqueID + gridColumn.UniqueID, (int)linkedObject, cflRequestedColumnAlias, conditions, multiSelection);
             gridColumn.CFL = cfl;
             return gridColumn;
         }

@@ -48,7 +48,7 @@ namespace AlbeTix
             : this(app, parent, reserveSpaceForCFLButton, false, 0.6, layoutConditions) { }
 
         public BxItemBox(BxApplication app, BxUIComponent parent, bool reserveSpaceForCFLButton, 
-                         bool rectangled, double labelDataRatio, BxLayoutConditions layoutConditions)
+                         bool rectangled, double labelDataRatio, BxLayoutConditions layoutConditions = null)
             : base(app, parent, layoutConditions)
         {
             myReserveSpaceForCFLButton = reserveSpaceForCFLButton;
@@ -144,6 +144,10 @@ namespace AlbeTix
 
         public BxLabel AddLabel(string caption, string uid, bool isBig)
         { return new BxLabel(App, this, 0, caption, uid, isBig); }
+
+        // lines and defWiPp are the callers' names for the rows.
+        public BxLabeledItem AddLabeledExtEdit(string caption, string uid, uint options = 0, int lines = 1, int defWiPp = 0)
+        { return AddLabeledExtEdit(caption, uid, options, defWiPp > 0 ? defWiPp : lines); }
 
         public BxLabeledItem AddLabeledExtEdit(string caption, string uid, uint options, int rows)
         { return AddLabeledExtEdit(caption, uid, options, rows, false); }
@@ -244,6 +248,13 @@ namespace AlbeTix
         public BxLabeledItem AddLabeledComboBox(string caption, string uid, uint options)
         { return AddLabeledComboBox(caption, uid, options, BxLinkedObject.lf_None,
                                         null, null, BxDataType.dt_LONG_NUMBER, 0); }
+
+        public BxLabeledItem AddLabeledEditText(string caption, string uid, uint options = 0, BxDataType dt = BxDataType.dt_SHORT_TEXT)
+        { return AddLabeledEditText(caption, uid, options, BxLinkedObject.lf_None, null, null, dt, 0); }
+
+        // The linked button's UID is made from uid (BxLabeledItem.CreateUniqIDs); sboApiItemType is the data entry item's type.
+        public BxLabeledItem AddLabeledEditText(string caption, string uid, uint options, string linkedButtonUid, BxDataType dataType, SAPbouiCOM.BoFormItemTypes sboApiItemType)
+        { return new BxLabeledItem(App, this, 0, caption, uid, (BxFormItemTypes)sboApiItemType, options, BxLinkedObject.lf_None, null, null, dataType, 0, null); }
 
         public BxLabeledItem AddLabeledEditText(string caption, string uid, uint options)
         { return AddLabeledEditText(caption, uid, options, false); }
@@ -636,7 +647,7 @@ namespace AlbeTix
             App = app;
             ActionSuccess = ev.ActionSuccess;
             BeforeAction = ev.BeforeAction;
-            EventType = ev.EventType;
+            EventType = (BxEventTypes)ev.EventType;
             FormUID = ev.FormUID;
             ColUID = ev.ColUID;
             ItemUID = ev.ItemUID;
@@ -660,7 +671,7 @@ namespace AlbeTix
             App = app;
             ActionSuccess = ev.ActionSuccess;
             BeforeAction = ev.BeforeAction;
-            EventType = ev.EventType;
+            EventType = (BxEventTypes)ev.EventType;
             FormTypeEx = ev.FormTypeEx;
             FormUID = ev.FormUID;
             ObjectKey = ev.ObjectKey;

@@ -490,7 +490,7 @@ namespace AlbeTix
             // Zero means no linked object, and the button keeps its default.
             if (linkedObject != (BxLinkedObject)0)
             {
-                LinkedButton.LinkedObject = linkedObject;
+                LinkedButton.LinkedObject = (BoLinkedObject)linkedObject;
             }
         }
 
@@ -580,7 +580,7 @@ namespace AlbeTix
         {
             // The data source state is reset before the IDs are built, so a failure later in the
             // constructor leaves the item unbound.
-            myDataEntryType = dataEntryType; myUniqueID =uid; myIsBig = isBig;
+            myDataEntryType = (BoFormItemTypes)dataEntryType; myUniqueID =uid; myIsBig = isBig;
             
             myDataSourceID = null; myDataSourceTable = null; myDataSourceType = BxDataSourceType.dst_None;
             
@@ -665,7 +665,7 @@ namespace AlbeTix
                 // PREVENT SavedValue is on UDS in FIND mode :(
                 BxDataSourceType dst = myDataSourceType;
                 // Find mode forces dst to None so the switch falls through to the control.
-                if (ContainerForm.FormMode == BoFormMode.fm_FIND_MODE) dst = BxDataSourceType.dst_None;
+                if (ContainerForm.FormMode == BxFormMode.fm_FIND_MODE) dst = BxDataSourceType.dst_None;
 
                 switch (dst)
                 {
@@ -698,7 +698,7 @@ namespace AlbeTix
             {
                 BxDataSourceType dst = myDataSourceType;
                 // Find mode writes go to the control, not the data source, to match the getter.
-                if (ContainerForm.FormMode == BoFormMode.fm_FIND_MODE) dst = BxDataSourceType.dst_None;
+                if (ContainerForm.FormMode == BxFormMode.fm_FIND_MODE) dst = BxDataSourceType.dst_None;
 
                 switch (dst)
                 {
@@ -1380,7 +1380,7 @@ namespace AlbeTix
 
         public void SetupCFLIfNeeded()
         {
-            if (myCFL != null && !myCFL.IsCustom())
+            if (myCFL != null && !((BxForm.BxChooseFromList)myCFL).IsCustom())
             {
                 // A system choose-from-list can only be attached to a bound edit text, so an
                 // unbound item fails here with an explicit message instead of at the platform.
@@ -1389,7 +1389,7 @@ namespace AlbeTix
                     throw new Exception("Edit text "+myUniqueID+" is not bound to data (maybe SetupMainDBDataSource not called?) - cannot add CFL");
                 }
                 EditText.ChooseFromListUID = myCFL.ID;
-                EditText.ChooseFromListAlias = myCFL.Alias;
+                EditText.ChooseFromListAlias = ((BxForm.BxChooseFromList)myCFL).Alias;
                 if (ChooseFromListButton != null)
                 {
                     ((Button)ChooseFromListButton.Specific).ChooseFromListUID = myCFL2.ID;

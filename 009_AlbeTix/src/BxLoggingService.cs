@@ -32,7 +32,7 @@ namespace AlbeTix
         public void InitLoggerForWindowsEventLogging(string applicationName)
         {
             BelvoTor.BxLoggingFacility.Me.InitLoggerForWindowsEventLogging(applicationName,
-                BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.Error);
+                BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.ErrorsOnly);
         }
 
         public void InitLoggerForWindowsEventLogging(string applicationName, TxDataSets.TxDataSet.VVLogLevelSettingsEnum logLevel)
@@ -44,7 +44,7 @@ namespace AlbeTix
         public void InitLoggerForFileLogging(string path, string applicationName, string logFormat)
         {
             BelvoTor.BxLoggingFacility.Me.InitLoggerForFileLogging(path, applicationName, logFormat,
-                BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.Error);
+                BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.ErrorsOnly);
         }
 
         public void InitLoggerForFileLogging(string path, string applicationName, string logFormat, TxDataSets.TxDataSet.VVLogLevelSettingsEnum logLevel)
@@ -110,14 +110,14 @@ namespace AlbeTix
         {
             switch (logLevel)
             {
-                case TxDataSets.TxDataSet.VVLogLevelSettingsEnum.NoLogging:
-                    return BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.None;
-                case TxDataSets.TxDataSet.VVLogLevelSettingsEnum.Error:
-                    return BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.Error;
-                case TxDataSets.TxDataSet.VVLogLevelSettingsEnum.Warning:
-                    return BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.Warning;
-                case TxDataSets.TxDataSet.VVLogLevelSettingsEnum.Verbose:
-                    return BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.All;
+                case TxDataSets.TxDataSet.VVLogLevelSettingsEnum.ErrorsWarningsInformation:
+                    return BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.ErrorsWarningsInformation;
+                case TxDataSets.TxDataSet.VVLogLevelSettingsEnum.ErrorsOnly:
+                    return BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.ErrorsOnly;
+                case TxDataSets.TxDataSet.VVLogLevelSettingsEnum.ErrorsAndWarnings:
+                    return BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.ErrorsAndWarnings;
+                case TxDataSets.TxDataSet.VVLogLevelSettingsEnum.Debug:
+                    return BelvoTor.BxLoggingFacility.LogLevelSettingsEnum.Debug;
                 default:
                     throw new Exception("Unsupported TxVVLogLevel: " + logLevel.ToString());
             }

@@ -48,7 +48,7 @@ public class BxUIColumn
 		// The column registers with the matrix before the UI column exists, so myMatrixColumn is
 		// still null during registration.
 		myMatrix._RegisterColumn(this);
-		myMatrixColumn = matrix.CreateMatrixColumn(caption, uid, uiType, dataType, dataLength, linkedObject);
+		myMatrixColumn = matrix.CreateMatrixColumn(caption, uid, (BoFormItemTypes)uiType, (BoDataType)dataType, dataLength, (BoLinkedObject)linkedObject);
 	}
 
 	public Int32 Width {

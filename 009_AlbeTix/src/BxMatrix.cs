@@ -525,8 +525,8 @@ namespace AlbeTix
 			int dataLength,
 			BxValidValues validValues,
 			BxLinkedObject linkedObject,
-			string cflRequestedColumnAlias,
-			BxFormUI.CFLCondition[] conditions)
+			string cflRequestedColumnAlias = null,
+			BxFormUI.CFLCondition[] conditions = null)
 		{
 			BxFormItemTypes itemType = BxFormItemTypes.it_EDIT;
 

@@ -25,7 +25,7 @@ namespace AlbeTix
             mySubMenus = myMenuItem.SubMenus;
         }
 
-        public object _InternalObject
+        public MenuItem _InternalObject
         {
             get
             {

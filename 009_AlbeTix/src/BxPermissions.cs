@@ -80,9 +80,7 @@ public class BxPermissions {
 		if (!BxCoreUtility.IsEmpty(node.ParentID)) {
 			pt.ParentID = GetPrefixedPermissionID(node.ParentID);
 		}
-		// The two option values are deliberately swapped here: FullReadNone maps to bou_FullNone,
-		// and FullNone to bou_FullReadNone.
-		pt.Options = (node.Options == PermOptions.FullReadNone) ? BoUPTOptions.bou_FullNone : BoUPTOptions.bou_FullReadNone;
+		pt.Options = (node.Options == PermOptions.FullReadNone) ? BoUPTOptions.bou_FullReadNone : BoUPTOptions.bou_FullNone;
 		pt.IsItem = node.IsItem?BoYesNoEnum.tYES:BoYesNoEnum.tNO;
 		if (node.FormIDs != null) {
 			for (int i = 0; i < node.FormIDs.Length; i++) {
@@ -122,14 +120,14 @@ public class BxPermissions {
 		if (userPermissionRow != null) {
 			retVal = userPermissionRow.PermissionSBO;
 		} else {
-			// A user with no stored row gets Default, which IsFullAccess treats as full access.
-			retVal = TxDataSet.VVPermissionEnum.Default;
+			// A user with no stored row gets Undefined, which IsFullAccess treats as full access.
+			retVal = TxDataSet.VVPermissionEnum.Undefined;
 		}
 		return retVal;
 	}
 
 	public static bool IsFullAccess(TxDataSet.VVPermissionEnum uperm) {
-		return uperm == TxDataSet.VVPermissionEnum.FullReadNone || uperm == TxDataSet.VVPermissionEnum.Default;
+		return uperm == TxDataSet.VVPermissionEnum.Full || uperm == TxDataSet.VVPermissionEnum.Undefined;
 	}
 
 	public BxApplication App { get { return myApp; } }

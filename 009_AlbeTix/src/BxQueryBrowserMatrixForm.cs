@@ -35,13 +35,13 @@ public class BxQueryBrowserMatrixForm : BxForm
                 if (this.myUserTableFields != null)
                 {
                     for (int i = 0; i < this.myUserTableFields.Length; i++)
-                        AddColumnForUDTField(this.myUserTableFields[i], BxLinkedObject.lo_None);
+                        AddColumnForUDTField(this.myUserTableFields[i], BxLinkedObject.lf_None);
                 }
                 else
                 {
                     BxUserFieldArray myPKs = this.myUserTable.GetPrimaryKey();
                     for (int i = 0; i < myPKs.Count; i++)
-                        AddColumnForUDTField(myPKs[i], BxLinkedObject.lo_None);
+                        AddColumnForUDTField(myPKs[i], BxLinkedObject.lf_None);
                 }
 
                 base.InitializeComponent();

@@ -32,7 +32,7 @@ public abstract class BxUIComponentBase : BxUIComponent
 		}
 	}
 
-	public BxUIComponentBase(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions)
+	public BxUIComponentBase(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions = null)
 	{
 		myApp = app;
 		myParent = parent;

@@ -200,7 +200,7 @@ namespace AlbeTix
                     if (uds != null)
                     {
                         object val = null;
-                        switch (field.Type)
+                        switch ((BxBoFieldTypes)field.Type)
                         {
                             case BxBoFieldTypes.db_Date:
                                 if (field.SubType == BoFldSubTypes.st_Time)
@@ -281,7 +281,7 @@ namespace AlbeTix
 					{
 						string val = uds.ValueEx;
 						object nval = null;
-						switch(field.Type)
+						switch((BxBoFieldTypes)field.Type)
 						{
 							case BxBoFieldTypes.db_Date:
 								if(field.SubType == BoFldSubTypes.st_Time)

@@ -90,7 +90,7 @@ namespace AlbeTix
 		{
 			SAPbobsCOM.UserTablesMD md = app._DICompany.DIUserTablesMD;
 			bool found = md.GetByKey(tableName);
-			Marshal.ReleaseComObject(md);
+			if (Marshal.IsComObject(md)) Marshal.ReleaseComObject(md);
 
 			return found;
 		}
@@ -156,7 +156,7 @@ namespace AlbeTix
             if (md.GetByKey(tableName))
             {
                 int val = md.Remove();
-                Marshal.ReleaseComObject(md);
+                if (Marshal.IsComObject(md)) Marshal.ReleaseComObject(md);
 
                 ThrowExceptionOnError(app, val, "Cannot remove user table " + tableName, null, null);
                 System.Diagnostics.Debug.WriteLine(tableName + " User Table Removed");
@@ -167,18 +167,18 @@ namespace AlbeTix
                 if (md.GetByKey(archiveTableName))
                 {
                     val = md.Remove();
-                    Marshal.ReleaseComObject(md);
+                    if (Marshal.IsComObject(md)) Marshal.ReleaseComObject(md);
                     ThrowExceptionOnError(app, val, "Cannot remove user table " + archiveTableName, null, null);
                     System.Diagnostics.Debug.WriteLine(archiveTableName + " User Table Removed");
                 }
                 else
                 {
-                    Marshal.ReleaseComObject(md);
+                    if (Marshal.IsComObject(md)) Marshal.ReleaseComObject(md);
                 }
             }
             else
             {
-                Marshal.ReleaseComObject(md);
+                if (Marshal.IsComObject(md)) Marshal.ReleaseComObject(md);
             }
         }
 
@@ -203,7 +203,7 @@ namespace AlbeTix
                         }
                         finally
                         {
-                            Marshal.ReleaseComObject(fld);
+                            if (Marshal.IsComObject(fld)) Marshal.ReleaseComObject(fld);
                         }
                 }
             }
@@ -257,7 +257,7 @@ namespace AlbeTix
 			md.TableType = type;
             
 			int val = md.Add();
-			Marshal.ReleaseComObject(md);
+			if (Marshal.IsComObject(md)) Marshal.ReleaseComObject(md);
 
 			return ThrowExceptionOnError(app, val, "Cannot create user table " + tableName, null, null);
 		}
@@ -382,7 +382,7 @@ namespace AlbeTix
 				SaveAndValidateFieldDef(App, uf, field, ri);
 
 				int val = uf.Add();
-				Marshal.ReleaseComObject(uf);
+				if (Marshal.IsComObject(uf)) Marshal.ReleaseComObject(uf);
 
 				ThrowExceptionOnError(App, val, "Cannot add field " + field.Name + " to user table " + tableName, null, null);
 
@@ -515,7 +515,7 @@ namespace AlbeTix
 				vv.Add(rs.Fields.Item("FldValue").Value, rs.Fields.Item("Descr").Value);
 				rs.MoveNext();
 			}
-			Marshal.ReleaseComObject(rs);
+			if (Marshal.IsComObject(rs)) Marshal.ReleaseComObject(rs);
 			return vv;
 		}
 
@@ -691,7 +691,7 @@ namespace AlbeTix
 
 
                     int val = key.Add();
-                    Marshal.ReleaseComObject(key);
+                    if (Marshal.IsComObject(key)) Marshal.ReleaseComObject(key);
 
                     ThrowExceptionOnError(val, "Cannot add " + (index.Unique ? "unique" : "non-unique") + " index " + index.Name + "(" + elementNames + ") to table " + TableName, null);
                     BxCoreUtility.DebugWriteLine((index.Unique ? "Unique" : "Non-Unique") + " index " + index.Name + "(" + elementNames + ") added to table " + TableName);
@@ -1090,7 +1090,7 @@ namespace AlbeTix
 					App.DebugWriteLine(myDIUserTable.TableName + " DI UserTable objet closed");
 
 
-				Marshal.ReleaseComObject(myDIUserTable);
+				if (Marshal.IsComObject(myDIUserTable)) Marshal.ReleaseComObject(myDIUserTable);
 
 				myDIUserTable = null;
 

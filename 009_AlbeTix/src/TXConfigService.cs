@@ -37,7 +37,7 @@ namespace AlbeTix
                     this.mySQLDBUserOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.SQL, "SQLDBUSR"
                         , TxLocalization.F.CFG_ADONETSQLUsername
                         , TxLocalization.F.UsernameForSQLDatabase
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "", true, false);
                 }
                 #endregion
@@ -60,7 +60,7 @@ namespace AlbeTix
                         , "SQLDBPAS"
                         , TxLocalization.F.CFG_ADONETSQLPassword
                         , TxLocalization.F.PasswordForSQLDatabase
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "", true, false);
                 }
                 #endregion
@@ -78,7 +78,7 @@ namespace AlbeTix
                     this.myTraceLanguageOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "TRCLNG"
                         , TxLocalization.F.CFG_TraceLanguage
                         , TxLocalization.F.WriteUntranslatedLanguageStringsToDebugOutput
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "N");
                 }
                 #endregion
@@ -96,7 +96,7 @@ namespace AlbeTix
                     this.myAdvancedProgressBarOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "ADVPBAR"
                         , TxLocalization.F.CFG_AdvancedProgressBar
                         , TxLocalization.F.ShowAdvancedWindowsFormsProgressBar
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "Y");
                 }
                 #endregion
@@ -115,7 +115,7 @@ namespace AlbeTix
                     this.myDisplayTimeUoMDefaultOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "DTUOM"
                         , TxLocalization.F.CFG_DisplayTimeUoM
                         , TxLocalization.F.DefaultTimeUoMForDisplay
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , TxLocalization.F.MinutesShort);
                 }
                 #endregion
@@ -134,7 +134,7 @@ namespace AlbeTix
                     this.myTxDatabaseVersionOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.None, "TXDBV"
                         , TxLocalization.F.CFG_TxDatabaseVersion
                         , TxLocalization.F.TxDBVersionMaintainedByAddOnDBSetup
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -153,7 +153,7 @@ namespace AlbeTix
                     this.myTxSyncServerOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "TXSYNC"
                         , TxLocalization.F.CFG_TxSyncServer
                         , TxLocalization.F.CFG_TxSyncServer
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -172,7 +172,7 @@ namespace AlbeTix
                     this.myTxDatabaseCompatibleWithVersionOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.None, "TXDBCPV"
                         , TxLocalization.F.CFG_TxDatabaseCompatibleVersion
                         , TxLocalization.F.TxDBCompatibleVersionMaintainedByAddOnDBSetup
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -191,7 +191,7 @@ namespace AlbeTix
                     this.myBxCompanyLogoDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "CNYLOGO"
                         , TxLocalization.F.CFG_CompanyLogo
                         , TxLocalization.F.BitmapFilenameOfTheCompanyLogo
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -210,7 +210,7 @@ namespace AlbeTix
                     this.myBxBackOfficeServerURLOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BCKOFFU"
                         , TxLocalization.F.CFG_BxBackOfficeServerURL
                         , TxLocalization.F.URLOfBxBackOfficeServer
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -229,7 +229,7 @@ namespace AlbeTix
                     this.myTxReportLayoutFolderDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Reports, "TXRFL"
                         , TxLocalization.F.CFG_ReportLayoutFolder
                         , TxLocalization.F.ReportLayoutFolder
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -247,7 +247,7 @@ namespace AlbeTix
                     this.myTxReportOutputFolderDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Reports, "TXRFO"
                         , TxLocalization.F.CFG_ReportOutputFolder
                         , TxLocalization.F.ReportOutputFolder
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -265,7 +265,7 @@ namespace AlbeTix
                     this.myTxReportPrintPaperSizeDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Reports, "TXRPPS"
                         , TxLocalization.F.CFG_ReportPrintPaperSize
                         , TxLocalization.F.ReportPrintPaperSize
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "a4");
                 }
                 #endregion
@@ -283,7 +283,7 @@ namespace AlbeTix
                     this.myTxReportPaperOrientationDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Reports, "TXRPPO"
                         , TxLocalization.F.CFG_ReportPaperOrientation
                         , TxLocalization.F.ReportPaperOrientation
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "portrait");
                 }
                 #endregion
@@ -301,7 +301,7 @@ namespace AlbeTix
                     this.myTxReportPrinterNameDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Reports, "TXRPPN"
                         , TxLocalization.F.CFG_ReportPrinterName
                         , TxLocalization.F.ReportPrinterName
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -319,7 +319,7 @@ namespace AlbeTix
                     this.myTxReportPrintPreviewDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Reports, "TXRPVW"
                         , TxLocalization.F.CFG_ReportPrintPreview
                         , TxLocalization.F.ReportPrintPreview
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "N");
                 }
                 #endregion
@@ -337,7 +337,7 @@ namespace AlbeTix
                     this.myTxChartDataXMLFolderDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "TXCDXF"
                         , TxLocalization.F.CFG_ChartDataXMLFolder
                         , TxLocalization.F.ChartDataXMLFolder
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -356,7 +356,7 @@ namespace AlbeTix
                     this.myBxSupportBusinessPartnerOptionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXSBP"
                         , TxLocalization.F.CFG_BxSupportBusinessPartner
                         , TxLocalization.F.BxSupportBusinessPartner
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , "");
                 }
                 #endregion
@@ -375,7 +375,7 @@ namespace AlbeTix
                     this.myKeepAuditLogsInDaysDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Logs, "TXAL1"
                         , TxLocalization.F.CFG_KeepAuditLogsInDays
                         , TxLocalization.F.CFG_KeepAuditLogsInDays
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtInteger
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer
                         , 30);
                 }
                 #endregion
@@ -394,7 +394,7 @@ namespace AlbeTix
                     this.myAutoAuditLogPurgeCycleInDaysDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Logs, "TXAL2"
                         , TxLocalization.F.CFG_AutoAuditLogPurgeCycleInDays
                         , TxLocalization.F.CFG_AutoAuditLogPurgeCycleInDays
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtInteger
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer
                         , 30);
                 }
                 #endregion
@@ -414,7 +414,7 @@ namespace AlbeTix
                     this.myLastAuditLogPurgeDateDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.None, "TXAL3"
                         , TxLocalization.F.CFG_LastAuditLogPurgeDate
                         , TxLocalization.F.CFG_LastAuditLogPurgeDate
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtDate
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Date
                         , BxCoreUtility.NULL_Date, false, false, true);
                 }
                 #endregion
@@ -433,7 +433,7 @@ namespace AlbeTix
                     this.myLastSyncLogPurgeDateDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.None, "TXSYNC01"
                         , TxLocalization.F.CFG_LastSyncLogPurgeDate
                         , TxLocalization.F.CFG_LastSyncLogPurgeDate
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtDate
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Date
                         , BxCoreUtility.NULL_Date, false, false, true);
                 }
                 #endregion
@@ -454,12 +454,12 @@ namespace AlbeTix
                     this.myLoggingLevelDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Logs, "BXFFLOGL"
                         , TxLocalization.F.CFG_LoggingLevel
                         , TxLocalization.F.CFG_LoggingLevel
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtFromValidValuesString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues
                         , "2"
                         , false
                         , true
                         , false
-                        , TxDataSets.TxDataSet.VVLogLevelSettings.Me
+                        , TxDataSets.TxDataSet.VVLogLevelSettings.Instance
                         , null, null);
                 }
                 #endregion
@@ -478,7 +478,7 @@ namespace AlbeTix
                     this.myLogResourceStringsDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Logs, "BXLOGRS"
                         , TxLocalization.F.CFG_LogResourceStrings
                         , TxLocalization.F.CFG_LogResourceStrings
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "2", false, false, false);
                 }
                 #endregion
@@ -496,7 +496,7 @@ namespace AlbeTix
                     this.mySQLTimeOutInSecondsDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.SQL, "BXFSTO"
                         , TxLocalization.F.CFG_SQLTimeOutInSeconds
                         , TxLocalization.F.CFG_SQLTimeOutInSeconds
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtInteger
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer
                         , 30);
                 }
                 #endregion
@@ -515,7 +515,7 @@ namespace AlbeTix
                     this.myTxReportPrintPreviewWatermarkDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Reports, "TXRPVWWM"
                         , TxLocalization.F.CFG_ReportPrintPreviewWatermark
                         , TxLocalization.F.ReportPrintPreviewWatermark
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "2", false, false, false);
                 }
                 #endregion
@@ -535,7 +535,7 @@ namespace AlbeTix
                     this.myLastAddOnStartedNameDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXASTNM"
                         , TxLocalization.F.CFG_LastAddOnStartedName
                         , TxLocalization.F.CFG_LastAddOnStartedName
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , ""
                         , false, true, true);
                 }
@@ -554,7 +554,7 @@ namespace AlbeTix
                     this.myLastAddOnStartedDateDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXASTD"
                         , TxLocalization.F.CFG_LastAddOnStartedDate
                         , TxLocalization.F.CFG_LastAddOnStartedDate
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtDate
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Date
                         , BxCoreUtility.NULL_Date
                         , false, true, true);
                 }
@@ -575,7 +575,7 @@ namespace AlbeTix
                     this.myLastAddOnStartedTimeDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXASTT"
                         , TxLocalization.F.CFG_LastAddOnStartedTime
                         , TxLocalization.F.CFG_LastAddOnStartedTime
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtTime
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Time
                         , BxTime.LastOrFirstMinuteInDay, false, true, true);
                 }
                 #endregion
@@ -593,7 +593,7 @@ namespace AlbeTix
                     this.myLastAddOnStartedSecondsDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXASTS"
                         , TxLocalization.F.CFG_LastAddOnStartedSeconds
                         , TxLocalization.F.CFG_LastAddOnStartedSeconds
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtInteger
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer
                         , 0, false, true, true);
                 }
                 #endregion
@@ -611,7 +611,7 @@ namespace AlbeTix
                     this.myMessageBoardUseDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXMSGBRD"
                         , TxLocalization.F.CFG_MessageBoardUse
                         , TxLocalization.F.CFG_MessageBoardUse
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "Y"
                         , false, true, false);
                 }
@@ -634,7 +634,7 @@ namespace AlbeTix
                     this.myGridRowCountDecreaseDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXGRDRD"
                         , TxLocalization.F.CFG_GridRowCountDecrease
                         , TxLocalization.F.CFG_GridRowCountDecrease
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtInteger
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer
                         , 0, false, false, false);
                 }
                 #endregion
@@ -653,7 +653,7 @@ namespace AlbeTix
                     this.myCloseStuckedAddOnsDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXCSAO"
                         , TxLocalization.F.CFG_CloseStuckedAddOns
                         , TxLocalization.F.CFG_CloseStuckedAddOns
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "N", false, false);
                 }
                 #endregion
@@ -673,7 +673,7 @@ namespace AlbeTix
                     this.mySBODBVersionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.None, App.SBODBVersionConfigKey
                         , TxLocalization.F.CFG_SBODBVersionFormat(App.ShortAddonNameNonTranslated5Characters)
                         , TxLocalization.F.CFG_SBODBVersionFormat(App.ShortAddonNameNonTranslated5Characters)
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString, "", false, false, true);
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "", false, false, true);
                 }
                 #endregion
                 return this.mySBODBVersionDef;
@@ -695,7 +695,7 @@ namespace AlbeTix
                         App.FKLastCheckDateConfigKey,
                         TxLocalization.F.ForeignReferencesLastCheckDateShortFormat(App.ShortAddonNameNonTranslated5Characters),
                         TxLocalization.F.ForeignReferencesLastCheckDateFormat(App.ShortAddonNameNonTranslated5Characters),
-                        TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtDate,
+                        TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Date,
                         "",
                         false, false, true);
                 }
@@ -718,7 +718,7 @@ namespace AlbeTix
                         App.FKLastCheckTimeConfigKey,
                         TxLocalization.F.ForeignReferencesLastCheckTimeShortFormat(App.ShortAddonNameNonTranslated5Characters),
                         TxLocalization.F.ForeignReferencesLastCheckTimeFormat(App.ShortAddonNameNonTranslated5Characters),
-                        TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtTime,
+                        TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Time,
                         "",
                         false, false, true);
                 }
@@ -738,7 +738,7 @@ namespace AlbeTix
                     this.myStatusEnabledDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXSTEN"
                         , TxLocalization.F.StatusEnabledSBO88OrAbove
                         , TxLocalization.F.StatusEnabledSBO88OrAbove
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "Y"
                         , false, false, false);
                 }
@@ -758,7 +758,7 @@ namespace AlbeTix
                     this.myDoNotUseGetAsXMLDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXDNUG"
                         , TxLocalization.F.DoNotUseGetAsXMLDef
                         , TxLocalization.F.DoNotUseGetAsXMLDef
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "N"
                         , false, false, false);
                 }
@@ -778,7 +778,7 @@ namespace AlbeTix
                     this.myLogTableMaxDaysDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Logs, "BXLTMD"
                         , TxLocalization.F.LogTableMaxDaysDef
                         , TxLocalization.F.LogTableMaxDaysDef
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtInteger
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer
                         , 30, false, false);
                 }
                 #endregion
@@ -797,7 +797,7 @@ namespace AlbeTix
                     this.myLogTableMaxRowsDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.Logs, "BXLTMR"
                         , TxLocalization.F.LogTableMaxRowsDef
                         , TxLocalization.F.LogTableMaxRowsDef
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtInteger
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer
                         , 100000, false, false);
                 }
                 #endregion
@@ -818,7 +818,7 @@ namespace AlbeTix
                     this.myPasswordForDIConnectionDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "BXPWDIC"
                         , TxLocalization.F.PasswordForDIConnectionDef
                         , TxLocalization.F.PasswordForDIConnectionDef
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtString
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String
                         , string.Empty, true, false);
                 }
                 #endregion
@@ -837,7 +837,7 @@ namespace AlbeTix
                     this.mySQLExecutionDurationAlertInMillisecondsDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.SQL, "BXSQLEDA"
                         , TxLocalization.F.CFG_SQLExecutionDurationAlertInMilliseconds
                         , TxLocalization.F.CFG_SQLExecutionDurationAlertInMilliseconds
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtInteger
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer
                         , 1000, false, false, false);
                 }
                 #endregion
@@ -856,7 +856,7 @@ namespace AlbeTix
                     this.myCopyBitmapsManuallyDef = new TxConfigurationOptionDef(TxConfigurationGroupEnum.General, "COBIMA"
                         , TxLocalization.F.CFG_CopyBitmapsManually
                         , TxLocalization.F.CFG_CopyBitmapsManually
-                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.vvtBool
+                        , TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean
                         , "N"
                         , false, false, false);
                 }

@@ -139,8 +139,8 @@ namespace AlbeTix
         /// or query.
         /// </summary>
         public TxConfigurationOptionDef(TxConfigurationGroupEnum group, string code, string name, string description, 
-            TxDataSets.TxDataSet.VVConfigurationValueTypesEnum valType, object defaultValue, bool encoded, 
-            bool isCultureDependent)
+            TxDataSets.TxDataSet.VVConfigurationValueTypesEnum valType, object defaultValue, bool encoded = false, 
+            bool isCultureDependent = false)
             : this(group, code, name, description, valType, defaultValue, encoded, isCultureDependent, false)
         {
         }
@@ -163,9 +163,9 @@ namespace AlbeTix
             TxDataSets.TxDataSet.VVConfigurationValueTypesEnum valType, object defaultValue, bool encoded, 
             bool isCultureDependent, bool readOnly, BxValidValues validValues, string filterString, string queryString=null)
         {
-            // Checked first: encoding is allowed only for vvStr, so an encoded option of any other
+            // Checked first: encoding is allowed only for String, so an encoded option of any other
             // type is rejected before the other arguments are looked at.
-            if (! (valType == TxDataSet.VVConfigurationValueTypesEnum.vvStr) && encoded)
+            if (! (valType == TxDataSet.VVConfigurationValueTypesEnum.String) && encoded)
             {
                 throw new System.Exception(F.EncodingOnlyAllowedForStrings);
             }

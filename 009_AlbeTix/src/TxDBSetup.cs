@@ -54,7 +54,7 @@ namespace AlbeTix
             // The COM user object is closed and released explicitly because the runtime would
             // otherwise hold it until finalization.
             user.Close();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(user);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(user)) System.Runtime.InteropServices.Marshal.ReleaseComObject(user);
         }
 
          
@@ -151,7 +151,7 @@ namespace AlbeTix
                 // Any state other than OK goes through the full setup process, which always ends
                 // in an exception.
                 BxDatabaseManager.DatabaseState databaseState = databaseManager.CheckDatabaseVersion();
-                if (databaseState != BxDatabaseManager.DatabaseState.OK) {
+                if (databaseState != BxDatabaseManager.DatabaseState.Ok) {
                     PerformDBSetupProcess(databaseState);
                     return;
                 } else {

@@ -191,7 +191,7 @@ namespace AlbeTix
             // The company colour number is cast directly to TxColorStyle, so both must use the
             // same numbering.
             this.myColorStyle = (TxColorStyle)adminInfo.CompanyColor;
-            this.myColorSkin = this.myApp.SBOApplication.SkinStyle;
+            this.myColorSkin = TxUserControlLayout.GetColorskin(this.myApp);
 
 
             // Overrides the skin read from the client just above, so the Signature colours are
@@ -200,8 +200,8 @@ namespace AlbeTix
 
             // COM objects from the DI API are released at once rather than left to the garbage
             // collector.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(adminInfo);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(companyService);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(adminInfo)) System.Runtime.InteropServices.Marshal.ReleaseComObject(adminInfo);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(companyService)) System.Runtime.InteropServices.Marshal.ReleaseComObject(companyService);
             this.App.AddMenu(this.App.WindowsMenu, this.myFormUID, this.Text, BxMenuType.mt_STRING, -1);
             this.BackColor = this.GetColorByType(TxColorType.FormBack);
             // Runs last, so subclasses see App, FormUID, colours and the menu entry already set

@@ -26,7 +26,7 @@ namespace AlbeTix
 
         public SBODIVVLanguageEnum Language
         {
-            get { return myDICompany.language; }
+            get { return (SBODIVVLanguageEnum)myDICompany.language; }
         }
 
         public SAPbobsCOM.Company _DICompany
@@ -69,7 +69,7 @@ namespace AlbeTix
                 {
                     // Releases the recordset even when the query throws, so failed reads do not
                     // leave COM objects alive.
-                    Marshal.ReleaseComObject(dsResult);
+                    if (Marshal.IsComObject(dsResult)) Marshal.ReleaseComObject(dsResult);
                 }
             }
         }
@@ -129,6 +129,7 @@ namespace AlbeTix
             // get the SBO DI company
             object dicompany = app.Company.GetDICompany();
             myDICompany = (SAPbobsCOM.Company)dicompany;
+            BxCoreUtility.DBTYPE_HANA = myDICompany.DbServerType == BoDataServerTypes.dst_HANADB;
             // A company that is not connected but reports error 0 is accepted as it stands.
             if (!myDICompany.Connected)
             {
@@ -194,7 +195,7 @@ namespace AlbeTix
                 myDICompany.Disconnect();
             }
             // Releases the COM object even when it was never connected.
-            Marshal.ReleaseComObject(myDICompany);
+            if (Marshal.IsComObject(myDICompany)) Marshal.ReleaseComObject(myDICompany);
         }
 
         #region servicii
@@ -627,7 +628,7 @@ namespace AlbeTix
                 {
                     extensionPath = reco.Fields.Item("ExtPath").Value.ToString();
                 }
-                Marshal.ReleaseComObject(reco);
+                if (Marshal.IsComObject(reco)) Marshal.ReleaseComObject(reco);
                 return extensionPath;
             }
         }
@@ -686,7 +687,7 @@ namespace AlbeTix
                 cd.ADM1_IntrntAdrs = reco.Fields.Item("IntrntAdrs").Value.ToString();
             }
 
-            Marshal.ReleaseComObject(reco);
+            if (Marshal.IsComObject(reco)) Marshal.ReleaseComObject(reco);
             return cd;
         }
 

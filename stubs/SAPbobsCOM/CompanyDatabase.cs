@@ -11,8 +11,8 @@ namespace SAPbobsCOM
 {
     internal static class CompanyDatabase
     {
-        /// <summary>Version of a company made here (CINF, Company.Version).</summary>
-        internal const int CompanyVersion = 1000000;
+        /// <summary>Version of a company made here (CINF, Company.Version): 9.3, the release the add-on is made for.</summary>
+        internal const int CompanyVersion = 930000;
 
         // Each table: name, then its columns as "Name type"; s = varchar(n), i = integer,
         // h = smallint, n = numeric(19,6), d = timestamp, t = text, b = bytea.

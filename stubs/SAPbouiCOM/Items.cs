@@ -450,6 +450,12 @@ namespace SAPbouiCOM
         public void GroupWith(string FolderUID)
         {
         }
+
+        /// <summary>Selects the folder, as a person pressing it would.</summary>
+        public void Select()
+        {
+            myItem.Form.App.Press(myItem);
+        }
     }
 
     public class PictureBox

@@ -192,7 +192,7 @@ namespace SAPbouiCOM
         public BoMenuType Type { get; private set; }
         public bool Enabled { get; set; }
         public bool Checked { get; set; }
-        internal string Image { get; set; }
+        public string Image { get; set; }
         public Menus SubMenus { get; private set; }
 
         /// <summary>Clicks the menu, as a person would.</summary>

@@ -16,25 +16,25 @@ namespace BxExtensionModules.BxReportModule {
 			BxItemBox itemBoxLeft = new BxItemBox(App, this, new BxLayoutConditions(1, false, 1, false));
 			
 			if (myParams.IsNew) {
-				myOldLayoutName = itemBoxLeft.AddLabeledEditText(F.BasedOnLayoutName, UID_OldName);
+				myOldLayoutName = itemBoxLeft.AddLabeledEditText(F.BasedOnLayoutName, UID_OldName, 0);
 				myOldLayoutName.DataEntryAsEditText.String = myParams.Layout.Name;
 				myOldLayoutName.Enable = false;
-				myOldFileName = itemBoxLeft.AddLabeledEditText(F.BasedOnFilename, UID_OldFileName);
+				myOldFileName = itemBoxLeft.AddLabeledEditText(F.BasedOnFilename, UID_OldFileName, 0);
 				myOldFileName.DataEntryAsEditText.String = myParams.Layout.File;
 				myOldFileName.Enable = false;
 				myCurrentLayout = TxDataSet.Me.NewReportModuleDataTable().NewReportModuleRow();
 				BxCoreUtility.CloneRow(myParams.Layout, myCurrentLayout);
 				myCurrentLayout.Code = null;
-				myLayoutName = itemBoxLeft.AddLabeledEditText(F.LayoutName, UID_Name);
-				myFileName = itemBoxLeft.AddLabeledEditText(F.Filename, UID_FileName);
-				myPrinterName = itemBoxLeft.AddLabeledEditText(F.PrinterName, UID_PrinterName);
+				myLayoutName = itemBoxLeft.AddLabeledEditText(F.LayoutName, UID_Name, 0);
+				myFileName = itemBoxLeft.AddLabeledEditText(F.Filename, UID_FileName, 0);
+				myPrinterName = itemBoxLeft.AddLabeledEditText(F.PrinterName, UID_PrinterName, 0);
 			} else {
 				myCurrentLayout = myParams.Layout;
-				myLayoutName = itemBoxLeft.AddLabeledEditText(F.LayoutName, UID_Name);
+				myLayoutName = itemBoxLeft.AddLabeledEditText(F.LayoutName, UID_Name, 0);
 				myLayoutName.DataEntryAsEditText.String = myCurrentLayout.Name;
-				myFileName = itemBoxLeft.AddLabeledEditText(F.Filename, UID_FileName);
+				myFileName = itemBoxLeft.AddLabeledEditText(F.Filename, UID_FileName, 0);
 				myFileName.DataEntryAsEditText.String = myCurrentLayout.File;
-				myPrinterName = itemBoxLeft.AddLabeledEditText(F.PrinterName, UID_PrinterName);
+				myPrinterName = itemBoxLeft.AddLabeledEditText(F.PrinterName, UID_PrinterName, 0);
 				myPrinterName.DataEntryAsEditText.String = myCurrentLayout.PrinterName;
 			}
 			
@@ -48,7 +48,7 @@ namespace BxExtensionModules.BxReportModule {
 			if (eventData.BeforeAction && eventData.ItemUID == UID_AddButton) {
 				// The callback runs only when name and file are both filled; otherwise the form
 				// closes without saving.
-				if (!BxUIComponent.IsEmpty(this.GetLayoutName()) && !BxUIComponent.IsEmpty(this.GetLayoutFilename())) {
+				if (!BxUIComponentBase.IsEmpty(this.GetLayoutName()) && !BxUIComponentBase.IsEmpty(this.GetLayoutFilename())) {
 					myCurrentLayout.Name = myLayoutName.DataEntryAsEditText.String;
 					myCurrentLayout.File = myFileName.DataEntryAsEditText.String;
 					myCurrentLayout.PrinterName = myPrinterName.DataEntryAsEditText.String;

@@ -15,7 +15,7 @@ namespace BxExtensionModules.BxReportModule
         public BxReportModule ReportModule { get { return myReportModule; } }
 
         public BxReportForm(BxReportModule rm, BxReportFormParams parameters)
-            : base(rm.App, BxFormBorderStyle.FixedSingle, "BXRPTF", parameters.Title, 600, 300, 2, null, new object[] { rm, parameters })
+            : base(rm.App, BxFormBorderStyle.fbs_Fixed, "BXRPTF", parameters.Title, 600, 300, 2, null, new object[] { rm, parameters })
         {
         }
 
@@ -46,12 +46,12 @@ namespace BxExtensionModules.BxReportModule
         public override void InitializeComponent()
         {
             var im = new BxItemBox(this.App, this, new BxLayoutConditions(1, false, 1, false));
-            myReportSelector = im.AddLabeledComboBox(F.Report, "RPTSX");
+            myReportSelector = im.AddLabeledComboBox(F.Report, "RPTSX", 0);
             FillReportSelector(myParameters.ReportDocument.ReportType);
             if(!myPermissionSelect) { myReportSelector.Enable = false; }
 
             var im2 = new BxItemBox(this.App, this, new BxLayoutConditions(1, false, 1, true));
-            myReportLanguageSelector = im2.AddLabeledComboBox(F.Language, "RPTL");
+            myReportLanguageSelector = im2.AddLabeledComboBox(F.Language, "RPTL", 0);
             while (myReportLanguageSelector.DataEntryAsComboBox.ValidValues.Count > 0)
             {
                 myReportLanguageSelector.DataEntryAsComboBox.ValidValues.Remove(0, BoSearchKey.psk_Index);

@@ -25,11 +25,11 @@ namespace BxExtensionModules.BxReportModule
 		/// so the root must be initialised before them in this static field order.
 		/// </summary>
 		public static BxPermissions.TreeNode PERM_ReportModule = new BxPermissions.TreeNode(
-			"RM00", "Tordenia Report Module", null, false, BxPermissions.PermOptions.None);
+			"RM00", "Tordenia Report Module", null, false, BxPermissions.PermOptions.FullNone);
 		public static BxPermissions.TreeNode PERM_EditLayouts = new BxPermissions.TreeNode(
-			"RM01", "Edit Layouts", PERM_ReportModule.PermissionID, true, BxPermissions.PermOptions.Granted);
+			"RM01", "Edit Layouts", PERM_ReportModule.PermissionID, true, BxPermissions.PermOptions.FullNone);
 		public static BxPermissions.TreeNode PERM_SelectLayout = new BxPermissions.TreeNode(
-			"RM02", "Select Layout", PERM_ReportModule.PermissionID, true, BxPermissions.PermOptions.Granted);
+			"RM02", "Select Layout", PERM_ReportModule.PermissionID, true, BxPermissions.PermOptions.FullNone);
 
 		/// <summary>
 		/// The whole tree is registered in one call by SetupPermissions; a new node must be added

@@ -17,7 +17,7 @@ namespace BxExtensionModules.TxAuditLogModule {
 			
 			BxItemBox itemBox0 = new BxItemBox(App, this, new BxLayoutConditions(2, false, 5, false));
 			itemBox0.AddLabel(F.ClearAuditLog, UID_SText1);
-			this.myKeepDays = itemBox0.AddLabeledEditText(F.KeepLastDays, UID_KEEPL, dt: BxDataType.Integer);
+			this.myKeepDays = itemBox0.AddLabeledEditText(F.KeepLastDays, UID_KEEPL, dt: BxDataType.dt_LONG_NUMBER);
 			
 			AddButton(F.Clear, UID_ClearButton);
 			AddCancelButton();

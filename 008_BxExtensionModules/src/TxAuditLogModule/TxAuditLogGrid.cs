@@ -12,22 +12,22 @@ namespace BxExtensionModules.TxAuditLogModule {
 		public override void InitializeComponent() {
 			TxDataSet.AuditDataTable auditTable = TxDataSet.Me.Audit;
 			
-			AddColumnForDataColumn(auditTable.CodeColumn).Visible = false;
-			AddColumnForDataColumn(auditTable.DateColumn);
-			AddColumnForDataColumn(auditTable.TimeColumn);
+			AddColumnForDataColumn(auditTable.CodeColumn, SAPbouiCOM.BoLinkedObject.lf_None).Visible = false;
+			AddColumnForDataColumn(auditTable.DateColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.TimeColumn, SAPbouiCOM.BoLinkedObject.lf_None);
 			myMessageColumn = AddColumnForDataColumn(auditTable.MessageColumn, SAPbouiCOM.BoLinkedObject.lf_Items);
-			AddColumnForDataColumn(auditTable.TransactionTypeColumn);
-			AddColumnForDataColumn(auditTable.TransactionNameColumn);
-			AddColumnForDataColumn(auditTable.TransactionIDColumn);
-			AddColumnForDataColumn(auditTable.TransactionInputColumn);
-			AddColumnForDataColumn(auditTable.MessageTypeColumn);
-			AddColumnForDataColumn(auditTable.MessageTableColumn);
-			AddColumnForDataColumn(auditTable.RowTypeColumn);
-			AddColumnForDataColumn(auditTable.SequenceNumberColumn);
-			AddColumnForDataColumn(auditTable.AddOnNameColumn);
-			AddColumnForDataColumn(auditTable.AddOnVersionColumn);
-			AddColumnForDataColumn(auditTable.UserNameColumn);
-			AddColumnForDataColumn(auditTable.SourceMachineColumn);
+			AddColumnForDataColumn(auditTable.TransactionTypeColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.TransactionNameColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.TransactionIDColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.TransactionInputColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.MessageTypeColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.MessageTableColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.RowTypeColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.SequenceNumberColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.AddOnNameColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.AddOnVersionColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.UserNameColumn, SAPbouiCOM.BoLinkedObject.lf_None);
+			AddColumnForDataColumn(auditTable.SourceMachineColumn, SAPbouiCOM.BoLinkedObject.lf_None);
 			
 			myCurrentRow = -1;
 			SetEditable(false);

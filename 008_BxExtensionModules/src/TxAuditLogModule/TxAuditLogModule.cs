@@ -12,7 +12,7 @@ namespace BxExtensionModules.TxAuditLogModule
         /// permission tree.
         /// </summary>
         public static BxPermissions.TreeNode PERM_ReportModule = new BxPermissions.TreeNode("ALM00",
-            TxLocalization.F.Perm_AuditLogViewer, null, false, BxPermissions.PermOptions.None,
+            TxLocalization.F.Perm_AuditLogViewer, null, false, BxPermissions.PermOptions.FullNone,
             new string[] { "BXPADLF" });
 
         public void SetupPermissions(BxApplication app)

@@ -35,8 +35,8 @@ namespace BxExtensionModules.TxAuditLogModule {
 			itemBox1.AddLabeledItemForDataTableColumn(auditTable.UserNameColumn);
 
 			BxItemBox itemBox2 = new BxItemBox(App, this, false, false, 0.8, new BxLayoutConditions(2, true, 5, true));
-			itemBox2.AddLabeledExtEdit(BxResourceManagerSet.Me.GetDataColumnCaption(auditTable.MessageColumn), BxCoreUtility.GetNormalizedColumnName(auditTable.MessageColumn));
-			itemBox2.AddLabeledExtEdit(BxResourceManagerSet.Me.GetDataColumnCaption(auditTable.StackTraceColumn), BxCoreUtility.GetNormalizedColumnName(auditTable.StackTraceColumn), lines: 5);
+			itemBox2.AddLabeledExtEdit(BxResourceManagerSet.Me.GetDataColumnCaption(auditTable.MessageColumn, false), BxCoreUtility.GetNormalizedColumnName(auditTable.MessageColumn));
+			itemBox2.AddLabeledExtEdit(BxResourceManagerSet.Me.GetDataColumnCaption(auditTable.StackTraceColumn, false), BxCoreUtility.GetNormalizedColumnName(auditTable.StackTraceColumn), lines: 5);
 			
 			this.EnableNavigationButtons = true;
 			SetAllItemsEditable(SAPbouiCOM.BoAutoFormMode.afm_All, false);

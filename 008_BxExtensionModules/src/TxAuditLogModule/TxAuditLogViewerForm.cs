@@ -13,7 +13,7 @@ namespace BxExtensionModules.TxAuditLogModule {
 	using BxDALInterfaces;
 
 	public partial class TxAuditLogViewerForm : BxFormUI {
-		public TxAuditLogViewerForm(BxApplication app) : base(app, 0, "BXPADLF", F.AuditLogViewer, 850, 580, 2) {
+		public TxAuditLogViewerForm(BxApplication app) : base(app, 0, "BXPADLF", F.AuditLogViewer, 850, 580, 2, null, null) {
 		}
 		
 		public TxAuditLogViewerForm(BxApplication app, string addOnName) : base(app, 0, "BXPADLF", F.AuditLogViewer, 850, 580, 2, null, addOnName) {
@@ -30,15 +30,15 @@ namespace BxExtensionModules.TxAuditLogModule {
 			TxDataSet.AuditDataTable auditTable = TxDataSet.Me.Audit;
 			
 			BxItemBox itemBoxFilter1 = new BxItemBox(App, this, new BxLayoutConditions(1, false, 5, false));
-			myAddOnName = itemBoxFilter1.AddLabeledEditText(BxResourceManagerSet.Me.GetDataColumnCaption(auditTable.AddOnNameColumn), UID_AddOnName);
-			myFromDate = itemBoxFilter1.AddLabeledEditText(F.FromDate, UID_DateFrom, dt: BxDataType.Date);
-			myToDate = itemBoxFilter1.AddLabeledEditText(F.ToDate, UID_DateTo, dt: BxDataType.Date);
+			myAddOnName = itemBoxFilter1.AddLabeledEditText(BxResourceManagerSet.Me.GetDataColumnCaption(auditTable.AddOnNameColumn, false), UID_AddOnName, 0);
+			myFromDate = itemBoxFilter1.AddLabeledEditText(F.FromDate, UID_DateFrom, dt: BxDataType.dt_DATE);
+			myToDate = itemBoxFilter1.AddLabeledEditText(F.ToDate, UID_DateTo, dt: BxDataType.dt_DATE);
 			myTransactionType = itemBoxFilter1.AddLabeledItemForDataTableColumn(auditTable.TransactionTypeColumn);
 			myMessage = itemBoxFilter1.AddLabeledItemForDataTableColumn(auditTable.MessageColumn);
 			new BxPushButtonGroup(App, itemBoxFilter1, 1, HorizontalAlignment.Left).Add(UID_LOAD, F.Load);
 			
 			BxItemBox itemBoxFilter2 = new BxItemBox(App, this, new BxLayoutConditions(1, false, 5, true));
-			myMessageType = itemBoxFilter2.AddLabeledComboBoxForDataColumn(auditTable.MessageTypeColumn);
+			myMessageType = itemBoxFilter2.AddLabeledComboBoxForDataColumn(auditTable.MessageTypeColumn, 0);
 			myMessageTable = itemBoxFilter2.AddLabeledItemForDataTableColumn(auditTable.MessageTableColumn);
 			myUsername = itemBoxFilter2.AddLabeledItemForDataTableColumn(auditTable.UserNameColumn);
 			mySourceMachine = itemBoxFilter2.AddLabeledItemForDataTableColumn(auditTable.SourceMachineColumn);
@@ -55,7 +55,7 @@ namespace BxExtensionModules.TxAuditLogModule {
 		protected override void OnLoadCompleted() {
 			base.OnLoadCompleted();
 			
-			myMessageType.SetValidValues(TxDataSet.VVMessageType.Me);
+			myMessageType.SetValidValues(TxDataSet.VVMessageType.Me, false);
 			// An empty value is added so the message-type filter can be left unset.
 			myMessageType.DataEntryAsComboBox.ValidValues.Add("", "");
 			

@@ -9,13 +9,13 @@ namespace BxExtensionModules.TxGenericQueueProcessor {
 		/// <summary>
 		/// Fixed-size 800 by 600 form under its own form type id.
 		/// </summary>
-		public TxGQPMainAdministrationForm(BxApplication app) : base(app, BxFormBorderStyle.FixedSingle, "BXPLCADM", F.GenericBusinessEventQueueProcessorAdministrator, 800, 600, 2) {
+		public TxGQPMainAdministrationForm(BxApplication app) : base(app, BxFormBorderStyle.fbs_Fixed, "BXPLCADM", F.GenericBusinessEventQueueProcessorAdministrator, 800, 600, 2, null, null) {
 		}
 		public override void InitializeComponent() {
 			base.InitializeComponent();
 			BxItemBox itemBox0 = new BxItemBox(App, this, new BxLayoutConditions(1, true, 5, false));
-			myIntervalItem = itemBox0.AddLabeledEditText(F.Interval, UID_Interval);
-			this.myProjectsGrid = new BxGrid(App, this, new BxLayoutConditions(2, true, 5, false), UID_GridAdmin, 30);
+			myIntervalItem = itemBox0.AddLabeledEditText(F.Interval, UID_Interval, 0);
+			this.myProjectsGrid = new BxGrid(App, this, new BxLayoutConditions(2, true, 5, false), UID_GridAdmin, 30, false, null);
 			this.myProjectsGrid.AddColumn(F.Server, COL_Server, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);
 			this.myProjectsGrid.AddColumn(F.CompanyDB, COL_Database, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);
 			this.myProjectsGrid.AddColumn(F.DBUser, COL_DBUser, SAPbouiCOM.BoGridColumnType.gct_EditText, SAPbouiCOM.BoFieldsType.ft_AlphaNumeric, 250, SAPbouiCOM.BoLinkedObject.lf_UserDefinedObject);

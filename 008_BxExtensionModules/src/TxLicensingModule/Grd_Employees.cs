@@ -14,7 +14,7 @@ namespace BxExtensionModules.TxLicensingModule
 	public partial class Grd_Employees : BxGrid
 	{
 		public Grd_Employees(BxApplication app, BxUIComponent parent,
-			BxLayoutConditions layoutConditions, string uid, int rows) : base(app, parent, layoutConditions, uid, rows) { }
+			BxLayoutConditions layoutConditions, string uid, int rows) : base(app, parent, layoutConditions, uid, rows, false, null) { }
 
 		public override void InitializeComponent()
 		{

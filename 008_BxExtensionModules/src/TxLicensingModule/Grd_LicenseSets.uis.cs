@@ -14,7 +14,6 @@ namespace BxExtensionModules.TxLicensingModule {
     using BxDALInterfaces;
     using AlbeTix;
     using BelvoTor;
-    using TxDataSets;
 
 
 

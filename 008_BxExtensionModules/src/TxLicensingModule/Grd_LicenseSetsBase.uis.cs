@@ -15,7 +15,6 @@ namespace BxExtensionModules.TxLicensingModule {
     using BxDALInterfaces;
     using AlbeTix;
     using BelvoTor;
-    using TxDataSets;
 
 
 
@@ -27,7 +26,7 @@ namespace BxExtensionModules.TxLicensingModule {
     public partial class Grd_LicenseSetsBase : BxGridDA {
 
         public Grd_LicenseSetsBase(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions, String uid, Int32 rows)
-            : base(app, parent, layoutConditions, uid, rows, false) {
+            : base(app, parent, layoutConditions, uid, rows, false, null) {
         }
 
         /// <summary>

@@ -13,7 +13,6 @@ namespace BxExtensionModules.TxLicensingModule {
     using BxDALInterfaces;
     using AlbeTix;
     using BelvoTor;
-    using TxDataSets;
 
 
 

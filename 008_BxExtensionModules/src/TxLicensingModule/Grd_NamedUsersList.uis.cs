@@ -15,7 +15,6 @@ namespace BxExtensionModules.TxLicensingModule {
     using BxDALInterfaces;
     using AlbeTix;
     using BelvoTor;
-    using TxDataSets;
 
 
 
@@ -26,7 +25,7 @@ namespace BxExtensionModules.TxLicensingModule {
     public partial class Grd_NamedUsersList : BxGrid {
 
         public Grd_NamedUsersList(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions, String uid, Int32 rows)
-            : base(app, parent, layoutConditions, uid, rows, false) {
+            : base(app, parent, layoutConditions, uid, rows, false, null) {
         }
 
         /// <summary>

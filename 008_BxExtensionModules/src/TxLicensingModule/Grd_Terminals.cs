@@ -13,7 +13,7 @@ namespace BxExtensionModules.TxLicensingModule
 	partial class Grd_Terminals : BxGrid
 	{
 		public Grd_Terminals(BxApplication app, BxUIComponent parent,
-			BxLayoutConditions layoutConditions, string uid, int rows) : base(app, parent, layoutConditions, uid, rows) { }
+			BxLayoutConditions layoutConditions, string uid, int rows) : base(app, parent, layoutConditions, uid, rows, false, null) { }
 
 		public override void InitializeComponent()
 		{

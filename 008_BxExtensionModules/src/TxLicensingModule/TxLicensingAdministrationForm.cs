@@ -135,7 +135,7 @@ namespace BxExtensionModules.TxLicensingModule
 
 		public override void ItemEvent_ItemPressed(BxItemEvent eventData, BxBubbleEvent bubbleEvent)
 		{
-			if (eventData.BeforeAction && eventData.ItemUID == OKButtonID && FormMode == BxFormMode.AddMode)
+			if (eventData.BeforeAction && eventData.ItemUID == OKButtonID && FormMode == BxFormMode.fm_ADD_MODE)
 			{
 				SaveAllocations();
 				myLicensingModule.InvalidateCachedLicenseData();
@@ -251,7 +251,7 @@ namespace BxExtensionModules.TxLicensingModule
 						BOTransactions.LicenseSets_RemoveAndReplaceWith(App.DBConnectionParams, existingLSet, lSet);
 						removeAndThenReWrite = false;
 					}
-					FormMode = BxFormMode.AddMode;
+					FormMode = BxFormMode.fm_ADD_MODE;
 
 					App.DICompany.StartTransaction();
 					try

@@ -12,7 +12,7 @@ namespace BxExtensionModules.TxLicensingModule
 	public partial class TxLicensingGeneratorForm : BxForm
 	{
 		public TxLicensingGeneratorForm(BxApplication app, TxLicensingModule lmodule, string keyID, string privateKey)
-			: base(app, BxFormBorderStyle.Sizable, "BXPLGA", "Aldero License Generator",500, 480,2,null,
+			: base(app, BxFormBorderStyle.fbs_Sizable, "BXPLGA", "Aldero License Generator",500, 480,2,null,
 				new object[] { lmodule, keyID, privateKey })
 		{
 		}

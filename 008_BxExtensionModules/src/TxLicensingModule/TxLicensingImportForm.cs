@@ -14,7 +14,7 @@ namespace BxExtensionModules.TxLicensingModule
 	public partial class TxLicensingImportForm : BxForm
     {
         public TxLicensingImportForm(BxApplication app, TxLicensingModule lmodule, LicenseGeneratorSettings licSettings, GeneratorLicenseRequestParams licParams) :
-			base(app, BxFormBorderStyle.FixedSingle, "BXPLGIN", "Bx License Generator Import", 700, 480, BxFormRestoreMode.DontRestore, null, new Object[] { lmodule, licSettings, licParams }) { }
+			base(app, BxFormBorderStyle.fbs_Fixed, "BXPLGIN", "Bx License Generator Import", 700, 480, BxFormRestoreMode.DontRestore, null, new Object[] { lmodule, licSettings, licParams }) { }
 
 		protected override void PreInitialize(object instanceParam)
 		{
@@ -32,12 +32,12 @@ namespace BxExtensionModules.TxLicensingModule
 
 		public override void InitializeComponent()
 		{
-			BxItemBox ibox = new BxItemBox(myApp, this, new BxLayoutConditions( 2, true, 1 ));
-			myKeyIDItem = ibox.AddLabeledEditText(UID_KeyID, UID_KeyID);
+			BxItemBox ibox = new BxItemBox(App, this, new BxLayoutConditions( 2, true, 1, false ));
+			myKeyIDItem = ibox.AddLabeledEditText(UID_KeyID, UID_KeyID, 0);
 			myPrivateKeyItem = ibox.AddLabeledExtEdit("PrivateKey", UID_PrivateKey, 0, defWiPp: 3);
             myLicenseEmailTextCopyItem = ibox.AddLabeledExtEdit("Email text for copy/paste", UID_EmailText, 0, defWiPp: 3);
 
-            ibox=new BxItemBox(myApp, this,new BxLayoutConditions( 2, true, 1) );
+            ibox=new BxItemBox(App, this,new BxLayoutConditions( 2, true, 1, false) );
             myLicenseTextItem = ibox.AddLabeledExtEdit(TxLocalization.F.LicenseText, UID_GenLicTet, 0, 20);
             AddButton(TxLocalization.F.Generate, UID_GenerateButton);
 			AddButton(TxLocalization.F.Load, UID_LoadButton);
@@ -88,12 +88,12 @@ namespace BxExtensionModules.TxLicensingModule
 		    if (BxCoreUtility.IsEmpty(myLicenseEmailTextCopyItem.ValueAsString))
 		    {
 				// read from file
-				string fn=BxFileDialog.PickAFile(myApp);
+				string fn=BxFileDialog.PickAFile(App);
 				// Cancelling the file dialog keeps the previous request and the Generate button
 				// state.
 				if ( BxUIComponentBase.IsEmpty(fn) ) return;
 				myGenRequest = new GeneratorLicenseRequestParams(myLicSettings);
-				myGenRequest.LoadFromEmailFile(fn);
+				myGenRequest.LoadFromEmailFile(fn, false);
 		    }
 		    else
 		    {
@@ -113,7 +113,7 @@ namespace BxExtensionModules.TxLicensingModule
             // Clearing the field means the next Load asks for a file unless new text is pasted.
             myLicenseEmailTextCopyItem.ValueAsString = "";
             myGenRequest = new GeneratorLicenseRequestParams(myLicSettings);
-            myGenRequest.LoadFromEmailText(s);
+            myGenRequest.LoadFromEmailText(s, false);
         }
 
 		protected override void AfterLoadCompleted()
@@ -139,7 +139,7 @@ namespace BxExtensionModules.TxLicensingModule
 			// case where neither path supplied one.
 			if ( myGenRequest == null )
 			{
-				myApp.ShowErrorText("Please load license data first!");
+				App.ShowErrorText("Please load license data first!");
 				return;
 			}
 
@@ -150,12 +150,12 @@ namespace BxExtensionModules.TxLicensingModule
 
 			string tmpdir = GetTempDirectory();
 
-			myApp.DebugWriteLine("Temporary Directory: "+tmpdir);
+			App.DebugWriteLine("Temporary Directory: "+tmpdir);
 			List<string> fileNames = new List<string>();
 
 			// One timestamp serves as every set's start date and in all file names, so files of a
 			// run share a date.
-			DateTime now=myApp.GetDateTimeNow();
+			DateTime now=App.GetDateTimeNow();
 
 			foreach ( var lreq in myGenRequest.Requests)
 			{
@@ -183,8 +183,8 @@ namespace BxExtensionModules.TxLicensingModule
 				
 				// Signing happens before export, so the exported text carries the signature.
 				if ( !ValidateData(lset) ) throw new Exception("License data is not valid "+lset.ToString());
-				myLicensingModule.BOTransactions.LicenseSets_Sign(myApp.DBConnectionParams, lset, myKeyID, myPrivateKey);
-				string licText = myLicensingModule.BOTransactions.LicenseSets_ExportToText(myApp.DBConnectionParams, lset);
+				myLicensingModule.BOTransactions.LicenseSets_Sign(App.DBConnectionParams, lset, myKeyID, myPrivateKey);
+				string licText = myLicensingModule.BOTransactions.LicenseSets_ExportToText(App.DBConnectionParams, lset);
 				// The export uses \n line breaks; they become \r\n in the written file.
 				licText = licText.Replace("\n", "\r\n");
 				// Two requests for the same code on the same day get the same name, and the later
@@ -195,13 +195,13 @@ namespace BxExtensionModules.TxLicensingModule
 					sw.Write(licText);
 				sw.Close();
 				fileNames.Add(path);
-				myApp.DebugWriteLine("License written to "+path);
+				App.DebugWriteLine("License written to "+path);
 			}
 			// zip
 			string outputZip=System.IO.Path.GetFullPath(myGenRequest.PartnerName+"-"+myGenRequest.CustomerName+"-"+now.ToString("yyyyMMdd-HHmmss")+".zip");
 			ZipFiles(tmpdir, outputZip );
-			myApp.DebugWriteLine("Zipped to: "+outputZip);
-			myApp.MessageBox("Created ZIP with licenses"+Environment.NewLine+outputZip);
+			App.DebugWriteLine("Zipped to: "+outputZip);
+			App.MessageBox("Created ZIP with licenses"+Environment.NewLine+outputZip);
         }
 
 		private void ZipFiles(string sourceDir, string outputZip)

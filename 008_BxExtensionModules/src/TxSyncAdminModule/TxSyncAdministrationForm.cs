@@ -18,20 +18,20 @@ namespace BxExtensionModules.TxSyncAdminModule
 		protected BxExtensionModules.TxSyncAdminModule.TxSyncAdminBOImplementations.TxSyncAdminBOTransactions BOTransactions { get { return mySyncAdminModule.BOTransactions; } }
 
 		public TxSyncAdministrationForm(BxApplication app,TxSyncAdminModule admMod)
-			: base(app, BxFormBorderStyle.FixedSingle, "TXSYNCADM", TxLocalization.F.SynchronizationAdmin, 300, 180, BxFormRestoreMode.DontRestore, null, admMod)
+			: base(app, BxFormBorderStyle.fbs_Fixed, "TXSYNCADM", TxLocalization.F.SynchronizationAdmin, 300, 180, BxFormRestoreMode.DontRestore, null, admMod)
 		{
 		}
 
 		public override void InitializeComponent()
 		{
-			BxItemBox ibox = new BxItemBox(myApp, this, new BxLayoutConditions(2));
+			BxItemBox ibox = new BxItemBox(App, this, new BxLayoutConditions(2, true, 1, false));
 			mySyncOpenItem = ibox.AddLabeledEditText(TxLocalization.F.SyncNumOpen, UID_SyncOpen, 2);
 			mySyncOpenItem.Enable = false;
 			mySyncErrorItem = ibox.AddLabeledEditText(TxLocalization.F.SyncNumError, UID_SyncError, 2);
 			mySyncErrorItem.Enable = false;
 			mySyncDoneItem = ibox.AddLabeledEditText(TxLocalization.F.SyncNumDone, UID_SyncDone, 2);
 			mySyncDoneItem.Enable = false;
-			myLastSyncRunItem = ibox.AddLabeledEditText(TxLocalization.F.LastSyncRun, UID_SyncRun);
+			myLastSyncRunItem = ibox.AddLabeledEditText(TxLocalization.F.LastSyncRun, UID_SyncRun, 0);
 			myLastSyncRunItem.Enable = false;
 
 			AddButton(TxLocalization.F.Refresh, UID_Refresh);
@@ -53,7 +53,7 @@ namespace BxExtensionModules.TxSyncAdminModule
 		{
 			// The log form takes the module and state as constructor arguments, so it always
 			// queries the same state it was opened for.
-			TxSyncLogListForm logForm = new TxSyncLogListForm(myApp, mySyncAdminModule, qstate);
+			TxSyncLogListForm logForm = new TxSyncLogListForm(App, mySyncAdminModule, qstate);
 			DisableForServerForm(logForm);
 		}
 
@@ -78,7 +78,7 @@ namespace BxExtensionModules.TxSyncAdminModule
 		{
 			// One query fills all four fields, so the counts and last run time come from the same
 			// call.
-			var stats=BOTransactions.Sync_QueueStats(myApp.DBConnectionParams);
+			var stats=BOTransactions.Sync_QueueStats(App.DBConnectionParams);
 
 			mySyncOpenItem.ValueAsInt=stats.NumOpen;
 			mySyncDoneItem.ValueAsInt=stats.NumDone;

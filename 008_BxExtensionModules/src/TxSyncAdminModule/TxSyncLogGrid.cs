@@ -6,7 +6,7 @@ namespace BxExtensionModules.TxSyncAdminModule
 {
 	public partial class TxSyncLogGrid : BxGridDA
 	{
-		public TxSyncLogGrid(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions, string uid, int rows) : base(app, parent, layoutConditions, uid, rows) { }
+		public TxSyncLogGrid(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions, string uid, int rows) : base(app, parent, layoutConditions, uid, rows, false, null) { }
 		public override void InitializeComponent()
 		{
 			var t=TxDataSet.Me.SyncQueue;
@@ -29,7 +29,7 @@ namespace BxExtensionModules.TxSyncAdminModule
 			{
 				// The row index is used directly on myTable, which assumes grid rows follow the
 				// table order set in Fill.
-				myApp.MessageBox(myTable[eventData.Row].ErrorMessage);
+				App.MessageBox(myTable[eventData.Row].ErrorMessage);
 				bubbleEvent.Value=false;
 			}
 			if ( bubbleEvent.Value ) base.ItemEvent_MatrixLinkPressed(eventData, bubbleEvent);
@@ -56,7 +56,7 @@ namespace BxExtensionModules.TxSyncAdminModule
 		{
 			// Keep the table so link presses can read the full error message for a row.
 			myTable=table;
-			LoadFromDataTable(table);
+			LoadFromDataTable(table, true);
 		}
 	}
 }

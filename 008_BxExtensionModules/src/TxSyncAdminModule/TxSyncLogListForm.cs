@@ -18,16 +18,16 @@ namespace BxExtensionModules.TxSyncAdminModule
 		protected BxExtensionModules.TxSyncAdminModule.TxSyncAdminBOImplementations.TxSyncAdminBOTransactions BOTransactions { get { return mySyncAdminModule.BOTransactions; } }
 
 		public TxSyncLogListForm(BxApplication app,TxSyncAdminModule admMod, BxExtensionModules.TxSyncAdminModule.TxSyncAdminBOImplementations.BoSync.LogQueryStates qstate)
-			: base(app, BxFormBorderStyle.FixedSingle, "TXSYNCLOG", TxLocalization.F.SynchronizationLog, 650, 450, BxFormRestoreMode.DontRestore, null, new Object[] { admMod, qstate})
+			: base(app, BxFormBorderStyle.fbs_Fixed, "TXSYNCLOG", TxLocalization.F.SynchronizationLog, 650, 450, BxFormRestoreMode.DontRestore, null, new Object[] { admMod, qstate})
 		{
 		}
 
 		public override void InitializeComponent()
 		{
-			BxItemBox ibox = new BxItemBox(myApp, this, new BxLayoutConditions(2));
-			myDateFromItem=ibox.AddLabeledEditText(TxLocalization.F.FromDate, UID_DATEFROM, 64, linkedButtonUid: UID_DATEFROM, dataType: BxDataType.Date, sboApiItemType: SAPbouiCOM.BoFormItemTypes.it_EDIT);
-			myDateToItem=ibox.AddLabeledEditText(TxLocalization.F.ToDate, UID_DATETO, 64, linkedButtonUid: UID_DATETO, dataType: BxDataType.Date, sboApiItemType: SAPbouiCOM.BoFormItemTypes.it_EDIT);
-			myGrid = new TxSyncLogGrid(myApp, this, new BxLayoutConditions(2), UID_Grid, 22);
+			BxItemBox ibox = new BxItemBox(App, this, new BxLayoutConditions(2, true, 1, false));
+			myDateFromItem=ibox.AddLabeledEditText(TxLocalization.F.FromDate, UID_DATEFROM, 64, linkedButtonUid: UID_DATEFROM, dataType: BxDataType.dt_DATE, sboApiItemType: SAPbouiCOM.BoFormItemTypes.it_EDIT);
+			myDateToItem=ibox.AddLabeledEditText(TxLocalization.F.ToDate, UID_DATETO, 64, linkedButtonUid: UID_DATETO, dataType: BxDataType.dt_DATE, sboApiItemType: SAPbouiCOM.BoFormItemTypes.it_EDIT);
+			myGrid = new TxSyncLogGrid(App, this, new BxLayoutConditions(2, true, 1, false), UID_Grid, 22);
 			AddOKButton();
 			AddButton(TxLocalization.F.Refresh, UID_ButtonRefresh);
 			base.InitializeComponent();
@@ -38,7 +38,7 @@ namespace BxExtensionModules.TxSyncAdminModule
 			base.AfterLoadCompleted();
 			// The date comes from the database connection, not the local clock, and the time part
 			// is dropped, so the default range is the last seven days, e.g. 2 to 9 of a month.
-			var now=myApp.DBConnectionParams.GetDateTimeNow().Date;
+			var now=App.DBConnectionParams.GetDateTimeNow().Date;
 			myDateFromItem.ValueAsDateTime=now.AddDays(-7);
 			myDateToItem.ValueAsDateTime=now;
 			Refresh();
@@ -56,12 +56,12 @@ namespace BxExtensionModules.TxSyncAdminModule
 
 		void Refresh()
 		{
-			var dt=BOTransactions.Sync_LogQuery(myApp.DBConnectionParams, myQState, DISPLAYLIMIT, myDateFromItem.ValueAsDateTime, myDateToItem.ValueAsDateTime);
+			var dt=BOTransactions.Sync_LogQuery(App.DBConnectionParams, myQState, DISPLAYLIMIT, myDateFromItem.ValueAsDateTime, myDateToItem.ValueAsDateTime);
 
 			myGrid.Fill(dt);
 			// Reaching DISPLAYLIMIT means the query was cut off, so the user is told more rows may
 			// exist than are shown.
-			if ( dt.Count>=DISPLAYLIMIT ) myApp.ShowBlueText(TxLocalization.F.MoreThanXNumberOfRowsInResultFormat(dt.Count));
+			if ( dt.Count>=DISPLAYLIMIT ) App.ShowBlueText(TxLocalization.F.MoreThanXNumberOfRowsInResultFormat(dt.Count));
 
 		}
 	}

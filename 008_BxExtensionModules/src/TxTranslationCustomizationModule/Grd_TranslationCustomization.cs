@@ -77,7 +77,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
             {
                 string code = GetValueString(TxDataSet.Me.TranslationCustomization.CodeColumn, eventData.Row);
 
-                TxDataSet.TranslationCustomizationRow tableRow = myTable.FindRow(code);
+                TxDataSet.TranslationCustomizationRow tableRow = myTable.FindByCode(code);
 
                 if (tableRow != null)
                 {
@@ -221,7 +221,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 				string resourceFileName = ssqltable.GetValueString(i, TxDataSet.Me.TranslationCustomization.ResourceFileNameColumn);
 				string addOn = ssqltable.GetValueString(i, TxDataSet.Me.TranslationCustomization.AddOnColumn);
 
-                TxDataSet.TranslationCustomizationRow tableRow = myTable.FindRow(code);
+                TxDataSet.TranslationCustomizationRow tableRow = myTable.FindByCode(code);
                 if (tableRow != null)
                 {
                     if (tableRow.Value == null)

@@ -23,7 +23,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 		}
 		
 		public TxTranslationCustomizationForm(BxApplication app, TxTranslationCustomizationModule module)
-			: base(app, BxFormBorderStyle.FixedDialog,
+			: base(app, BxFormBorderStyle.fbs_Fixed,
                             "BXTRCUS",
                             F.TranslationCustomizationForFormat(app.LongAddonName), 800, 600, 3, null, module)
 		{
@@ -50,9 +50,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
             BxItemBox boxFilters2 = new BxItemBox(App, this, new BxLayoutConditions(ItemPosition.Left, false, 5, true));
             myLanguageFilterItem = boxFilters2.AddLabeledComboBoxForDataColumn(TxDataSet.Me.TranslationCustomization.LanguageColumn, 0, true);
             myCustomizedFilterItem = boxFilters2.AddLabeledComboBoxForDataColumn(TxDataSet.Me.TranslationCustomization.CustomizedColumn, 0, true);
-            myCustomizedFilterItem.SetValidValues(TxDataSet.VVBoolFilter.Me, false);
+            myCustomizedFilterItem.SetValidValues(TxDataSet.VVBoolFilter.Instance, false);
             myCustomizedFilterItem.DataEntryItem.DisplayDesc = true;
-            myCustomizedFilterItem.ComboBox.Select(TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.Other), BoSearchKey.psk_ByValue); 
+            myCustomizedFilterItem.ComboBox.Select(TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.No), BoSearchKey.psk_ByValue); 
             myResourceFileFilterItem = boxFilters2.AddLabeledComboBoxForDataColumn(TxDataSet.Me.TranslationCustomization.ResourceFileNameColumn, 0, true);
 
             BxItemBox boxFilters3 = new BxItemBox(App, this, new BxLayoutConditions(ItemPosition.Left, false, 5, true));
@@ -134,7 +134,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 
 		    // Loading the combos and setting the defaults changes item values. Resetting to Ok
 		    // here stops the form from opening in Update mode.
-		    FormMode = BxFormMode.Ok;
+		    FormMode = BxFormMode.fm_OK_MODE;
         }
         #endregion
 
@@ -147,9 +147,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
             var userCodeSbo = App.DIApplication.GetCurrentUserNew().UserCodeSBO;
             myUserFilterItem.ValueAsString = userCodeSbo;
             
-			// The customized filter starts at the Other value, and InitializeComponent preselects
+			// The customized filter starts at the No value, and InitializeComponent preselects
 			// the same value in the combo.
-			myCustomizedFilterItem.ValueAsString = TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.Other);
+			myCustomizedFilterItem.ValueAsString = TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.No);
             myLanguageFilterItem.ValueAsString = App.GetCurrentCultureString();
             myResourceFileFilterItem.ValueAsString = "";
 
@@ -181,7 +181,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
         {
             // Re-running the query replaces the grid contents, so unsaved edits would be lost. The
             // user must confirm first, and answering No keeps the current grid.
-            if (FormMode == BxFormMode.Update)
+            if (FormMode == BxFormMode.fm_UPDATE_MODE)
 				if (App.MessageBox(F.ChangesWillCauseTheDataToBeDeleted, 1, F.Yes, F.No) != 1)
                     return;
 
@@ -199,7 +199,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 
             myGrid.FillGrid(customizedTranslationsTable, true);
 
-			FormMode = BxFormMode.Ok;
+			FormMode = BxFormMode.fm_OK_MODE;
         } 
         #endregion
 
@@ -292,7 +292,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 
 			// The form is put into Update mode even when nothing was added, so the user has to
 			// confirm or cancel before the grid is refilled.
-			FormMode = BxFormMode.Update;
+			FormMode = BxFormMode.fm_UPDATE_MODE;
         } 
         #endregion
 

@@ -236,9 +236,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                 }
                 // FilterAll adds no condition; any other value filters on Customized, with
                 // FilterYes meaning true and every other value meaning false.
-                if (customizedFilter != TxDataSet.VVBoolFilterEnum.FilterAll) // The filter is on
+                if (customizedFilter != TxDataSet.VVBoolFilterEnum.Both) // The filter is on
                 {
-                    whereClause += " AND " + BxCoreUtility.ClauseEQ(TxDataSet.Me.TranslationCustomization.CustomizedColumn, customizedFilter == TxDataSet.VVBoolFilterEnum.FilterYes ? true : false);
+                    whereClause += " AND " + BxCoreUtility.ClauseEQ(TxDataSet.Me.TranslationCustomization.CustomizedColumn, customizedFilter == TxDataSet.VVBoolFilterEnum.Yes ? true : false);
                 }
 
                 if (!BxCoreUtility.IsEmpty(userFilter))

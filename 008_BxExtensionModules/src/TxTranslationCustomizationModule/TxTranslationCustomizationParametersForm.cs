@@ -23,7 +23,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 
 
 		public TxTranslationCustomizationParametersForm(BxApplication app, TxTranslationCustomizationModule module, TxTranslationCustomizationForm parentForm)
-			: base(app, BxFormBorderStyle.FixedSingle,
+			: base(app, BxFormBorderStyle.fbs_Fixed,
                             "BXTRCUP", F.TranslationCustomizationForFormat(app.LongAddonName), 300, 150, 2, null, module)
 		{
             myParentForm = parentForm;
@@ -40,7 +40,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
         {
 			AutoManaged = false;
 
-            SupportedModes = BxSupportedModes.AddMode;
+            SupportedModes = (int)BoAutoFormMode.afm_Add;
 
             BxItemBox boxParameters1 = new BxItemBox(App, this, new BxLayoutConditions(ItemPosition.Top, true, 5, false));
             myResourceFileItem = boxParameters1.AddLabeledComboBoxForDataColumn(TxDataSet.Me.TranslationCustomization.ResourceFileNameColumn, 0, true);
@@ -133,7 +133,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 
 			SetDefaultValues();
                 
-            FormMode = BxFormMode.Add;
+            FormMode = BxFormMode.fm_ADD_MODE;
         }
         #endregion
 

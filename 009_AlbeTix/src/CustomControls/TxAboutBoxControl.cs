@@ -420,7 +420,7 @@ namespace AlbeTix.CustomControls
 			// PictureMelnomex
 			// 
 			this.PictureMelnomex.BackColor = System.Drawing.Color.Transparent;
-			this.PictureMelnomex.Image = global::AlbeTix.Properties.Resources.MIRALIOAbout;
+			this.PictureMelnomex.Image = global::AlbeTix.Properties.Resources.VTCAbout;
 			this.PictureMelnomex.Location = new System.Drawing.Point(10, 0);
 			this.PictureMelnomex.Name = "PictureMelnomex";
 			this.PictureMelnomex.Size = new System.Drawing.Size(260, 44);

@@ -36,7 +36,7 @@ namespace AlbeTix.CustomControls
         {
             myLogoStage = 0;
             myApplication = app;
-            myIsSignatureDesign = myApplication.SBOApplication.SkinStyle == SAPbouiCOM.BoSkinStyle.sis_Signature;
+            myIsSignatureDesign = TxUserControlLayout.GetColorskin(myApplication) == TxColorSkin.Signature;
             mySBOStatusPanelHandle = sboStatusPanelHandle;
             myAddOns = new List<string>();
             myAddOnColors = new List<Color>();

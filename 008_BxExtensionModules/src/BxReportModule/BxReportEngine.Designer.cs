@@ -1,0 +1,7 @@
+namespace BxExtensionModules.BxReportModule {
+    using AlbeTix;
+
+    public abstract partial class BxReportEngine {
+        private BxApplication myApp;
+    }
+}

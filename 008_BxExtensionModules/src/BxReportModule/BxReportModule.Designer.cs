@@ -1,0 +1,9 @@
+using AlbeTix;
+
+namespace BxExtensionModules.BxReportModule
+{
+	public partial class BxReportModule
+	{
+		private BxApplication myApp;
+	}
+}

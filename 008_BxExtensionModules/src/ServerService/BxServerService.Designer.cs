@@ -1,0 +1,7 @@
+namespace BxExtensionModules.ServerService {
+    using AlbeTix;
+
+    public partial class BxServerService {
+        BxApplication myApp;
+    }
+}

@@ -1,0 +1,8 @@
+namespace BxExtensionModules.TxAuditLogModule {
+	using TxDataSets;
+
+	public partial class TxAuditLogViewerDetailForm {
+		private TxAuditLogViewerForm myParentAuditForm;
+		private TxDataSet.AuditRow myAuditRow;
+	}
+}

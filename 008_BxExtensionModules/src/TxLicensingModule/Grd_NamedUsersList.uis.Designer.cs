@@ -1,0 +1,7 @@
+namespace BxExtensionModules.TxLicensingModule {
+    using System;
+
+    public partial class Grd_NamedUsersList {
+        public const String UID_UsersColumn = "Users";
+    }
+}

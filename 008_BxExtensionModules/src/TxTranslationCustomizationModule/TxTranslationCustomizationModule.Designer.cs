@@ -1,0 +1,9 @@
+using AlbeTix;
+
+namespace BxExtensionModules.TxTranslationCustomizationModule
+{
+	public partial class TxTranslationCustomizationModule
+	{
+		private BxApplication myApp;
+	}
+}
