@@ -12,7 +12,7 @@ using System;
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DMKSoftware.CodeGenerators.Tools.StronglyTypedResourceBuilderEx", "4.858.5549.19504")]
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.Reflection.Obfuscation(ApplyToMembers=true, Exclude=true)]
-public class LocalizationStrings {
+public class D {
 
 	public static System.Resources.ResourceManager _resourceManager;
 		
@@ -443,7 +443,7 @@ public class LocalizationStrings {
 	}
 	
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-	public LocalizationStrings() {
+	public D() {
 	}
 	
 	public static object InternalSyncObject {
@@ -466,7 +466,7 @@ public class LocalizationStrings {
 				System.Threading.Monitor.Enter(InternalSyncObject);
 				try {
 					if (ReferenceEquals(_resourceManager, null)) {
-						System.Threading.Interlocked.Exchange(ref _resourceManager, new global::System.Resources.ResourceManager("Fensanix.Quality.Localization.D", typeof(LocalizationStrings).Assembly));
+						System.Threading.Interlocked.Exchange(ref _resourceManager, new global::System.Resources.ResourceManager("Fensanix.Quality.Localization.D", typeof(D).Assembly));
 					}
 				} finally {
 					System.Threading.Monitor.Exit(InternalSyncObject);

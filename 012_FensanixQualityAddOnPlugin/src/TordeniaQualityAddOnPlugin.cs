@@ -717,11 +717,11 @@ namespace Fensanix.Quality.AddOnPlugin
             BxResourceManagerSet.Me.Remove(TxLocalization.F.ResourceManager);
 
             D._resourceManager = new BxResourceManager(typeof(D));
-            D.ResourceManager.LogTextHandler = new BxDefaultResourceManagerLogTextHandler(this);
+            ((BxResourceManager)D.ResourceManager).LogTextHandler = new BxDefaultResourceManagerLogTextHandler(this);
             BxResourceManagerSet.Me.Add(D.ResourceManager);
 
             TxLocalization.F._resourceManager = new BxResourceManager(typeof(TxLocalization.F));
-            TxLocalization.F.ResourceManager.LogTextHandler = new BxDefaultResourceManagerLogTextHandler(this);
+            ((BxResourceManager)TxLocalization.F.ResourceManager).LogTextHandler = new BxDefaultResourceManagerLogTextHandler(this);
             BxResourceManagerSet.Me.Add(TxLocalization.F.ResourceManager);
         }
 

@@ -41,7 +41,7 @@ namespace Fensanix.Quality.AddOnPlugin
             // needing an upgrade; any other state is returned unchanged.
             DatabaseState returnValue = base.CheckDatabaseVersion();
 
-            if (returnValue == DatabaseState.DBAccessible || returnValue == DatabaseState.DBNeedsToBeUpgraded)
+            if (returnValue == DatabaseState.Ok || returnValue == DatabaseState.NeedsUpdate)
             {
                 // The compiled checksum constant must equal the one generated for the dataset
                 // fields; on a mismatch startup stops before any version comparison.
@@ -59,7 +59,7 @@ namespace Fensanix.Quality.AddOnPlugin
                 // parsed at all.
                 if(iCurrentDatabaseVersion == 0)
                 {
-                    returnValue = DatabaseState.DBNeedsToBeUpgraded;
+                    returnValue = DatabaseState.NeedsUpdate;
                 }
                 else
                 {
@@ -82,7 +82,7 @@ namespace Fensanix.Quality.AddOnPlugin
                     {
                         // Stored 1018 against required 1019 asks for an upgrade; equal versions
                         // keep the state from the base check.
-                        returnValue = DatabaseState.DBNeedsToBeUpgraded;
+                        returnValue = DatabaseState.NeedsUpdate;
                     }
                 }
             }

@@ -105,7 +105,7 @@ namespace Fensanix.Quality.AddOnPlugin
         {
             // Opened through the service registry with the overridden factory; the cast relies on
             // that factory.
-            get { return (TordeniaQualityConfigService)OpenService(BxServicesConst.CONF_SERV, ConfigServiceFactory); }
+            get { return (TordeniaQualityConfigService)OpenService(TxConfigService.SERVICE_NAME, ConfigServiceFactory); }
         }
 
         /// <summary>

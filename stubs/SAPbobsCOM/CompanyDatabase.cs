@@ -3,7 +3,8 @@
 // stand-in reads or writes, it is created in its plainest form (only the columns used), with
 // the names quoted as the code spells them. A new company gets its one row of OADM, CINF and
 // OADP, and its first user (the connecting user, a superuser) in OUSR. DUMMY, M_TABLES,
-// TABLE_COLUMNS and IFNULL are HANA's own objects that the code's HANA SQL uses.
+// TABLE_COLUMNS and IFNULL are HANA's own objects that the code's HANA SQL uses, and so is the
+// company's schema named after it, where CINF is read.
 using System;
 using System.Collections.Generic;
 
@@ -122,6 +123,9 @@ namespace SAPbobsCOM
             if (!existing.Contains("TABLE_COLUMNS"))
                 company.Execute("CREATE VIEW \"TABLE_COLUMNS\" AS SELECT table_catalog::varchar AS \"SCHEMA_NAME\", table_name::varchar AS \"TABLE_NAME\","
                     + " column_name::varchar AS \"COLUMN_NAME\" FROM information_schema.columns WHERE table_schema = current_schema()");
+            // HANA keeps a company's tables in the schema named after it: its CINF is read there
+            if (company.Scalar("SELECT 1 FROM information_schema.views WHERE table_schema = ? AND table_name = 'CINF'", company.CompanyDB) == null)
+                company.Execute("CREATE SCHEMA IF NOT EXISTS " + Company.Quote(company.CompanyDB) + "; CREATE VIEW " + Company.Quote(company.CompanyDB) + ".\"CINF\" AS SELECT * FROM \"CINF\"");
             if (company.Scalar("SELECT 1 FROM pg_proc WHERE proname = 'ifnull'") == null)
                 company.Execute("CREATE FUNCTION ifnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)'");
         }

@@ -73,7 +73,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         }
 
         public Frm_QCMultipleTestResults(BxApplication app, object instanceParams)
-            : base(app, FORM_TYPE_CODE, L.MultipleResults, 800, 600, BxFormPosition.RightCenter, "PMXUTEEV", instanceParams)
+            : base(app, FORM_TYPE_CODE, L.MultipleResults, 800, 600, 2, "PMXUTEEV", instanceParams)
         {
         }
 

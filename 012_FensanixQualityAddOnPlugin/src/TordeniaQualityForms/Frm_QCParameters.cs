@@ -61,7 +61,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             myNameField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.NameSBOColumn, 0, BxLinkedObject.lf_None, L.Name, false, false, true, SoldaRen.Me.Parameters.NameSBOColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
             myCancelledChb = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.ReasonCodes.CanceledSBOColumn, 0, BxLinkedObject.lf_None, L.Cancelled, false, false, true, SoldaRen.Me.Parameters.CanceledSBOColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
             myValueTypeField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.ValueTypeColumn, 0, BxLinkedObject.lf_None, L.ValueType, false, false, true, SoldaRen.Me.Parameters.ValueTypeColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
-            myCommentField = itemBox.AddLabeledExtEdit(L.Comment, QCPARAMETER_COMMENT_FIELD, 0, 3, BxLinkedObject.lf_None, SoldaRen.Me.Parameters.CommentColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), BxDataType.Text, 250);
+            myCommentField = itemBox.AddLabeledExtEdit(L.Comment, QCPARAMETER_COMMENT_FIELD, 0, 3, BxLinkedObject.lf_None, SoldaRen.Me.Parameters.CommentColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), BxDataType.dt_LONG_TEXT, 250);
             itemBox.AddLabel(L.ListOfValidValues, QCPARAMETER_LISTOFVALIDVALUES_LABEL);
 
             //right pane
@@ -73,7 +73,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                         
             myUoMField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.UoMColumn, 0, BxLinkedObject.lf_None, L.UoM, false, false, true, SoldaRen.Me.Parameters.UoMColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
             myParamNameTransKeyField = itemBox.AddLabeledItemForDataTableColumn(SoldaRen.Me.Parameters.ParamNameTransKeyColumn, 0, BxLinkedObject.lf_None, L.ParamNameTransKey, false, false, true, SoldaRen.Me.Parameters.ParamNameTransKeyColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), true);
-            myDetailedDescriptionField = itemBox.AddLabeledExtEdit(L.Remark, QCPARAMETER_DESCRIPTION_FIELD, 0, 3, BxLinkedObject.lf_None, SoldaRen.Me.Parameters.DetailedDescriptionColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), BxDataType.Text, 250);
+            myDetailedDescriptionField = itemBox.AddLabeledExtEdit(L.Remark, QCPARAMETER_DESCRIPTION_FIELD, 0, 3, BxLinkedObject.lf_None, SoldaRen.Me.Parameters.DetailedDescriptionColumn.ColumnName, SoldaRen.Me.Parameters.DBTableName(), BxDataType.dt_LONG_TEXT, 250);
 
 
             myPVVMatrix = new Mtx_QCParameterValidValues(App, this, new BxLayoutConditions(2, true, 5, false), "PQCPVVMTXV", 1);
@@ -350,24 +350,24 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 
             public override void InitializeComponent()
             {
-                this.myCodeColumn = AddColumnNoTranslate(L.Code, QCPARAMETERVALUES_MATRIX_CODE, BxFormItemTypes.it_EDIT, BxLinkedObject.Invalid);
+                this.myCodeColumn = AddColumnNoTranslate(L.Code, QCPARAMETERVALUES_MATRIX_CODE, BxFormItemTypes.it_EDIT, BxLinkedObject.lf_None);
                 myCodeColumn.Visible = false;
                 this.myCodeColumn.Column.DataBind.SetBound(true, SoldaRen.Me.ParamValidValues.DBTableName(), SoldaRen.Me.ParamValidValues.CodeSBOColumn.ColumnName);
                 
-                this.myLineIdColumn = AddColumnNoTranslate(L.LineID, QCPARAMETERVALUES_MATRIX_LINEID, BxFormItemTypes.it_EDIT, BxLinkedObject.Invalid);
+                this.myLineIdColumn = AddColumnNoTranslate(L.LineID, QCPARAMETERVALUES_MATRIX_LINEID, BxFormItemTypes.it_EDIT, BxLinkedObject.lf_None);
                 myLineIdColumn.Visible = false;
                 this.myLineIdColumn.Column.DataBind.SetBound(true, SoldaRen.Me.ParamValidValues.DBTableName(), SoldaRen.Me.ParamValidValues.LineIdSBOColumn.ColumnName);
 
-                this.myVVCodeColumn = base.AddColumnForUDTFieldUID(L.VVCode, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_VVCODE, false, false, BxDataType.Search, SoldaRen.Me.ValidValueLibrary.CodeSBOColumn.MaxLength, null, BxLinkedObject.lf_Items, "ItemCode", new BxFormUI.CFLCondition[0]);                
+                this.myVVCodeColumn = base.AddColumnForUDTFieldUID(L.VVCode, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_VVCODE, false, false, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.ValidValueLibrary.CodeSBOColumn.MaxLength, null, BxLinkedObject.lf_Items, "ItemCode", new BxFormUI.CFLCondition[0]);                
                 this.myVVCodeColumn.Column.DataBind.SetBound(true, SoldaRen.Me.ParamValidValues.DBTableName(), SoldaRen.Me.ParamValidValues.ValidValueCodeColumn.ColumnName);
 
-                this.myVVNameTransColumn = base.AddColumnForUDTFieldUID(L.VVName, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_VVNAMETRANS, false, false, BxDataType.Search, SoldaRen.Me.ValidValueLibrary.NameSBOColumn.MaxLength, null, BxLinkedObject.Invalid, null, null);
+                this.myVVNameTransColumn = base.AddColumnForUDTFieldUID(L.VVName, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_VVNAMETRANS, false, false, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.ValidValueLibrary.NameSBOColumn.MaxLength, null, BxLinkedObject.lf_None, null, null);
                 this.myVVNameTransColumn.Editable = false;
 
                 this.myIsDefaultValueColumn = base.AddCheckBoxColumn(L.Default, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_ISDEFAULT);
                 this.myIsDefaultValueColumn.Column.DataBind.SetBound(true, SoldaRen.Me.ParamValidValues.DBTableName(), SoldaRen.Me.ParamValidValues.IsDefaultValueColumn.ColumnName);
 
-                this.myDisplayTranslationTransColumn = base.AddColumnForUDTFieldUID(L.ParamNameTransKey, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_DISPLAYTRANSLATION, false, false, BxDataType.Search, SoldaRen.Me.ValidValueLibrary.ValueNameTransKeyColumn.MaxLength, null, BxLinkedObject.Invalid, null, null);
+                this.myDisplayTranslationTransColumn = base.AddColumnForUDTFieldUID(L.ParamNameTransKey, Frm_QCParameters.Mtx_QCParameterValidValues.QCPARAMETERVALUES_MATRIX_DISPLAYTRANSLATION, false, false, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.ValidValueLibrary.ValueNameTransKeyColumn.MaxLength, null, BxLinkedObject.lf_None, null, null);
                 this.myDisplayTranslationTransColumn.Editable = false;
                 
                 base.InitializeComponent();

@@ -49,7 +49,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         /// </summary>
         /// <param name="app">Application reference.</param>
         public Frm_QCReasonCodes(BxApplication app)
-            : base(app, FORM_TYPE_CODE, L.ReasonCodes, 400, 200, FormMoves.Up, "PMXURECO", null)
+            : base(app, FORM_TYPE_CODE, L.ReasonCodes, 400, 200, 2, "PMXURECO", null)
 		{
 		}
 
@@ -137,7 +137,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                 default(BxLinkedObject),
                 SoldaRen.Me.ReasonCodes.RemarkColumn.ColumnName,
                 BxCoreUtility.DBTableName(SoldaRen.Me.ReasonCodes),
-                BxDataType.DBRemark,
+                BxDataType.dt_LONG_TEXT,
                 250);
             myCancelledChb = iItemBox.AddLabeledItemForDataTableColumn(
                 SoldaRen.Me.ReasonCodes.CanceledSBOColumn,

@@ -141,7 +141,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
 		/// <param name="app">Application reference.</param>
 		/// <param name="instanceParams">Parent form, selected rows and header flag.</param>
         public Frm_QCTestResultsStatusManager(BxApplication app, object instanceParams)
-            : base(app, FORM_TYPE_CODE, L.ChangeQualification, 400, 300, FormMoves.Up, null, instanceParams)
+            : base(app, FORM_TYPE_CODE, L.ChangeQualification, 400, 300, 2, null, instanceParams)
 		{
 		}
 
@@ -329,7 +329,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                     { iTrans.Disconnect(); }
                     // Releases the COM company right after disconnecting so each commit leaves no
                     // extra DI login open.
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(iTrans); iTrans = null;
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(iTrans)) System.Runtime.InteropServices.Marshal.ReleaseComObject(iTrans); iTrans = null;
                 }
             }
         }

@@ -75,17 +75,17 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             myCodeField = itemBox.AddLabeledItemForDataTableColumn(
                 SoldaRen.Me.ValidValueLibrary.CodeSBOColumn, 0, default(BxLinkedObject),
                 L.Code, false, false, true, 
-                SoldaRen.Me.ValidValueLibrary.CodeSBOColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.ValidValueLibrary));
+                SoldaRen.Me.ValidValueLibrary.CodeSBOColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.ValidValueLibrary), true);
 
             myNameField = itemBox.AddLabeledItemForDataTableColumn(
                 SoldaRen.Me.ValidValueLibrary.NameSBOColumn, 0, default(BxLinkedObject),
                 L.Name, false, false, true, 
-                SoldaRen.Me.ValidValueLibrary.NameSBOColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.ValidValueLibrary));
+                SoldaRen.Me.ValidValueLibrary.NameSBOColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.ValidValueLibrary), true);
 
             myNameTransKeyField = itemBox.AddLabeledItemForDataTableColumn(
                 SoldaRen.Me.ValidValueLibrary.ValueNameTransKeyColumn, 0, default(BxLinkedObject),
                 L.NameTransKey, false, false, true,
-                SoldaRen.Me.ValidValueLibrary.ValueNameTransKeyColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.ValidValueLibrary));
+                SoldaRen.Me.ValidValueLibrary.ValueNameTransKeyColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.ValidValueLibrary), true);
 
             myRemarkField = itemBox.AddLabeledExtEdit(L.Remark,
                      FRM_VVL_REMARK_FIELD, 0, 3, default(BxLinkedObject),
@@ -95,7 +95,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             myCancelledChb = itemBox.AddLabeledItemForDataTableColumn(
                 SoldaRen.Me.ValidValueLibrary.CanceledSBOColumn, 0, default(BxLinkedObject),
                 L.Cancelled, false, false, true,
-                SoldaRen.Me.ReasonCodes.CanceledSBOColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.ValidValueLibrary));
+                SoldaRen.Me.ReasonCodes.CanceledSBOColumn.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.ValidValueLibrary), true);
 
             AddOKButton();
             AddCancelButton();

@@ -77,11 +77,10 @@ namespace BelvoTor
             get
             {
                 string path = Assembly.GetExecutingAssembly().CodeBase;   // depends on the environment RESOURCEFILESPATH may return "file:///c:/...."
-                // CodeBase is a URI; stripping the scheme leaves a local path with forward
-                // slashes, which Path.GetDirectoryName accepts.
+                // CodeBase is a URI; its local path is the assembly's file on this system.
                 if (path.StartsWith("file:///"))
-                    path = path.Substring("file:///".Length);
-                return Path.GetDirectoryName(path) + @"\";
+                    path = new Uri(path).LocalPath;
+                return Path.GetDirectoryName(path) + Path.DirectorySeparatorChar;
             }
         }
 

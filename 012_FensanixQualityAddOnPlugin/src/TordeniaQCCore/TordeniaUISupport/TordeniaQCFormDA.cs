@@ -77,7 +77,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
             int boxStacks,
             string udo,
             object instanceParam
-        ) : this(app, BxFormBorderStyle.Unknown, typeID, caption, width, height, boxStacks, udo, instanceParam) {
+        ) : this(app, BxFormBorderStyle.fbs_Fixed, typeID, caption, width, height, boxStacks, udo, instanceParam) {
         }
 
         /// <summary>

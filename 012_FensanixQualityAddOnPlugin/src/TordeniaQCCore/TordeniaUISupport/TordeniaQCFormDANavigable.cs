@@ -97,11 +97,11 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
                 myCurrentDataRow = dataRow;
                 LoadDataForDataRow(myCurrentDataRow);
 
-                // Begin and End mark that the end of the list was reached, and the user is told
-                // so.
-                if (resultType == BxNavigationResultType.Begin) {
+                // Cycling to the first or the last record marks that the end of the list was
+                // reached, and the user is told so.
+                if (resultType == BxNavigationResultType.nt_CycleToFirst) {
                     App.ShowBlueText(L.FirstRecord);
-                } else if (resultType == BxNavigationResultType.End) {
+                } else if (resultType == BxNavigationResultType.nt_CycleToLast) {
                     App.ShowBlueText(L.LastRecord);
                 }
             } else {

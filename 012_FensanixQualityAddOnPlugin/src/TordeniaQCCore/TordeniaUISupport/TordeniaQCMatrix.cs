@@ -109,9 +109,9 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
 
         Matrix.LoadFromDataSource();
         
-        // A delete counts as a change to an existing record, so a combined update-or-create mode
-        // is narrowed to update.
-        if (this.ContainerForm.FormMode == BxFormMode.UpdateOrCreate)
+        // A delete counts as a change to an existing record, so a record shown in OK mode goes to
+        // update mode.
+        if (this.ContainerForm.FormMode == BxFormMode.fm_OK_MODE)
         {
           ContainerForm.FormMode = BxFormMode.fm_UPDATE_MODE;
         }
