@@ -714,6 +714,9 @@ namespace AlbeTix
                 level = TxDataSet.VVLogLevelSettingsEnum.ErrorsAndWarnings;
             }
 
+            // A logger set up before (by another connection) is stopped first: the new one takes its
+            // place in the facility, which would leave its thread running until this thread ends.
+            ServiceManager.LoggingService.ShutDown();
             ServiceManager.LoggingService.InitLoggerForFileLogging(logPath, LogFilePrefix, "[{TIME}] {LEVEL} - {MESSAGE}", level);
             BxResourceManagerSet.Me.LogTextHandler = new BxDefaultResourceManagerLogTextHandler(this);
 

@@ -830,6 +830,12 @@ namespace Fensanix.Quality.AddOnPlugin
         public override void Dispose()
         {
             base.Dispose();
+            // The plug-in ends with the program, as BxApplication's own message loop ends: its log
+            // writers stop here, since they wait for this thread, which under Mono outlives them.
+            if (ServiceManager != null && ServiceManager.LoggingService != null)
+            {
+                ServiceManager.LoggingService.ShutDown();
+            }
 
             GC.Collect();
             GC.WaitForPendingFinalizers();

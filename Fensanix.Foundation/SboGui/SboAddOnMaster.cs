@@ -121,6 +121,12 @@ namespace Fensanix.Foundation.SboGui
             {
                 s_log.Debug("The client shuts down; '" + m_addOnName + "' ends.");
                 System.Windows.Forms.Application.Exit();
+                // Under Mono a modal box that is open at that moment (an error shown while the add-on
+                // starts) takes the quit message with it; posted once more, the exit reaches the loop.
+                if (m_invoker != null)
+                {
+                    m_invoker.BeginInvoke(new Action(System.Windows.Forms.Application.Exit));
+                }
             }
         }
 

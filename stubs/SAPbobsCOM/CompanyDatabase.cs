@@ -4,7 +4,8 @@
 // the names quoted as the code spells them. A new company gets its one row of OADM, CINF and
 // OADP, and its first user (the connecting user, a superuser) in OUSR. DUMMY, M_TABLES,
 // TABLE_COLUMNS and IFNULL are HANA's own objects that the code's HANA SQL uses, and so is the
-// company's schema named after it, where CINF is read.
+// company's schema named after it, where CINF is read. @TORDENIA_UAUT and its object (OUDO,
+// ONNM) belong to the maker's base add-on, which the company has beside the quality add-on.
 using System;
 using System.Collections.Generic;
 
@@ -77,6 +78,8 @@ namespace SAPbobsCOM
                     "ObjType s20", "BaseEntry i", "BaseLine i", "BaseRef s16", "BaseType i" },
             new[] { "IGE1", "DocEntry i", "LineNum i", "VisOrder i", "ItemCode s50", "Quantity n", "WhsCode s8", "LineStatus s1",
                     "ObjType s20", "BaseEntry i", "BaseLine i", "BaseRef s16", "BaseType i" },
+            // the user authorizations of the maker's base add-on: a master data object the quality add-on adds its role to
+            new[] { "@TORDENIA_UAUT", "Code s50", "Name s100", "DocEntry i", "Object s20" },
         };
 
         internal static string ColumnType(string code)
@@ -145,6 +148,11 @@ namespace SAPbobsCOM
                     break;
                 case "OADP":
                     company.Execute("INSERT INTO \"OADP\" (\"ExtPath\", \"BitmapPath\", \"AttachPath\") VALUES (?, ?, ?)", "", "", "");
+                    break;
+                case "@TORDENIA_UAUT":
+                    company.Execute("INSERT INTO \"OUDO\" (\"Code\", \"Name\", \"TableName\", \"TYPE\") VALUES (?, ?, ?, ?)",
+                        "TORDENIA_UAUT", "TORDENIA_UAUT", "TORDENIA_UAUT", (int)BoUDOObjType.boud_MasterData);
+                    company.Execute("INSERT INTO \"ONNM\" (\"ObjectCode\", \"AutoKey\") VALUES (?, ?)", "TORDENIA_UAUT", 1);
                     break;
                 case "OUSR":
                     company.Execute("INSERT INTO \"OUSR\" (\"USERID\", \"USER_CODE\", \"U_NAME\", \"SUPERUSER\", \"GROUPS\") VALUES (?, ?, ?, ?, ?)",
