@@ -12,26 +12,10 @@ namespace Backend.Tests
     {
         public void Dispose() { BxCoreUtility.DBTYPE_HANA = false; }
 
-        /// <summary>
-        /// The code's HANA path opens Driver={HDBODBC} (psqlODBC here). libpq's PG* settings point it at
-        /// the company database on this machine unless the environment already sets them.
-        /// </summary>
-        static BxDBConnectionParams CompanyDatabaseParams()
-        {
-            BxCoreUtility.DBTYPE_HANA = true;
-            if (Environment.GetEnvironmentVariable("PGHOST") == null) Environment.SetEnvironmentVariable("PGHOST", "127.0.0.1");
-            if (Environment.GetEnvironmentVariable("PGDATABASE") == null) Environment.SetEnvironmentVariable("PGDATABASE", "sbodemo");
-            var pars = new BxDBConnectionParams(Environment.GetEnvironmentVariable("PGHOST"), Environment.GetEnvironmentVariable("PGDATABASE"),
-                "manager", "", "ln_English", Environment.GetEnvironmentVariable("PGUSER") ?? "postgres", Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres");
-            // The company's time zone, which the transaction otherwise reads from OTIZ.
-            pars.CompanyTime = new BxDBConnectionParams.CompanyTimeZone(0, false);
-            return pars;
-        }
-
         [Fact]
         public void TransactionWritesAndReadsBackThenRollsBack()
         {
-            var pars = CompanyDatabaseParams();
+            var pars = CompanyDatabase.HanaPathParams(true);
             using (var c = (OdbcConnection)pars.GetConnection())
             {
                 c.Open();

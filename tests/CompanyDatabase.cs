@@ -1,4 +1,6 @@
 using System;
+using BelvoTor;
+using BxDALInterfaces;
 
 namespace Backend.Tests
 {
@@ -14,6 +16,22 @@ namespace Backend.Tests
             if (company.Connect() != 0)
                 throw new InvalidOperationException("Company database: " + company.GetLastErrorDescription());
             return company;
+        }
+
+        /// <summary>
+        /// The code's HANA path to the same database (switches BxCoreUtility.DBTYPE_HANA on: such
+        /// tests are in the "HANA path" collection). With a known time zone the transactions skip
+        /// reading it from OTIZ.
+        /// </summary>
+        internal static BxDBConnectionParams HanaPathParams(bool knownTimeZone)
+        {
+            BxCoreUtility.DBTYPE_HANA = true;
+            if (Environment.GetEnvironmentVariable("PGHOST") == null) Environment.SetEnvironmentVariable("PGHOST", "127.0.0.1");
+            if (Environment.GetEnvironmentVariable("PGDATABASE") == null) Environment.SetEnvironmentVariable("PGDATABASE", "sbodemo");
+            var pars = new BxDBConnectionParams(Environment.GetEnvironmentVariable("PGHOST"), Environment.GetEnvironmentVariable("PGDATABASE"),
+                "manager", "", "ln_English", Environment.GetEnvironmentVariable("PGUSER") ?? "postgres", Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres");
+            if (knownTimeZone) pars.CompanyTime = new BxDBConnectionParams.CompanyTimeZone(0, false);
+            return pars;
         }
     }
 }

@@ -19,11 +19,7 @@ namespace Backend.Tests
         [Fact]
         public void TransactionTakesTheCompanyTimeZoneFromOtiz()
         {
-            BxCoreUtility.DBTYPE_HANA = true;
-            if (Environment.GetEnvironmentVariable("PGHOST") == null) Environment.SetEnvironmentVariable("PGHOST", "127.0.0.1");
-            if (Environment.GetEnvironmentVariable("PGDATABASE") == null) Environment.SetEnvironmentVariable("PGDATABASE", "sbodemo");
-            var pars = new BxDBConnectionParams(Environment.GetEnvironmentVariable("PGHOST"), Environment.GetEnvironmentVariable("PGDATABASE"),
-                "manager", "", "ln_English", Environment.GetEnvironmentVariable("PGUSER") ?? "postgres", Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres");
+            var pars = CompanyDatabase.HanaPathParams(false);
             using (var c = (OdbcConnection)pars.GetConnection())
             {
                 c.Open();

@@ -20,13 +20,7 @@ namespace Backend.Tests
         /// </summary>
         internal static BxDBConnectionParams CompanyDatabaseParams()
         {
-            BxCoreUtility.DBTYPE_HANA = true;
-            if (Environment.GetEnvironmentVariable("PGHOST") == null) Environment.SetEnvironmentVariable("PGHOST", "127.0.0.1");
-            if (Environment.GetEnvironmentVariable("PGDATABASE") == null) Environment.SetEnvironmentVariable("PGDATABASE", "sbodemo");
-            var pars = new BxDBConnectionParams(Environment.GetEnvironmentVariable("PGHOST"), Environment.GetEnvironmentVariable("PGDATABASE"),
-                "manager", "", "ln_English", Environment.GetEnvironmentVariable("PGUSER") ?? "postgres", Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres");
-            pars.CompanyTime = new BxDBConnectionParams.CompanyTimeZone(0, false);
-            return pars;
+            return CompanyDatabase.HanaPathParams(true);
         }
 
         /// <summary>
