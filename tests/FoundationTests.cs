@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Fensanix.Foundation.SboGui;
 using SAPbouiCOM;
 using Xunit;
@@ -17,17 +18,54 @@ namespace Backend.Tests
         [Fact]
         public void AddOnConnectsToTheClientAndEndsWhenItsInputCloses()
         {
+            string logged = RunAddOn();
+            Assert.Contains("Connecting plug-in Fensanix.Quality.AddOnPlugin.TordeniaQualityAddOnPlugin", logged);
+            Assert.Contains("'Fensanix Quality' is connected to the client.", logged);
+            Assert.Contains("The client shuts down", logged);
+        }
+
+        /// <summary>
+        /// The quality plug-in, started by the add-on, sets up its tables in the company database
+        /// (a setup ends that start and asks for a restart); started again, it stops at the licence
+        /// check, since no signature keys ship.
+        /// </summary>
+        [Fact]
+        public void QualityPluginSetsUpItsTablesAndStopsAtTheLicenceCheck()
+        {
+            string logged = RunAddOn();
+            if (logged.Contains("DatabaseStructureForAddOnHasBeenCreatedUpgradedRestartSBO"))
+            {
+                logged = RunAddOn();
+            }
+            Assert.Contains("Plug-in Fensanix.Quality.AddOnPlugin.TordeniaQualityAddOnPlugin did not start.", logged);
+            Assert.Contains("Cannot load licensing system extra data", logged);
+            SAPbobsCOM.Company company = CompanyDatabase.Connect();
+            try
+            {
+                var recordset = (SAPbobsCOM.Recordset)company.GetBusinessObject(SAPbobsCOM.BoObjectTypes.BoRecordset);
+                recordset.DoQuery("SELECT COUNT(*) FROM \"M_TABLES\" WHERE \"TABLE_NAME\" LIKE '@PMXQC%'");
+                Assert.Equal(9, Convert.ToInt32(recordset.Fields.Item(0).Value));
+            }
+            finally
+            {
+                company.Disconnect();
+            }
+        }
+
+        private static string RunAddOn()
+        {
             string app = Path.Combine(Path.GetTempPath(), "addon-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(app);
             string bin = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string file in Directory.GetFiles(bin, "*.dll"))
+            foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.resx")))
             {
                 File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
             }
             File.Copy(Path.Combine(bin, "FensanixQualityAddOn.exe"), Path.Combine(app, "FensanixQualityAddOn.exe"));
             string log = Path.Combine(app, "addon.log");
             File.WriteAllText(Path.Combine(app, "FensanixQualityAddOn.exe.config"),
-                "<configuration><system.diagnostics><trace autoflush=\"true\"><listeners><add name=\"file\" type=\"System.Diagnostics.TextWriterTraceListener\" initializeData=\""
+                "<configuration><appSettings><add key=\"BxTestDBSetupModeAndParams\" value=\"postgres,postgres\" /></appSettings>"
+                + "<system.diagnostics><trace autoflush=\"true\"><listeners><add name=\"file\" type=\"System.Diagnostics.TextWriterTraceListener\" initializeData=\""
                 + log + "\" /></listeners></trace></system.diagnostics></configuration>");
             try
             {
@@ -42,9 +80,7 @@ namespace Backend.Tests
                     Assert.True(addOn.WaitForExit(300000));
                     Assert.Equal(0, addOn.ExitCode);
                 }
-                string logged = File.ReadAllText(log);
-                Assert.Contains("'Fensanix Quality' is connected to the client.", logged);
-                Assert.Contains("The client shuts down", logged);
+                return File.ReadAllText(log);
             }
             finally
             {

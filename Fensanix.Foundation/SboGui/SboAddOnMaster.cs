@@ -10,7 +10,8 @@ namespace Fensanix.Foundation.SboGui
 
     /// <summary>
     /// The add-on as the client runs it. Its plug-ins are the classes implementing ISboAddOnPlugin
-    /// in the library and in the add-on's own assembly: it creates and connects each, lets them add
+    /// in the library and in the add-on's own assembly: it creates and connects each (one that fails
+    /// to connect is left out), lets them add
     /// their menus under the client's Modules menu and hands them the client's menu, item, form data
     /// and right click events. When the client shuts down it ends the program's message loop.
     /// A host may hand in the client application; else the add-on takes it from the UI API
@@ -92,8 +93,17 @@ namespace Fensanix.Foundation.SboGui
             {
                 s_log.Debug("Connecting plug-in " + pluginType.FullName + " of '" + m_addOnName + "'.");
                 ISboAddOnPlugin plugin = (ISboAddOnPlugin)Activator.CreateInstance(pluginType, this);
-                m_plugins.Add(plugin);
-                plugin.InitializePlugin();
+                try
+                {
+                    plugin.InitializePlugin();
+                    m_plugins.Add(plugin);
+                }
+                catch (Exception e)
+                {
+                    // The plug-in has shown its error to the user; the add-on goes on without it.
+                    s_log.Error("Plug-in " + pluginType.FullName + " did not start.", e);
+                    plugin.Dispose();
+                }
             }
 
             m_rootMenuItem = application.Menus.Item(ModulesMenuUID);

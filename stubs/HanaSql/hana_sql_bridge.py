@@ -3,7 +3,9 @@
 # 127.0.0.1 in front of the company database (PostgreSQL), forwarding the PostgreSQL wire
 # protocol both ways. In the statements that a client sends (Query and Parse messages) a
 # statement's leading "SELECT [DISTINCT] TOP n" becomes the same SELECT with "LIMIT n" at its end,
-# which PostgreSQL takes.
+# which PostgreSQL takes. A user name that comes brace-quoted, as ODBC quotes a value ("{a}}b}"
+# for "a}b"), which HANA's ODBC driver takes and psqlODBC passes on as it is, is unquoted in the
+# startup message.
 #
 # Settings (environment): HANA_SQL_BRIDGE_PORT, the port it listens on (default 30015, HANA's
 # usual SQL port); PGHOST and PGPORT of the real PostgreSQL behind it (default 127.0.0.1:5432,
@@ -88,6 +90,17 @@ def rewrite_message(kind, body):
     return body
 
 
+def unquote_user(packet):
+    """Returns the startup packet with a brace-quoted user name unquoted."""
+    fields = packet[8:].split(b"\0")
+    for i in range(0, len(fields) - 1, 2):
+        value = fields[i + 1]
+        if fields[i] == b"user" and value.startswith(b"{") and value.endswith(b"}"):
+            fields[i + 1] = value[1:-1].replace(b"}}", b"}")
+    body = packet[4:8] + b"\0".join(fields)
+    return struct.pack("!I", len(body) + 4) + body
+
+
 def read_exact(sock, count):
     data = b""
     while len(data) < count:
@@ -146,7 +159,7 @@ def serve(client, upstream):
                 continue
             break
         server = socket.create_connection(upstream)
-        server.sendall(packet)
+        server.sendall(packet if code == CANCEL_REQUEST else unquote_user(packet))
         if code == CANCEL_REQUEST:
             return
         back = threading.Thread(target=pump_raw, args=(server, client), daemon=True)

@@ -126,6 +126,9 @@ namespace SAPbobsCOM
             if (!existing.Contains("TABLE_COLUMNS"))
                 company.Execute("CREATE VIEW \"TABLE_COLUMNS\" AS SELECT table_catalog::varchar AS \"SCHEMA_NAME\", table_name::varchar AS \"TABLE_NAME\","
                     + " column_name::varchar AS \"COLUMN_NAME\" FROM information_schema.columns WHERE table_schema = current_schema()");
+            // HANA's system views are also reached through their public synonyms, in schema PUBLIC
+            if (company.Scalar("SELECT 1 FROM information_schema.views WHERE table_schema = 'PUBLIC' AND table_name = 'TABLE_COLUMNS'") == null)
+                company.Execute("CREATE SCHEMA IF NOT EXISTS \"PUBLIC\"; CREATE VIEW \"PUBLIC\".\"TABLE_COLUMNS\" AS SELECT * FROM \"TABLE_COLUMNS\"");
             // HANA keeps a company's tables in the schema named after it: its CINF is read there
             if (company.Scalar("SELECT 1 FROM information_schema.views WHERE table_schema = ? AND table_name = 'CINF'", company.CompanyDB) == null)
                 company.Execute("CREATE SCHEMA IF NOT EXISTS " + Company.Quote(company.CompanyDB) + "; CREATE VIEW " + Company.Quote(company.CompanyDB) + ".\"CINF\" AS SELECT * FROM \"CINF\"");
