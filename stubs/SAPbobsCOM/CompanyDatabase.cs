@@ -127,13 +127,19 @@ namespace SAPbobsCOM
                 company.Execute("CREATE VIEW \"TABLE_COLUMNS\" AS SELECT table_catalog::varchar AS \"SCHEMA_NAME\", table_name::varchar AS \"TABLE_NAME\","
                     + " column_name::varchar AS \"COLUMN_NAME\" FROM information_schema.columns WHERE table_schema = current_schema()");
             // HANA's system views are also reached through their public synonyms, in schema PUBLIC
-            if (company.Scalar("SELECT 1 FROM information_schema.views WHERE table_schema = 'PUBLIC' AND table_name = 'TABLE_COLUMNS'") == null)
-                company.Execute("CREATE SCHEMA IF NOT EXISTS \"PUBLIC\"; CREATE VIEW \"PUBLIC\".\"TABLE_COLUMNS\" AS SELECT * FROM \"TABLE_COLUMNS\"");
+            AddViewInSchema(company, "PUBLIC", "TABLE_COLUMNS");
             // HANA keeps a company's tables in the schema named after it: its CINF is read there
-            if (company.Scalar("SELECT 1 FROM information_schema.views WHERE table_schema = ? AND table_name = 'CINF'", company.CompanyDB) == null)
-                company.Execute("CREATE SCHEMA IF NOT EXISTS " + Company.Quote(company.CompanyDB) + "; CREATE VIEW " + Company.Quote(company.CompanyDB) + ".\"CINF\" AS SELECT * FROM \"CINF\"");
+            AddViewInSchema(company, company.CompanyDB, "CINF");
             if (company.Scalar("SELECT 1 FROM pg_proc WHERE proname = 'ifnull'") == null)
                 company.Execute("CREATE FUNCTION ifnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)'");
+        }
+
+        /// <summary>Makes schema.table a view of the table, unless it stands already.</summary>
+        private static void AddViewInSchema(Company company, string schema, string table)
+        {
+            if (company.Scalar("SELECT 1 FROM information_schema.views WHERE table_schema = ? AND table_name = ?", schema, table) == null)
+                company.Execute("CREATE SCHEMA IF NOT EXISTS " + Company.Quote(schema) + "; CREATE VIEW " + Company.Quote(schema) + "."
+                    + Company.Quote(table) + " AS SELECT * FROM " + Company.Quote(table));
         }
 
         private static void AddFirstRows(Company company, string table)
