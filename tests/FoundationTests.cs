@@ -117,6 +117,11 @@ namespace Backend.Tests
                 : base("Test", application, null)
             {
             }
+
+            protected override IEnumerable<Type> PluginTypes()
+            {
+                return new[] { typeof(RecordingPlugin) };
+            }
         }
 
         private class RecordingPlugin : ISboAddOnPlugin

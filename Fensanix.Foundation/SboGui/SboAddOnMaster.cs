@@ -81,15 +81,22 @@ namespace Fensanix.Foundation.SboGui
             m_plugins.Clear();
         }
 
+        /// <summary>
+        /// The plug-ins the add-on starts: the classes implementing ISboAddOnPlugin in the library
+        /// and in the add-on's own assembly.
+        /// </summary>
+        protected virtual IEnumerable<Type> PluginTypes()
+        {
+            return new[] { typeof(ISboAddOnPlugin).Assembly, GetType().Assembly }.Distinct()
+                .SelectMany(assembly => assembly.GetTypes())
+                .Where(type => typeof(ISboAddOnPlugin).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract);
+        }
+
         private void Connect(Application application)
         {
             InternalSboApplicationObject = application;
             application.AppEvent += OnAppEvent;
-            Type[] pluginTypes = new[] { typeof(ISboAddOnPlugin).Assembly, GetType().Assembly }.Distinct()
-                .SelectMany(assembly => assembly.GetTypes())
-                .Where(type => typeof(ISboAddOnPlugin).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract)
-                .ToArray();
-            foreach (Type pluginType in pluginTypes)
+            foreach (Type pluginType in PluginTypes())
             {
                 s_log.Debug("Connecting plug-in " + pluginType.FullName + " of '" + m_addOnName + "'.");
                 ISboAddOnPlugin plugin = (ISboAddOnPlugin)Activator.CreateInstance(pluginType, this);
