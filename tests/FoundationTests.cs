@@ -54,38 +54,7 @@ namespace Backend.Tests
 
         private static string RunAddOn()
         {
-            string app = Path.Combine(Path.GetTempPath(), "addon-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(app);
-            string bin = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.resx")))
-            {
-                File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
-            }
-            File.Copy(Path.Combine(bin, "FensanixQualityAddOn.exe"), Path.Combine(app, "FensanixQualityAddOn.exe"));
-            string log = Path.Combine(app, "addon.log");
-            File.WriteAllText(Path.Combine(app, "FensanixQualityAddOn.exe.config"),
-                "<configuration><appSettings><add key=\"BxTestDBSetupModeAndParams\" value=\"postgres,postgres\" /></appSettings>"
-                + "<system.diagnostics><trace autoflush=\"true\"><listeners><add name=\"file\" type=\"System.Diagnostics.TextWriterTraceListener\" initializeData=\""
-                + log + "\" /></listeners></trace></system.diagnostics></configuration>");
-            try
-            {
-                using (Process addOn = Process.Start(new ProcessStartInfo("mono", "FensanixQualityAddOn.exe")
-                {
-                    WorkingDirectory = app,
-                    UseShellExecute = false,
-                    RedirectStandardInput = true
-                }))
-                {
-                    addOn.StandardInput.Close();
-                    Assert.True(addOn.WaitForExit(300000));
-                    Assert.Equal(0, addOn.ExitCode);
-                }
-                return File.ReadAllText(log);
-            }
-            finally
-            {
-                Directory.Delete(app, true);
-            }
+            return AddOnProcess.Run("FensanixQualityAddOn.exe");
         }
 
         /// <summary>
