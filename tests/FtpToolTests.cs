@@ -66,11 +66,12 @@ namespace Backend.Tests
             File.WriteAllText(Path.Combine(outbox, "a.txt"), "quality data");
             File.WriteAllText(Path.Combine(outbox, "b.csv"), "not matched");
 
-            RunTool(Action("Upload", outbox, "pass"));
+            RunTool(Action("Upload", outbox, "pass", "N"));
 
             Assert.Equal("quality data", File.ReadAllText(Path.Combine(m_serverRoot, "in", "a.txt")));
             Assert.False(File.Exists(Path.Combine(m_serverRoot, "in", "b.csv")));
             Assert.False(File.Exists(Path.Combine(outbox, "a.txt")));
+            Assert.Equal("quality data", File.ReadAllText(Path.Combine(m_dir, "archive", "a.txt")));
         }
 
         [Fact]
@@ -81,12 +82,17 @@ namespace Backend.Tests
             File.WriteAllText(Path.Combine(remote, "r1.csv"), "not matched");
             string inbox = Path.Combine(m_dir, "inbox");
 
-            RunTool(Action("Download", inbox, "pass"));
+            RunTool(Action("Download", inbox, "pass", "Y", "N"));
 
             Assert.Equal("result one", File.ReadAllText(Path.Combine(inbox, "r1.txt")));
             Assert.False(File.Exists(Path.Combine(inbox, "r1.csv")));
             Assert.False(File.Exists(Path.Combine(remote, "r1.txt")));
             Assert.True(File.Exists(Path.Combine(remote, "r1.csv")));
+
+            // A second download of a file already in the inbox does nothing ("N").
+            File.WriteAllText(Path.Combine(remote, "r1.txt"), "result two");
+            RunTool(Action("Download", inbox, "pass", "Y", "N"));
+            Assert.Equal("result one", File.ReadAllText(Path.Combine(inbox, "r1.txt")));
         }
 
         [Fact]
@@ -101,11 +107,11 @@ namespace Backend.Tests
             Assert.Equal("second action", File.ReadAllText(Path.Combine(m_serverRoot, "in", "a.txt")));
         }
 
-        private string Action(string direction, string localFolder, string password)
+        private string Action(string direction, string localFolder, string password, string deleteFile = "Y", string ifExists = "O")
         {
             return "<ftpAction direction=\"" + direction + "\" localFolder=\"" + localFolder + "\" archiveFolder=\"" + Path.Combine(m_dir, "archive")
                 + "\" fileNameFormat=\"*.txt\" ftpUrl=\"127.0.0.1:" + m_port + "\" ftpUser=\"user\" ftpPassword=\"" + password
-                + "\" ftpFolder=\"in\" deleteFile=\"Y\" actionIfFileExistsOnDestination=\"O\" />";
+                + "\" ftpFolder=\"in\" deleteFile=\"" + deleteFile + "\" actionIfFileExistsOnDestination=\"" + ifExists + "\" />";
         }
 
         /// <summary>
@@ -127,7 +133,10 @@ namespace Backend.Tests
                 + "<ftpToolSettings>" + actions + "</ftpToolSettings>"
                 + "<system.diagnostics><trace autoflush=\"true\"><listeners><add name=\"file\" type=\"System.Diagnostics.TextWriterTraceListener\" initializeData=\""
                 + log + "\" /></listeners></trace></system.diagnostics></configuration>");
-            using (Process tool = Process.Start(new ProcessStartInfo("mono", "FTPTool.exe") { WorkingDirectory = app, UseShellExecute = false }))
+            ProcessStartInfo start = new ProcessStartInfo("mono", "FTPTool.exe") { WorkingDirectory = app, UseShellExecute = false };
+            // As the README starts it: without the test command's MONO_IOMAP, which would map backslashes in paths.
+            start.EnvironmentVariables.Remove("MONO_IOMAP");
+            using (Process tool = Process.Start(start))
             {
                 Assert.True(tool.WaitForExit(60000));
             }

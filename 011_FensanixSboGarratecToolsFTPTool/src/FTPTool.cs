@@ -210,14 +210,14 @@ namespace Fensanix.Sbo.Garratec.Tools.FTPTool
                             s_log.Debug("Check if the archive file '" + action.ArchiveFolder.ToString() + "\\" + remoteFile + "' exist.");
                             // File.Move throws if the target exists, so an older archive copy with
                             // the same name is removed first.
-                            if (File.Exists(action.ArchiveFolder.ToString() + "\\" + remoteFile))
+                            if (File.Exists(Path.Combine(action.ArchiveFolder.ToString(), remoteFile)))
                             {
                                 s_log.Debug("Delete the archive file '" + action.ArchiveFolder.ToString() + "\\" + remoteFile + "'.");
-                                File.Delete(action.ArchiveFolder.ToString() + "\\" + remoteFile);
+                                File.Delete(Path.Combine(action.ArchiveFolder.ToString(), remoteFile));
                             }
 
                             s_log.Debug("Move file '" + localFile + "' to '" + action.ArchiveFolder.ToString() + "\\" + remoteFile + "'.");
-                            File.Move(localFile, action.ArchiveFolder.ToString() + "\\" + remoteFile);
+                            File.Move(localFile, Path.Combine(action.ArchiveFolder.ToString(), remoteFile));
                         }
                         if (action.DeleteFile.ToString().Equals(Definition.YES))
                         {
@@ -269,9 +269,7 @@ namespace Fensanix.Sbo.Garratec.Tools.FTPTool
         public void DownloadFile(string localPath, string remoteFile, FTPToolAction action)
         {
             s_log.Debug("Check if the ftp file '" + remoteFile + "' exists in '" + localPath + "'.");
-            // The path is joined with a backslash by hand, so LocalFolder should not end in one.
-            // "C:\in" with "a.txt" gives "C:\in\a.txt".
-            if (File.Exists(localPath + "\\" + remoteFile))
+            if (File.Exists(Path.Combine(localPath, remoteFile)))
             {
                 s_log.Debug("The ftp file 'ftp:\\\\" + action.FtpUrl.ToString() + "\\" + action.FtpFolder.ToString() + "\\" + remoteFile + "' already exists in '" + localPath + "'.");
                 string actionIfExistsOnDestination = action.ActionIfFileExistsOnDestination.ToString();
