@@ -5,6 +5,7 @@
 // not repeated.
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 
 namespace SAPbouiCOM
@@ -99,6 +100,7 @@ namespace SAPbouiCOM
         private readonly StatusBar myStatusBar;
         private readonly Desktop myDesktop = new Desktop();
         private string myLastBatchResults = "";
+        private readonly System.Collections.Generic.Queue<int> myAnswers = new System.Collections.Generic.Queue<int>();
 
         public event _IApplicationEvents_AppEventEventHandler AppEvent;
         public event _IApplicationEvents_MenuEventEventHandler MenuEvent;
@@ -154,7 +156,7 @@ namespace SAPbouiCOM
             Show((IsError ? "status (error): " : "status: ") + Text);
         }
 
-        /// <summary>Shows the message and answers with its default button.</summary>
+        /// <summary>Shows the message; it takes the button a person chose beforehand (the answer command), else its default button.</summary>
         public int MessageBox(string Text, int DefaultBtn = 1, string Btn1Caption = "Ok", string Btn2Caption = "", string Btn3Caption = "")
         {
             string buttons = "";
@@ -166,8 +168,9 @@ namespace SAPbouiCOM
                     buttons += " [" + (i + 1) + " " + captions[i] + "]";
                 }
             }
-            Show("message: " + Text + buttons + " -> " + DefaultBtn);
-            return DefaultBtn;
+            int answer = myAnswers.Count > 0 ? myAnswers.Dequeue() : DefaultBtn;
+            Show("message: " + Text + buttons + " -> " + answer);
+            return answer;
         }
 
         public void ActivateMenuItem(string MenuUID)
@@ -238,14 +241,69 @@ namespace SAPbouiCOM
             {
                 active.Mode = BoFormMode.fm_ADD_MODE;
             }
+            else if (active != null && active.Object != null && Menus.IsBrowseMenu(menu.UID))
+            {
+                active.Object.Browse(menu.UID);
+            }
+            else if (active != null && (menu.UID == Menus.AddRowMenuUID || menu.UID == Menus.DeleteRowMenuUID))
+            {
+                ChangeRows(active, menu.UID == Menus.AddRowMenuUID);
+            }
             var after = new MenuEvent(menu.UID, false);
             Raise(MenuEvent, (_IApplicationEvents_MenuEventEventHandler h, out bool b) => h(ref after, out b));
         }
 
-        internal bool RaiseItemEvent(Form form, BoEventTypes type, bool before, string itemUID, string colUID = "", int row = -1, bool itemChanged = false)
+        /// <summary>
+        /// The client's add row (a row at the end of the form's active matrix, else its first) and
+        /// delete row (the selected rows) menus; a form showing its data turns to update mode.
+        /// </summary>
+        private static void ChangeRows(Form form, bool add)
+        {
+            Item item = form.Items.Cast<Item>().FirstOrDefault(i => i.UniqueID == form.ActiveItem && i.Specific is Matrix)
+                ?? form.Items.Cast<Item>().FirstOrDefault(i => i.Specific is Matrix);
+            if (item == null)
+            {
+                return;
+            }
+            var matrix = (Matrix)item.Specific;
+            if (add)
+            {
+                matrix.AddRow();
+            }
+            else
+            {
+                for (int row = matrix.RowCount; row >= 1; row--)
+                {
+                    if (matrix.IsRowSelected(row)) matrix.DeleteRow(row);
+                }
+            }
+            if (form.Mode == BoFormMode.fm_OK_MODE)
+            {
+                form.Mode = BoFormMode.fm_UPDATE_MODE;
+            }
+        }
+
+        internal bool RaiseItemEvent(Form form, BoEventTypes type, bool before, string itemUID, string colUID = "", int row = -1, bool itemChanged = false, bool success = true)
         {
             var ev = new ItemEvent(form, type, before, itemUID, colUID, row, itemChanged);
+            ev.ActionSuccess = !before && success;
             return Raise(ItemEvent, (_IApplicationEvents_ItemEventEventHandler h, out bool b) => h(form.UniqueID, ref ev, out b));
+        }
+
+        /// <summary>The form data event of a form of a user-defined object (ObjectForms.cs): before the action, or after it with its success.</summary>
+        internal bool RaiseFormDataEvent(Form form, BoEventTypes type, bool before, bool success, string objectType, string objectKey)
+        {
+            var info = new BusinessObjectInfo
+            {
+                EventType = type,
+                FormUID = form.UniqueID,
+                FormTypeEx = form.TypeEx,
+                BeforeAction = before,
+                ActionSuccess = !before && success,
+                ObjectKey = objectKey,
+                Type = objectType
+            };
+            return Raise(FormDataEvent, (_IApplicationEvents_FormDataEventEventHandler h, out bool b) => h(ref info, out b));
         }
 
         internal bool RaiseRightClickEvent(Form form, bool before, string itemUID)
@@ -386,7 +444,7 @@ namespace SAPbouiCOM
         public int FormMode { get; private set; }
         public BoEventTypes EventType { get; private set; }
         public bool BeforeAction { get; private set; }
-        public bool ActionSuccess { get; private set; }
+        public bool ActionSuccess { get; internal set; }
         public bool InnerEvent { get { return false; } }
         public string ItemUID { get; private set; }
         public string ColUID { get; private set; }
@@ -435,7 +493,7 @@ namespace SAPbouiCOM
         public int Row { get; private set; }
     }
 
-    /// <summary>The form data event of a business object form; the stand-in keeps no business objects, so it raises none.</summary>
+    /// <summary>The form data event of a form of a user-defined object (add, update, load).</summary>
     public class BusinessObjectInfo
     {
         public BoEventTypes EventType { get; internal set; }

@@ -12,6 +12,8 @@
 //   rightclick <formUID> <itemUID>                   right-click an item
 //   show <formUID>                                   show a form, item by item with its value
 //   close <formUID>                                  close a form
+//   answer <button>                                  the next message box takes the button (1-3)
+//                                                    instead of its default
 //   quit                                             log off; the add-ons are told to shut down
 //
 // The end of the input is a quit too. The lines are carried out on the thread that connected,
@@ -93,6 +95,9 @@ namespace SAPbouiCOM
                         RaiseRightClickEvent(clicked.Form, false, clicked.UniqueID);
                     }
                     break;
+                case "answer":
+                    myAnswers.Enqueue(int.Parse(Argument(words, 1)));
+                    break;
                 case "show":
                     PrintForm(Forms.Item(Argument(words, 1)));
                     break;
@@ -131,10 +136,12 @@ namespace SAPbouiCOM
                 return;
             }
             RaiseItemEvent(form, BoEventTypes.et_CLICK, false, item.UniqueID);
+            BoFormMode mode = form.Mode;
             if (!RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, true, item.UniqueID))
             {
                 return;
             }
+            bool success = true;
             if (item.Specific is CheckBox)
             {
                 var check = (CheckBox)item.Specific;
@@ -146,9 +153,14 @@ namespace SAPbouiCOM
                 ((OptionBtn)item.Specific).Select();
                 Changed(item);
             }
-            RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, false, item.UniqueID);
+            else if (item.Specific is Button && item.UniqueID == "1" && form.Object != null)
+            {
+                // the OK button of a form of a user-defined object adds, finds or updates its record
+                success = form.Object.PressOk(mode);
+            }
+            RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, false, item.UniqueID, success: success);
             // the client's own buttons: Cancel, and OK while nothing is changed, close the form
-            if (item.Specific is Button && (item.UniqueID == "2" || item.UniqueID == "1" && form.Mode == BoFormMode.fm_OK_MODE))
+            if (item.Specific is Button && (item.UniqueID == "2" || item.UniqueID == "1" && mode == BoFormMode.fm_OK_MODE))
             {
                 CloseForm(form);
             }

@@ -99,6 +99,12 @@ namespace SAPbouiCOM
             return Named.Item(mySources, Index, s => s.TableName, "DB data source");
         }
 
+        /// <summary>Whether the form has a DB data source of the table (a form of a user-defined object has those of its tables).</summary>
+        internal bool Has(string tableName)
+        {
+            return mySources.Exists(s => s.TableName == tableName);
+        }
+
         public DBDataSource Add(string TableName)
         {
             var added = new DBDataSource(TableName);
@@ -176,11 +182,15 @@ namespace SAPbouiCOM
                     {
                         sql.Append(c.Relationship == BoConditionRelationship.cr_OR ? " OR " : " AND ");
                     }
-                    Type type = Columns.Where(col => string.Equals(col.Key, c.Alias, StringComparison.OrdinalIgnoreCase)).Select(col => col.Value).FirstOrDefault();
-                    values.Add(CompanyDb.FromClientValue(c.CondVal, type ?? typeof(string)));
+                    values.Add(CompanyDb.FromClientValue(c.CondVal, ColumnType(c.Alias)));
                 }
             }
-            System.Data.DataTable read = CompanyDb.Read(sql.ToString(), values);
+            Fill(CompanyDb.Read(sql.ToString(), values));
+        }
+
+        /// <summary>The records read from the company database, from the first on.</summary>
+        internal void Fill(System.Data.DataTable read)
+        {
             myRecords.Clear();
             foreach (System.Data.DataRow row in read.Rows)
             {
@@ -206,6 +216,12 @@ namespace SAPbouiCOM
                 }
                 return myColumns;
             }
+        }
+
+        /// <summary>The type of the table's column (text when it has none of the name).</summary>
+        internal Type ColumnType(string name)
+        {
+            return Columns.Where(col => string.Equals(col.Key, name, StringComparison.OrdinalIgnoreCase)).Select(col => col.Value).FirstOrDefault() ?? typeof(string);
         }
 
         private string FieldName(object index)

@@ -91,6 +91,10 @@ namespace SAPbouiCOM
                 count++;
             }
             var form = new Form(myApp, uid, type, count, borderStyle, objectType);
+            if (!string.IsNullOrEmpty(objectType))
+            {
+                form.Object = FormObject.For(form, objectType);
+            }
             myForms.Add(form);
             return form;
         }
@@ -111,6 +115,7 @@ namespace SAPbouiCOM
     {
         private readonly ApplicationClass myApp;
         private bool myVisible;
+        private BoFormMode myMode;
 
         internal Form(ApplicationClass app, string uid, string type, int typeCount, BoFormBorderStyle borderStyle, string objectType)
         {
@@ -140,11 +145,29 @@ namespace SAPbouiCOM
         internal int TypeCount { get; private set; }
         internal string ObjectType { get; private set; }
 
+        /// <summary>The user-defined object the form is made for, or null.</summary>
+        internal FormObject Object { get; set; }
+
         public string UniqueID { get; private set; }
         public string TypeEx { get; private set; }
         public string Title { get; set; }
         public BoFormBorderStyle BorderStyle { get; private set; }
-        public BoFormMode Mode { get; set; }
+
+        /// <summary>The form's mode; a form of a user-defined object turning to add or find mode starts a new record.</summary>
+        public BoFormMode Mode
+        {
+            get { return myMode; }
+            set
+            {
+                bool newRecord = value != myMode && (value == BoFormMode.fm_ADD_MODE || value == BoFormMode.fm_FIND_MODE);
+                myMode = value;
+                if (newRecord && Object != null)
+                {
+                    Object.Clear();
+                }
+            }
+        }
+
         public int SupportedModes { get; set; }
         public bool AutoManaged { get; set; }
         public BoFormStateEnum State { get; set; }
@@ -286,7 +309,10 @@ namespace SAPbouiCOM
                     }
                     foreach (XmlElement ds in f.SelectNodes("datasources/dbdatasources/action/datasource"))
                     {
-                        form.DataSources.DBDataSources.Add(ds.GetAttribute("tablename"));
+                        if (!form.DataSources.DBDataSources.Has(ds.GetAttribute("tablename")))
+                        {
+                            form.DataSources.DBDataSources.Add(ds.GetAttribute("tablename"));
+                        }
                     }
                     foreach (XmlElement ds in f.SelectNodes("datasources/userdatasources/action/datasource"))
                     {

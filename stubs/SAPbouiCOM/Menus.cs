@@ -12,6 +12,12 @@ namespace SAPbouiCOM
     {
         internal const string FindMenuUID = "1281";
         internal const string AddMenuUID = "1282";
+        internal const string NextRecordMenuUID = "1288";
+        internal const string PreviousRecordMenuUID = "1289";
+        internal const string FirstRecordMenuUID = "1290";
+        internal const string LastRecordMenuUID = "1291";
+        internal const string AddRowMenuUID = "1292";
+        internal const string DeleteRowMenuUID = "1293";
 
         // the client's own menus: UID, parent UID (null for the top), caption, popup
         private static readonly object[][] theStandardMenus =
@@ -35,6 +41,12 @@ namespace SAPbouiCOM
             new object[] { "1280", null, "Data", true },
             new object[] { FindMenuUID, "1280", "Find", false },
             new object[] { AddMenuUID, "1280", "Add", false },
+            new object[] { NextRecordMenuUID, "1280", "Next Record", false },
+            new object[] { PreviousRecordMenuUID, "1280", "Previous Record", false },
+            new object[] { FirstRecordMenuUID, "1280", "First Data Record", false },
+            new object[] { LastRecordMenuUID, "1280", "Last Data Record", false },
+            new object[] { AddRowMenuUID, "1280", "Add Row", false },
+            new object[] { DeleteRowMenuUID, "1280", "Delete Row", false },
             new object[] { "40960", null, "View", true },
             new object[] { "6913", "40960", "User-Defined Fields", false },
             new object[] { "15874", "40960", "System Information", false },
@@ -53,6 +65,12 @@ namespace SAPbouiCOM
         {
             myApp = app;
             myParent = parent;
+        }
+
+        /// <summary>Whether the menu is one of the client's next, previous, first and last record menus.</summary>
+        internal static bool IsBrowseMenu(string uid)
+        {
+            return uid == NextRecordMenuUID || uid == PreviousRecordMenuUID || uid == FirstRecordMenuUID || uid == LastRecordMenuUID;
         }
 
         internal static void AddStandardMenus(ApplicationClass app)
