@@ -3,6 +3,8 @@
 // what its start does after the check. The product's own start stays refused.
 using System;
 using System.Collections.Generic;
+using AlbeTix;
+using Fensanix.Quality.Localization;
 using Fensanix.Foundation.Data.Sbo;
 using Fensanix.Foundation.SboGui;
 using Fensanix.Quality.AddOn;
@@ -16,6 +18,21 @@ public class BehindTheLicencePlugin : TordeniaQualityAddOnPlugin, ISboAddOnPlugi
     {
         try { base.OnApplicationConnected(); }
         catch (Exception e) { Console.WriteLine("test: licence refused (" + e.Message.Split('\n')[0] + "); going on behind the check"); }
+    }
+
+    // Nothing in the product opens the reason codes form (its only opener is the UI factory's
+    // NewFrm_QCReasons), so this start adds a menu for it, under the product's own menu UID for
+    // reason codes, that opens it through the factory on the client's thread as the other menus do.
+    public new void AddMenuItems(SAPbouiCOM.Application application, SAPbouiCOM.MenuItem rootMenuItem, SAPbouiCOM.MenuItem addOnMenuItem)
+    {
+        base.AddMenuItems(application, rootMenuItem, addOnMenuItem);
+        AppendMenu(SetupMenu, QualityIdentifiers.MNUID_PMXQCREASONCODES, L.MNU_ReasonCodes, BxMenuType.mt_STRING);
+    }
+
+    protected override void MenuEventHandler(BxMenuEvent pVal, BxBubbleEvent bubbleEvent)
+    {
+        if (pVal.BeforeAction && pVal.MenuUID == QualityIdentifiers.MNUID_PMXQCREASONCODES) ServiceManager.UIFactory.NewFrm_QCReasons();
+        else base.MenuEventHandler(pVal, bubbleEvent);
     }
 }
 
