@@ -241,10 +241,6 @@ namespace SAPbouiCOM
             {
                 active.Mode = BoFormMode.fm_ADD_MODE;
             }
-            else if (active != null && active.Object != null && Menus.IsBrowseMenu(menu.UID))
-            {
-                active.Object.Browse(menu.UID);
-            }
             else if (active != null && (menu.UID == Menus.AddRowMenuUID || menu.UID == Menus.DeleteRowMenuUID))
             {
                 ChangeRows(active, menu.UID == Menus.AddRowMenuUID);
@@ -255,7 +251,8 @@ namespace SAPbouiCOM
 
         /// <summary>
         /// The client's add row (a row at the end of the form's active matrix, else its first) and
-        /// delete row (the selected rows) menus; a form showing its data turns to update mode.
+        /// delete row (the selected rows, else the row of the cursor) menus; a form showing its
+        /// data turns to update mode.
         /// </summary>
         private static void ChangeRows(Form form, bool add)
         {
@@ -269,6 +266,10 @@ namespace SAPbouiCOM
             if (add)
             {
                 matrix.AddRow();
+            }
+            else if (matrix.GetNextSelectedRow() < 0)
+            {
+                if (matrix.FocusRow >= 1 && matrix.FocusRow <= matrix.RowCount) matrix.DeleteRow(matrix.FocusRow);
             }
             else
             {

@@ -308,6 +308,7 @@ namespace SAPbouiCOM
                 return;
             }
             Matrix matrix = (Matrix)item.Specific;
+            matrix.FocusRow = row;
             Column col = matrix.Columns.Item(colUID);
             object cell = col.Cells.Item(row).Specific;
             if (cell is ComboBox)

@@ -186,8 +186,12 @@ namespace SAPbouiCOM
         {
         }
 
+        /// <summary>The row a person or the add-on last put the cursor in (0: none).</summary>
+        internal int FocusRow { get; set; }
+
         public void SetCellFocus(int Row, int ColumnIndex)
         {
+            FocusRow = Row;
         }
 
         public void SetCellWithoutValidation(int RowNumber, object ColumnUID, string Value)

@@ -67,12 +67,6 @@ namespace SAPbouiCOM
             myParent = parent;
         }
 
-        /// <summary>Whether the menu is one of the client's next, previous, first and last record menus.</summary>
-        internal static bool IsBrowseMenu(string uid)
-        {
-            return uid == NextRecordMenuUID || uid == PreviousRecordMenuUID || uid == FirstRecordMenuUID || uid == LastRecordMenuUID;
-        }
-
         internal static void AddStandardMenus(ApplicationClass app)
         {
             foreach (object[] m in theStandardMenus)

@@ -2,7 +2,8 @@
 // part for a form made for a user-defined object (the form's ObjectType): the DB data sources of
 // the object's main and child tables (as OUDO and UDO1 register them in the company database), and
 // the OK button's add, find and update of the record in those data sources through the DI API
-// (the general service of the object), and browsing its records by their key.
+// (the general service of the object). The client browses records (menus 1288-1291) only for a
+// form with a data browser, which these forms do not set: those menus only raise their events.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -180,26 +181,6 @@ namespace SAPbouiCOM
             }
             Load(CompanyDb.ToClientValue(found.Rows[0][0]));
             return true;
-        }
-
-        /// <summary>The client's record browsing (menus 1288-1291): the next, previous, first or last record by the key.</summary>
-        internal void Browse(string menuUID)
-        {
-            bool fromLoaded = myLoadedKey != null && (menuUID == Menus.NextRecordMenuUID || menuUID == Menus.PreviousRecordMenuUID);
-            bool backwards = menuUID == Menus.PreviousRecordMenuUID || menuUID == Menus.LastRecordMenuUID;
-            string where = fromLoaded ? " WHERE \"" + KeyColumn + "\" " + (backwards ? "<" : ">") + " ?" : "";
-            var values = fromLoaded ? new object[] { CompanyDb.FromClientValue(myLoadedKey, Main.ColumnType(KeyColumn)) } : new object[0];
-            System.Data.DataTable found = CompanyDb.Read("SELECT \"" + KeyColumn + "\" FROM \"" + myMainTable + "\"" + where
-                + " ORDER BY \"" + KeyColumn + "\"" + (backwards ? " DESC" : ""), values);
-            if (found.Rows.Count == 0 && fromLoaded)
-            {
-                // past the end the client goes round to the first (or last) record
-                found = CompanyDb.Read("SELECT \"" + KeyColumn + "\" FROM \"" + myMainTable + "\" ORDER BY \"" + KeyColumn + "\"" + (backwards ? " DESC" : ""), new object[0]);
-            }
-            if (found.Rows.Count > 0)
-            {
-                Load(CompanyDb.ToClientValue(found.Rows[0][0]));
-            }
         }
 
         /// <summary>Loads the record with the key and its lines into the data sources, in OK mode, telling the add-ons before and after.</summary>
