@@ -152,10 +152,10 @@ public class D {
 		public const string PMXQCPARAM_Name = "PMXQCPARAM_Name";
 		public const string PMXQCPARAM_Object = "PMXQCPARAM_Object";
 		public const string PMXQCPARAM_TORDENIAComment = "PMXQCPARAM_TORDENIAComment";
-		public const string PMXQCPARAM_PMXPDescr = "PMXQCPARAM_PMXPDescr";
-		public const string PMXQCPARAM_PMXPNameTK = "PMXQCPARAM_PMXPNameTK";
+		public const string PMXQCPARAM_TORDENIAPDescr = "PMXQCPARAM_TORDENIAPDescr";
+		public const string PMXQCPARAM_TORDENIAPNameTK = "PMXQCPARAM_TORDENIAPNameTK";
 		public const string PMXQCPARAM_TORDENIAUoM = "PMXQCPARAM_TORDENIAUoM";
-		public const string PMXQCPARAM_PMXVTypE = "PMXQCPARAM_PMXVTypE";
+		public const string PMXQCPARAM_TORDENIAVTypE = "PMXQCPARAM_TORDENIAVTypE";
 		public const string PMXQCPARAM_Transfered = "PMXQCPARAM_Transfered";
 		public const string PMXQCPARAM_UpdateDate = "PMXQCPARAM_UpdateDate";
 		public const string PMXQCPARAM_UserSign = "PMXQCPARAM_UserSign";
@@ -168,8 +168,8 @@ public class D {
 		public const string PMXQCPARMVV_Name = "PMXQCPARMVV_Name";
 		public const string PMXQCPARMVV_Object = "PMXQCPARMVV_Object";
 		public const string PMXQCPARMVV_TORDENIAIsDefVal = "PMXQCPARMVV_TORDENIAIsDefVal";
-		public const string PMXQCPARMVV_PMXVVal = "PMXQCPARMVV_PMXVVal";
-		public const string PMXQCPARMVV_PMXVVName = "PMXQCPARMVV_PMXVVName";
+		public const string PMXQCPARMVV_TORDENIAVVal = "PMXQCPARMVV_TORDENIAVVal";
+		public const string PMXQCPARMVV_TORDENIAVVName = "PMXQCPARMVV_TORDENIAVVName";
 		public const string PMXQCREASONCODES = "PMXQCREASONCODES";
 		public const string PMXQCREASONCODES_BXPRowVr = "PMXQCREASONCODES_BXPRowVr";
 		public const string PMXQCREASONCODES_BXPRowVr_C = "PMXQCREASONCODES_BXPRowVr_C";
@@ -209,7 +209,7 @@ public class D {
 		public const string PMXQCTESTEVENTS_TORDENIADocTy = "PMXQCTESTEVENTS_TORDENIADocTy";
 		public const string PMXQCTESTEVENTS_TORDENIAItmCd = "PMXQCTESTEVENTS_TORDENIAItmCd";
 		public const string PMXQCTESTEVENTS_TORDENIAPasFl = "PMXQCTESTEVENTS_TORDENIAPasFl";
-		public const string PMXQCTESTEVENTS_PMXQStCd = "PMXQCTESTEVENTS_PMXQStCd";
+		public const string PMXQCTESTEVENTS_TORDENIAQStCd = "PMXQCTESTEVENTS_TORDENIAQStCd";
 		public const string PMXQCTESTEVENTS_TORDENIARmrks = "PMXQCTESTEVENTS_TORDENIARmrks";
 		public const string PMXQCTESTEVENTS_TORDENIARsnCd = "PMXQCTESTEVENTS_TORDENIARsnCd";
 		public const string PMXQCTESTEVENTS_TORDENIASupvr = "PMXQCTESTEVENTS_TORDENIASupvr";
@@ -253,9 +253,9 @@ public class D {
 		public const string PMXQCTESTRESULTS_TORDENIAResGrpCd = "PMXQCTESTRESULTS_TORDENIAResGrpCd";
 		public const string PMXQCTESTRESULTS_TORDENIAResrcCd = "PMXQCTESTRESULTS_TORDENIAResrcCd";
 		public const string PMXQCTESTRESULTS_TORDENIARsnCd = "PMXQCTESTRESULTS_TORDENIARsnCd";
-		public const string PMXQCTESTRESULTS_PMXSAPDocEntr = "PMXQCTESTRESULTS_PMXSAPDocEntr";
+		public const string PMXQCTESTRESULTS_TORDENIASAPDocEntr = "PMXQCTESTRESULTS_TORDENIASAPDocEntr";
 		public const string PMXQCTESTRESULTS_TORDENIASerNum = "PMXQCTESTRESULTS_TORDENIASerNum";
-		public const string PMXQCTESTRESULTS_PMXSSCCNum = "PMXQCTESTRESULTS_PMXSSCCNum";
+		public const string PMXQCTESTRESULTS_TORDENIASSCCNum = "PMXQCTESTRESULTS_TORDENIASSCCNum";
 		public const string PMXQCTESTRESULTS_TORDENIAStrVal = "PMXQCTESTRESULTS_TORDENIAStrVal";
 		public const string PMXQCTESTRESULTS_TORDENIASupervEmp = "PMXQCTESTRESULTS_TORDENIASupervEmp";
 		public const string PMXQCTESTRESULTS_TORDENIASupplGCd = "PMXQCTESTRESULTS_TORDENIASupplGCd";
@@ -264,12 +264,12 @@ public class D {
 		public const string PMXQCTESTRESULTS_TORDENIATmCapt = "PMXQCTESTRESULTS_TORDENIATmCapt";
 		public const string PMXQCTESTRESULTS_TORDENIAUoM = "PMXQCTESTRESULTS_TORDENIAUoM";
 		public const string PMXQCTESTRESULTS_TORDENIAUserName = "PMXQCTESTRESULTS_TORDENIAUserName";
-		public const string PMXQCTESTRESULTS_PMXVTypE = "PMXQCTESTRESULTS_PMXVTypE";
+		public const string PMXQCTESTRESULTS_TORDENIAVTypE = "PMXQCTESTRESULTS_TORDENIAVTypE";
 		public const string PMXQCTESTRESULTS_TORDENIAWhseCd = "PMXQCTESTRESULTS_TORDENIAWhseCd";
-		public const string PMXQCTESTRESULTS_PMXWMSDocTy = "PMXQCTESTRESULTS_PMXWMSDocTy";
-		public const string PMXQCTESTRESULTS_PMXWMSLogUn = "PMXQCTESTRESULTS_PMXWMSLogUn";
-		public const string PMXQCTESTRESULTS_PMXWMSSerNm = "PMXQCTESTRESULTS_PMXWMSSerNm";
-		public const string PMXQCTESTRESULTS_PMXWMSWfEv = "PMXQCTESTRESULTS_PMXWMSWfEv";
+		public const string PMXQCTESTRESULTS_TORDENIAWMSDocTy = "PMXQCTESTRESULTS_TORDENIAWMSDocTy";
+		public const string PMXQCTESTRESULTS_TORDENIAWMSLogUn = "PMXQCTESTRESULTS_TORDENIAWMSLogUn";
+		public const string PMXQCTESTRESULTS_TORDENIAWMSSerNm = "PMXQCTESTRESULTS_TORDENIAWMSSerNm";
+		public const string PMXQCTESTRESULTS_TORDENIAWMSWfEv = "PMXQCTESTRESULTS_TORDENIAWMSWfEv";
 		public const string PMXQCTESTRESULTS_VisOrder = "PMXQCTESTRESULTS_VisOrder";
 		public const string PMXQCTESTTEMPLATE = "PMXQCTESTTEMPLATE";
 		public const string PMXQCTESTTEMPLATE_BXPRowVr = "PMXQCTESTTEMPLATE_BXPRowVr";
@@ -285,8 +285,8 @@ public class D {
 		public const string PMXQCTESTTEMPLATE_Object = "PMXQCTESTTEMPLATE_Object";
 		public const string PMXQCTESTTEMPLATE_TORDENIABatchNum = "PMXQCTESTTEMPLATE_TORDENIABatchNum";
 		public const string PMXQCTESTTEMPLATE_TORDENIABinLoc = "PMXQCTESTTEMPLATE_TORDENIABinLoc";
-		public const string PMXQCTESTTEMPLATE_PMXBPCd = "PMXQCTESTTEMPLATE_PMXBPCd";
-		public const string PMXQCTESTTEMPLATE_PMXBPGroup = "PMXQCTESTTEMPLATE_PMXBPGroup";
+		public const string PMXQCTESTTEMPLATE_TORDENIABPCd = "PMXQCTESTTEMPLATE_TORDENIABPCd";
+		public const string PMXQCTESTTEMPLATE_TORDENIABPGroup = "PMXQCTESTTEMPLATE_TORDENIABPGroup";
 		public const string PMXQCTESTTEMPLATE_TORDENIABranchCode = "PMXQCTESTTEMPLATE_TORDENIABranchCode";
 		public const string PMXQCTESTTEMPLATE_TORDENIADocNum = "PMXQCTESTTEMPLATE_TORDENIADocNum";
 		public const string PMXQCTESTTEMPLATE_TORDENIADocTy = "PMXQCTESTTEMPLATE_TORDENIADocTy";
@@ -309,8 +309,8 @@ public class D {
 		public const string PMXQCTESTTEMPLATE_TORDENIARemark = "PMXQCTESTTEMPLATE_TORDENIARemark";
 		public const string PMXQCTESTTEMPLATE_TORDENIAResGrpCd = "PMXQCTESTTEMPLATE_TORDENIAResGrpCd";
 		public const string PMXQCTESTTEMPLATE_TORDENIAResrcCd = "PMXQCTESTTEMPLATE_TORDENIAResrcCd";
-		public const string PMXQCTESTTEMPLATE_PMXSAPDocEntry = "PMXQCTESTTEMPLATE_PMXSAPDocEntry";
-		public const string PMXQCTESTTEMPLATE_PMXSAPUser = "PMXQCTESTTEMPLATE_PMXSAPUser";
+		public const string PMXQCTESTTEMPLATE_TORDENIASAPDocEntry = "PMXQCTESTTEMPLATE_TORDENIASAPDocEntry";
+		public const string PMXQCTESTTEMPLATE_TORDENIASAPUser = "PMXQCTESTTEMPLATE_TORDENIASAPUser";
 		public const string PMXQCTESTTEMPLATE_TORDENIASelectFixAsset = "PMXQCTESTTEMPLATE_TORDENIASelectFixAsset";
 		public const string PMXQCTESTTEMPLATE_TORDENIASelectLabor = "PMXQCTESTTEMPLATE_TORDENIASelectLabor";
 		public const string PMXQCTESTTEMPLATE_TORDENIATestDur = "PMXQCTESTTEMPLATE_TORDENIATestDur";
@@ -318,10 +318,10 @@ public class D {
 		public const string PMXQCTESTTEMPLATE_TORDENIATestQty = "PMXQCTESTTEMPLATE_TORDENIATestQty";
 		public const string PMXQCTESTTEMPLATE_TORDENIATestTimeOut = "PMXQCTESTTEMPLATE_TORDENIATestTimeOut";
 		public const string PMXQCTESTTEMPLATE_TORDENIAWhsCode = "PMXQCTESTTEMPLATE_TORDENIAWhsCode";
-		public const string PMXQCTESTTEMPLATE_PMXWMSDocTy = "PMXQCTESTTEMPLATE_PMXWMSDocTy";
-		public const string PMXQCTESTTEMPLATE_PMXWMSLogUnit = "PMXQCTESTTEMPLATE_PMXWMSLogUnit";
-		public const string PMXQCTESTTEMPLATE_PMXWMSProdLn = "PMXQCTESTTEMPLATE_PMXWMSProdLn";
-		public const string PMXQCTESTTEMPLATE_PMXWMSWfEv = "PMXQCTESTTEMPLATE_PMXWMSWfEv";
+		public const string PMXQCTESTTEMPLATE_TORDENIAWMSDocTy = "PMXQCTESTTEMPLATE_TORDENIAWMSDocTy";
+		public const string PMXQCTESTTEMPLATE_TORDENIAWMSLogUnit = "PMXQCTESTTEMPLATE_TORDENIAWMSLogUnit";
+		public const string PMXQCTESTTEMPLATE_TORDENIAWMSProdLn = "PMXQCTESTTEMPLATE_TORDENIAWMSProdLn";
+		public const string PMXQCTESTTEMPLATE_TORDENIAWMSWfEv = "PMXQCTESTTEMPLATE_TORDENIAWMSWfEv";
 		public const string PMXQCTESTTEMPLATE_Transfered = "PMXQCTESTTEMPLATE_Transfered";
 		public const string PMXQCTESTTEMPLATE_UpdateDate = "PMXQCTESTTEMPLATE_UpdateDate";
 		public const string PMXQCTESTTEMPLATE_UserSign = "PMXQCTESTTEMPLATE_UserSign";
@@ -350,7 +350,7 @@ public class D {
 		public const string PMXQCTESTTEMPLPARAM_TORDENIAMinOKVal = "PMXQCTESTTEMPLPARAM_TORDENIAMinOKVal";
 		public const string PMXQCTESTTEMPLPARAM_TORDENIANomVal = "PMXQCTESTTEMPLPARAM_TORDENIANomVal";
 		public const string PMXQCTESTTEMPLPARAM_TORDENIAParamCd = "PMXQCTESTTEMPLPARAM_TORDENIAParamCd";
-		public const string PMXQCTESTTEMPLPARAM_PMXQCTestTplCd = "PMXQCTESTTEMPLPARAM_PMXQCTestTplCd";
+		public const string PMXQCTESTTEMPLPARAM_TORDENIAQCTestTplCd = "PMXQCTESTTEMPLPARAM_TORDENIAQCTestTplCd";
 		public const string PMXQCTESTTEMPLPARAM_TORDENIAVisOrder = "PMXQCTESTTEMPLPARAM_TORDENIAVisOrder";
 		public const string PMXQCTRANSL = "PMXQCTRANSL";
 		public const string PMXQCTRANSL_BXPRowVr = "PMXQCTRANSL_BXPRowVr";
@@ -383,7 +383,7 @@ public class D {
 		public const string PMXQCTRDS_TORDENIAParamType = "PMXQCTRDS_TORDENIAParamType";
 		public const string PMXQCTRDS_TORDENIAPassFail = "PMXQCTRDS_TORDENIAPassFail";
 		public const string PMXQCTRDS_TORDENIAPassPerct = "PMXQCTRDS_TORDENIAPassPerct";
-		public const string PMXQCTRDS_PMXQCResult = "PMXQCTRDS_PMXQCResult";
+		public const string PMXQCTRDS_TORDENIAQCResult = "PMXQCTRDS_TORDENIAQCResult";
 		public const string PMXQCTRDS_TORDENIAQualStat = "PMXQCTRDS_TORDENIAQualStat";
 		public const string PMXQCTRDS_TORDENIARemark = "PMXQCTRDS_TORDENIARemark";
 		public const string PMXQCTRDS_TORDENIATemplCode = "PMXQCTRDS_TORDENIATemplCode";
@@ -1263,15 +1263,15 @@ public class D {
 		}
 	}
 
-	public static string PMXQCPARAM_PMXPDescr {
+	public static string PMXQCPARAM_TORDENIAPDescr {
 		get {
-			return ResourceManager.GetString("PMXQCPARAM_PMXPDescr", _resourceCulture);
+			return ResourceManager.GetString("PMXQCPARAM_TORDENIAPDescr", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCPARAM_PMXPNameTK {
+	public static string PMXQCPARAM_TORDENIAPNameTK {
 		get {
-			return ResourceManager.GetString("PMXQCPARAM_PMXPNameTK", _resourceCulture);
+			return ResourceManager.GetString("PMXQCPARAM_TORDENIAPNameTK", _resourceCulture);
 		}
 	}
 
@@ -1281,9 +1281,9 @@ public class D {
 		}
 	}
 
-	public static string PMXQCPARAM_PMXVTypE {
+	public static string PMXQCPARAM_TORDENIAVTypE {
 		get {
-			return ResourceManager.GetString("PMXQCPARAM_PMXVTypE", _resourceCulture);
+			return ResourceManager.GetString("PMXQCPARAM_TORDENIAVTypE", _resourceCulture);
 		}
 	}
 
@@ -1359,15 +1359,15 @@ public class D {
 		}
 	}
 
-	public static string PMXQCPARMVV_PMXVVal {
+	public static string PMXQCPARMVV_TORDENIAVVal {
 		get {
-			return ResourceManager.GetString("PMXQCPARMVV_PMXVVal", _resourceCulture);
+			return ResourceManager.GetString("PMXQCPARMVV_TORDENIAVVal", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCPARMVV_PMXVVName {
+	public static string PMXQCPARMVV_TORDENIAVVName {
 		get {
-			return ResourceManager.GetString("PMXQCPARMVV_PMXVVName", _resourceCulture);
+			return ResourceManager.GetString("PMXQCPARMVV_TORDENIAVVName", _resourceCulture);
 		}
 	}
 
@@ -1605,9 +1605,9 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTEVENTS_PMXQStCd {
+	public static string PMXQCTESTEVENTS_TORDENIAQStCd {
 		get {
-			return ResourceManager.GetString("PMXQCTESTEVENTS_PMXQStCd", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTEVENTS_TORDENIAQStCd", _resourceCulture);
 		}
 	}
 
@@ -1869,9 +1869,9 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTRESULTS_PMXSAPDocEntr {
+	public static string PMXQCTESTRESULTS_TORDENIASAPDocEntr {
 		get {
-			return ResourceManager.GetString("PMXQCTESTRESULTS_PMXSAPDocEntr", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTRESULTS_TORDENIASAPDocEntr", _resourceCulture);
 		}
 	}
 
@@ -1881,9 +1881,9 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTRESULTS_PMXSSCCNum {
+	public static string PMXQCTESTRESULTS_TORDENIASSCCNum {
 		get {
-			return ResourceManager.GetString("PMXQCTESTRESULTS_PMXSSCCNum", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTRESULTS_TORDENIASSCCNum", _resourceCulture);
 		}
 	}
 
@@ -1935,9 +1935,9 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTRESULTS_PMXVTypE {
+	public static string PMXQCTESTRESULTS_TORDENIAVTypE {
 		get {
-			return ResourceManager.GetString("PMXQCTESTRESULTS_PMXVTypE", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTRESULTS_TORDENIAVTypE", _resourceCulture);
 		}
 	}
 
@@ -1947,27 +1947,27 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTRESULTS_PMXWMSDocTy {
+	public static string PMXQCTESTRESULTS_TORDENIAWMSDocTy {
 		get {
-			return ResourceManager.GetString("PMXQCTESTRESULTS_PMXWMSDocTy", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTRESULTS_TORDENIAWMSDocTy", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCTESTRESULTS_PMXWMSLogUn {
+	public static string PMXQCTESTRESULTS_TORDENIAWMSLogUn {
 		get {
-			return ResourceManager.GetString("PMXQCTESTRESULTS_PMXWMSLogUn", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTRESULTS_TORDENIAWMSLogUn", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCTESTRESULTS_PMXWMSSerNm {
+	public static string PMXQCTESTRESULTS_TORDENIAWMSSerNm {
 		get {
-			return ResourceManager.GetString("PMXQCTESTRESULTS_PMXWMSSerNm", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTRESULTS_TORDENIAWMSSerNm", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCTESTRESULTS_PMXWMSWfEv {
+	public static string PMXQCTESTRESULTS_TORDENIAWMSWfEv {
 		get {
-			return ResourceManager.GetString("PMXQCTESTRESULTS_PMXWMSWfEv", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTRESULTS_TORDENIAWMSWfEv", _resourceCulture);
 		}
 	}
 
@@ -2061,15 +2061,15 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTTEMPLATE_PMXBPCd {
+	public static string PMXQCTESTTEMPLATE_TORDENIABPCd {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLATE_PMXBPCd", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLATE_TORDENIABPCd", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCTESTTEMPLATE_PMXBPGroup {
+	public static string PMXQCTESTTEMPLATE_TORDENIABPGroup {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLATE_PMXBPGroup", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLATE_TORDENIABPGroup", _resourceCulture);
 		}
 	}
 
@@ -2205,15 +2205,15 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTTEMPLATE_PMXSAPDocEntry {
+	public static string PMXQCTESTTEMPLATE_TORDENIASAPDocEntry {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLATE_PMXSAPDocEntry", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLATE_TORDENIASAPDocEntry", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCTESTTEMPLATE_PMXSAPUser {
+	public static string PMXQCTESTTEMPLATE_TORDENIASAPUser {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLATE_PMXSAPUser", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLATE_TORDENIASAPUser", _resourceCulture);
 		}
 	}
 
@@ -2259,27 +2259,27 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTTEMPLATE_PMXWMSDocTy {
+	public static string PMXQCTESTTEMPLATE_TORDENIAWMSDocTy {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLATE_PMXWMSDocTy", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLATE_TORDENIAWMSDocTy", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCTESTTEMPLATE_PMXWMSLogUnit {
+	public static string PMXQCTESTTEMPLATE_TORDENIAWMSLogUnit {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLATE_PMXWMSLogUnit", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLATE_TORDENIAWMSLogUnit", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCTESTTEMPLATE_PMXWMSProdLn {
+	public static string PMXQCTESTTEMPLATE_TORDENIAWMSProdLn {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLATE_PMXWMSProdLn", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLATE_TORDENIAWMSProdLn", _resourceCulture);
 		}
 	}
 
-	public static string PMXQCTESTTEMPLATE_PMXWMSWfEv {
+	public static string PMXQCTESTTEMPLATE_TORDENIAWMSWfEv {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLATE_PMXWMSWfEv", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLATE_TORDENIAWMSWfEv", _resourceCulture);
 		}
 	}
 
@@ -2451,9 +2451,9 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTESTTEMPLPARAM_PMXQCTestTplCd {
+	public static string PMXQCTESTTEMPLPARAM_TORDENIAQCTestTplCd {
 		get {
-			return ResourceManager.GetString("PMXQCTESTTEMPLPARAM_PMXQCTestTplCd", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTESTTEMPLPARAM_TORDENIAQCTestTplCd", _resourceCulture);
 		}
 	}
 
@@ -2649,9 +2649,9 @@ public class D {
 		}
 	}
 
-	public static string PMXQCTRDS_PMXQCResult {
+	public static string PMXQCTRDS_TORDENIAQCResult {
 		get {
-			return ResourceManager.GetString("PMXQCTRDS_PMXQCResult", _resourceCulture);
+			return ResourceManager.GetString("PMXQCTRDS_TORDENIAQCResult", _resourceCulture);
 		}
 	}
 

@@ -545,11 +545,11 @@ namespace Fensanix.Quality.AddOnPlugin
             {
                 string query = String.Format(@"SELECT ""Code"", ""Name"", ""DocEntry"", ""Canceled"", ""Object"", ""LogInst""," +
                 @" ""UserSign"", ""Transfered"", ""CreateDate"", ""CreateTime"", ""UpdateDate"", ""UpdateTime"", ""DataSource""," +
-                @" ""U_TORDENIABatchNum"", ""U_TORDENIABinLoc"", ""U_PMXBPCd"", ""U_PMXBPGroup"", ""U_TORDENIABranchCode"", ""U_TORDENIALineNum"", ""U_TORDENIADocNum""," +
+                @" ""U_TORDENIABatchNum"", ""U_TORDENIABinLoc"", ""U_TORDENIABPCd"", ""U_TORDENIABPGroup"", ""U_TORDENIABranchCode"", ""U_TORDENIALineNum"", ""U_TORDENIADocNum""," +
                 @" ""U_TORDENIAEmployee"", ""U_TORDENIATestTimeOut"", ""U_TORDENIAIsActive"", ""U_TORDENIAIsInLineAct"", ""U_TORDENIAItmCd"", ""U_TORDENIAItmGrp""," +
                 @" ""U_TORDENIAMinWeight"", ""U_TORDENIANumTests"", ""U_TORDENIATestQty"", ""U_TORDENIAQualStCd"", ""U_TORDENIARemark"", ""U_TORDENIAResrcCd""," +
-                @" ""U_PMXSAPDocEntry"", ""U_TORDENIADocTy"", ""U_PMXSAPUser"", ""U_TORDENIASelectFixAsset"", ""U_TORDENIASelectLabor"", ""U_TORDENIATestDur""," +
-                @" ""U_TORDENIATestInt"", ""U_TORDENIAWhsCode"", ""U_PMXWMSDocTy"", ""U_PMXWMSLogUnit"", ""U_PMXWMSProdLn"", ""U_PMXWMSWfEv""," +
+                @" ""U_TORDENIASAPDocEntry"", ""U_TORDENIADocTy"", ""U_TORDENIASAPUser"", ""U_TORDENIASelectFixAsset"", ""U_TORDENIASelectLabor"", ""U_TORDENIATestDur""," +
+                @" ""U_TORDENIATestInt"", ""U_TORDENIAWhsCode"", ""U_TORDENIAWMSDocTy"", ""U_TORDENIAWMSLogUnit"", ""U_TORDENIAWMSProdLn"", ""U_TORDENIAWMSWfEv""," +
                 @" ""U_TORDENIAInBatch"", ""U_TORDENIAInItmGrp"", ""U_TORDENIAInItem"", ""U_TORDENIAInResGrp"", ""U_TORDENIAInResrc"", ""U_TORDENIAInSupGrp""," +
                 @" ""U_TORDENIAInSupplr"", ""U_TORDENIAResGrpCd"" FROM ""@{0}"" ORDER BY ""DocEntry""", "PMXQCTESTTEMPLATE");
 
@@ -631,7 +631,7 @@ namespace Fensanix.Quality.AddOnPlugin
                 string query = String.Format(@"SELECT ""Code"", ""LineId"", ""Object"", ""LogInst"", ""U_TORDENIADecPl"", ""U_TORDENIADefBoolVal"", ""U_TORDENIADefNumVal""," +
                 @" ""U_TORDENIADefStrVal"", ""U_TORDENIAFrequency"", ""U_TORDENIAHasDefVal"", ""U_TORDENIAIgnoreDefVal"", ""U_TORDENIAIsMand"", ""U_TORDENIAIsWeight""," +
                 @" ""U_TORDENIAMaxEntryVal"", ""U_TORDENIAMaxFailVal"", ""U_TORDENIAMaxOKVal"", ""U_TORDENIAMinEntryVal"", ""U_TORDENIAMinFailVal"", ""U_TORDENIAMinOKVal""," +
-                @" ""U_TORDENIANomVal"", ""U_TORDENIAParamCd"", ""U_PMXQCTestTplCd"", ""U_TORDENIAVisOrder"" FROM ""@{0}"" ORDER BY ""Code"", ""LineId"";", "PMXQCTESTTEMPLPARAM");
+                @" ""U_TORDENIANomVal"", ""U_TORDENIAParamCd"", ""U_TORDENIAQCTestTplCd"", ""U_TORDENIAVisOrder"" FROM ""@{0}"" ORDER BY ""Code"", ""LineId"";", "PMXQCTESTTEMPLPARAM");
 
                 using (var recordset = tx.GetRecordset(query))
                 {

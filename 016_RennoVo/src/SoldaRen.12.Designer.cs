@@ -471,7 +471,7 @@ namespace RennoVo {
                         return ((int)(this[this.tableTestResults.U_PMXSAPDocEntrColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXSAPDocEntr\' in table \'TestResults\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIASAPDocEntr\' in table \'TestResults\' is DBNull.", e);
                     }
                 }
                 set {
@@ -516,7 +516,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestResults.U_PMXSSCCNumColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXSSCCNum\' in table \'TestResults\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIASSCCNum\' in table \'TestResults\' is DBNull.", e);
                     }
                 }
                 set {
@@ -651,7 +651,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestResults.U_PMXVTypEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXVTypE\' in table \'TestResults\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAVTypE\' in table \'TestResults\' is DBNull.", e);
                     }
                 }
                 set {
@@ -696,7 +696,7 @@ namespace RennoVo {
                         return ((int)(this[this.tableTestResults.U_PMXWMSDocTyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXWMSDocTy\' in table \'TestResults\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAWMSDocTy\' in table \'TestResults\' is DBNull.", e);
                     }
                 }
                 set {
@@ -711,7 +711,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestResults.U_PMXWMSLogUnColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXWMSLogUn\' in table \'TestResults\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAWMSLogUn\' in table \'TestResults\' is DBNull.", e);
                     }
                 }
                 set {
@@ -726,7 +726,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestResults.U_PMXWMSSerNmColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXWMSSerNm\' in table \'TestResults\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAWMSSerNm\' in table \'TestResults\' is DBNull.", e);
                     }
                 }
                 set {
@@ -741,7 +741,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestResults.U_PMXWMSWfEvColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXWMSWfEv\' in table \'TestResults\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAWMSWfEv\' in table \'TestResults\' is DBNull.", e);
                     }
                 }
                 set {

@@ -370,8 +370,8 @@ namespace RennoVo {
             public virtual void InitVars() {
                 this.columnU_TORDENIABatchNum = base.Columns["U_TORDENIABatchNum"];
                 this.columnU_TORDENIABinLoc = base.Columns["U_TORDENIABinLoc"];
-                this.columnU_PMXBPCd = base.Columns["U_PMXBPCd"];
-                this.columnU_PMXBPGroup = base.Columns["U_PMXBPGroup"];
+                this.columnU_PMXBPCd = base.Columns["U_TORDENIABPCd"];
+                this.columnU_PMXBPGroup = base.Columns["U_TORDENIABPGroup"];
                 this.columnU_TORDENIABranchCode = base.Columns["U_TORDENIABranchCode"];
                 this.columnCanceled = base.Columns["Canceled"];
                 this.columnCode = base.Columns["Code"];
@@ -404,9 +404,9 @@ namespace RennoVo {
                 this.columnU_TORDENIARemark = base.Columns["U_TORDENIARemark"];
                 this.columnU_TORDENIAResrcCd = base.Columns["U_TORDENIAResrcCd"];
                 this.columnU_TORDENIAResGrpCd = base.Columns["U_TORDENIAResGrpCd"];
-                this.columnU_PMXSAPDocEntry = base.Columns["U_PMXSAPDocEntry"];
+                this.columnU_PMXSAPDocEntry = base.Columns["U_TORDENIASAPDocEntry"];
                 this.columnU_TORDENIADocTy = base.Columns["U_TORDENIADocTy"];
-                this.columnU_PMXSAPUser = base.Columns["U_PMXSAPUser"];
+                this.columnU_PMXSAPUser = base.Columns["U_TORDENIASAPUser"];
                 this.columnU_TORDENIASelectFixAsset = base.Columns["U_TORDENIASelectFixAsset"];
                 this.columnU_TORDENIASelectLabor = base.Columns["U_TORDENIASelectLabor"];
                 this.columnU_TORDENIATestDur = base.Columns["U_TORDENIATestDur"];
@@ -415,10 +415,10 @@ namespace RennoVo {
                 this.columnUpdateDate = base.Columns["UpdateDate"];
                 this.columnUserSign = base.Columns["UserSign"];
                 this.columnU_TORDENIAWhsCode = base.Columns["U_TORDENIAWhsCode"];
-                this.columnU_PMXWMSDocTy = base.Columns["U_PMXWMSDocTy"];
-                this.columnU_PMXWMSLogUnit = base.Columns["U_PMXWMSLogUnit"];
-                this.columnU_PMXWMSProdLn = base.Columns["U_PMXWMSProdLn"];
-                this.columnU_PMXWMSWfEv = base.Columns["U_PMXWMSWfEv"];
+                this.columnU_PMXWMSDocTy = base.Columns["U_TORDENIAWMSDocTy"];
+                this.columnU_PMXWMSLogUnit = base.Columns["U_TORDENIAWMSLogUnit"];
+                this.columnU_PMXWMSProdLn = base.Columns["U_TORDENIAWMSProdLn"];
+                this.columnU_PMXWMSWfEv = base.Columns["U_TORDENIAWMSWfEv"];
                 InitVarsBxx();
             }
             
@@ -428,9 +428,9 @@ namespace RennoVo {
                 base.Columns.Add(this.columnU_TORDENIABatchNum);
                 this.columnU_TORDENIABinLoc = new global::System.Data.DataColumn("U_TORDENIABinLoc", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_TORDENIABinLoc);
-                this.columnU_PMXBPCd = new global::System.Data.DataColumn("U_PMXBPCd", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXBPCd = new global::System.Data.DataColumn("U_TORDENIABPCd", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXBPCd);
-                this.columnU_PMXBPGroup = new global::System.Data.DataColumn("U_PMXBPGroup", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXBPGroup = new global::System.Data.DataColumn("U_TORDENIABPGroup", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXBPGroup);
                 this.columnU_TORDENIABranchCode = new global::System.Data.DataColumn("U_TORDENIABranchCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_TORDENIABranchCode);
@@ -496,11 +496,11 @@ namespace RennoVo {
                 base.Columns.Add(this.columnU_TORDENIAResrcCd);
                 this.columnU_TORDENIAResGrpCd = new global::System.Data.DataColumn("U_TORDENIAResGrpCd", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_TORDENIAResGrpCd);
-                this.columnU_PMXSAPDocEntry = new global::System.Data.DataColumn("U_PMXSAPDocEntry", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXSAPDocEntry = new global::System.Data.DataColumn("U_TORDENIASAPDocEntry", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXSAPDocEntry);
                 this.columnU_TORDENIADocTy = new global::System.Data.DataColumn("U_TORDENIADocTy", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_TORDENIADocTy);
-                this.columnU_PMXSAPUser = new global::System.Data.DataColumn("U_PMXSAPUser", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXSAPUser = new global::System.Data.DataColumn("U_TORDENIASAPUser", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXSAPUser);
                 this.columnU_TORDENIASelectFixAsset = new global::System.Data.DataColumn("U_TORDENIASelectFixAsset", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_TORDENIASelectFixAsset);
@@ -518,13 +518,13 @@ namespace RennoVo {
                 base.Columns.Add(this.columnUserSign);
                 this.columnU_TORDENIAWhsCode = new global::System.Data.DataColumn("U_TORDENIAWhsCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_TORDENIAWhsCode);
-                this.columnU_PMXWMSDocTy = new global::System.Data.DataColumn("U_PMXWMSDocTy", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXWMSDocTy = new global::System.Data.DataColumn("U_TORDENIAWMSDocTy", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXWMSDocTy);
-                this.columnU_PMXWMSLogUnit = new global::System.Data.DataColumn("U_PMXWMSLogUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXWMSLogUnit = new global::System.Data.DataColumn("U_TORDENIAWMSLogUnit", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXWMSLogUnit);
-                this.columnU_PMXWMSProdLn = new global::System.Data.DataColumn("U_PMXWMSProdLn", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXWMSProdLn = new global::System.Data.DataColumn("U_TORDENIAWMSProdLn", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXWMSProdLn);
-                this.columnU_PMXWMSWfEv = new global::System.Data.DataColumn("U_PMXWMSWfEv", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXWMSWfEv = new global::System.Data.DataColumn("U_TORDENIAWMSWfEv", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXWMSWfEv);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("TestTemplate_1", new global::System.Data.DataColumn[] {
                                 this.columnCode}, true));

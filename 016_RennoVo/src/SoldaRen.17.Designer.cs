@@ -57,7 +57,7 @@ namespace RennoVo {
 						return ((string)(this[this.tableTestTemplate.U_PMXBPCdColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException("The value for column \'U_PMXBPCd\' in table \'TestTemplate\' is DBNull.", e);
+						throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIABPCd\' in table \'TestTemplate\' is DBNull.", e);
 					}
 				}
 				set {
@@ -72,7 +72,7 @@ namespace RennoVo {
 						return ((string)(this[this.tableTestTemplate.U_PMXBPGroupColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException("The value for column \'U_PMXBPGroup\' in table \'TestTemplate\' is DBNull.", e);
+						throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIABPGroup\' in table \'TestTemplate\' is DBNull.", e);
 					}
 				}
 				set {
@@ -573,7 +573,7 @@ namespace RennoVo {
 						return ((int)(this[this.tableTestTemplate.U_PMXSAPDocEntryColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException("The value for column \'U_PMXSAPDocEntry\' in table \'TestTemplate\' is DBNull.", e);
+						throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIASAPDocEntry\' in table \'TestTemplate\' is DBNull.", e);
 					}
 				}
 				set {
@@ -603,7 +603,7 @@ namespace RennoVo {
 						return ((int)(this[this.tableTestTemplate.U_PMXSAPUserColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException("The value for column \'U_PMXSAPUser\' in table \'TestTemplate\' is DBNull.", e);
+						throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIASAPUser\' in table \'TestTemplate\' is DBNull.", e);
 					}
 				}
 				set {

@@ -18,7 +18,7 @@ namespace RennoVo {
                         return ((int)(this[this.tableTestTemplate.U_PMXWMSDocTyColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXWMSDocTy\' in table \'TestTemplate\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAWMSDocTy\' in table \'TestTemplate\' is DBNull.", e);
                     }
                 }
                 set {
@@ -33,7 +33,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestTemplate.U_PMXWMSLogUnitColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXWMSLogUnit\' in table \'TestTemplate\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAWMSLogUnit\' in table \'TestTemplate\' is DBNull.", e);
                     }
                 }
                 set {
@@ -48,7 +48,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestTemplate.U_PMXWMSProdLnColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXWMSProdLn\' in table \'TestTemplate\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAWMSProdLn\' in table \'TestTemplate\' is DBNull.", e);
                     }
                 }
                 set {
@@ -63,7 +63,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestTemplate.U_PMXWMSWfEvColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXWMSWfEv\' in table \'TestTemplate\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAWMSWfEv\' in table \'TestTemplate\' is DBNull.", e);
                     }
                 }
                 set {

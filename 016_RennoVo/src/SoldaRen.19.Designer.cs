@@ -431,7 +431,7 @@ namespace RennoVo {
                 this.columnObject = base.Columns["Object"];
                 this.columnU_TORDENIAVisOrder = base.Columns["U_TORDENIAVisOrder"];
                 this.columnU_TORDENIAParamCd = base.Columns["U_TORDENIAParamCd"];
-                this.columnU_PMXQCTestTplCd = base.Columns["U_PMXQCTestTplCd"];
+                this.columnU_PMXQCTestTplCd = base.Columns["U_TORDENIAQCTestTplCd"];
                 this.InitVarsBxx();
             }
         }

@@ -345,17 +345,17 @@ public partial class SoldaRen : global::System.Data.DataSet, global::BelvoTor.Bx
                 this.columnCreateDate = base.Columns["CreateDate"];
                 this.columnCreateTime = base.Columns["CreateTime"];
                 this.columnDataSource = base.Columns["DataSource"];
-                this.columnU_PMXPDescr = base.Columns["U_PMXPDescr"];
+                this.columnU_PMXPDescr = base.Columns["U_TORDENIAPDescr"];
                 this.columnDocEntry = base.Columns["DocEntry"];
                 this.columnLogInst = base.Columns["LogInst"];
                 this.columnName = base.Columns["Name"];
                 this.columnObject = base.Columns["Object"];
-                this.columnU_PMXPNameTK = base.Columns["U_PMXPNameTK"];
+                this.columnU_PMXPNameTK = base.Columns["U_TORDENIAPNameTK"];
                 this.columnTransfered = base.Columns["Transfered"];
                 this.columnU_TORDENIAUoM = base.Columns["U_TORDENIAUoM"];
                 this.columnUpdateDate = base.Columns["UpdateDate"];
                 this.columnUserSign = base.Columns["UserSign"];
-                this.columnU_PMXVTypE = base.Columns["U_PMXVTypE"];
+                this.columnU_PMXVTypE = base.Columns["U_TORDENIAVTypE"];
                 this.InitVarsBxx();
             }
             
@@ -373,7 +373,7 @@ public partial class SoldaRen : global::System.Data.DataSet, global::BelvoTor.Bx
                 base.Columns.Add(this.columnCreateTime);
                 this.columnDataSource = new global::System.Data.DataColumn("DataSource", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDataSource);
-                this.columnU_PMXPDescr = new global::System.Data.DataColumn("U_PMXPDescr", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXPDescr = new global::System.Data.DataColumn("U_TORDENIAPDescr", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXPDescr);
                 this.columnDocEntry = new global::System.Data.DataColumn("DocEntry", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDocEntry);
@@ -383,7 +383,7 @@ public partial class SoldaRen : global::System.Data.DataSet, global::BelvoTor.Bx
                 base.Columns.Add(this.columnName);
                 this.columnObject = new global::System.Data.DataColumn("Object", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnObject);
-                this.columnU_PMXPNameTK = new global::System.Data.DataColumn("U_PMXPNameTK", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXPNameTK = new global::System.Data.DataColumn("U_TORDENIAPNameTK", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXPNameTK);
                 this.columnTransfered = new global::System.Data.DataColumn("Transfered", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransfered);
@@ -393,7 +393,7 @@ public partial class SoldaRen : global::System.Data.DataSet, global::BelvoTor.Bx
                 base.Columns.Add(this.columnUpdateDate);
                 this.columnUserSign = new global::System.Data.DataColumn("UserSign", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUserSign);
-                this.columnU_PMXVTypE = new global::System.Data.DataColumn("U_PMXVTypE", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXVTypE = new global::System.Data.DataColumn("U_TORDENIAVTypE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXVTypE);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Parameters_1", new global::System.Data.DataColumn[] {
                                 this.columnCode}, true));

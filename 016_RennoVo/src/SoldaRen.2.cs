@@ -257,7 +257,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestEvents.U_PMXQStCdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXQStCd\' in table \'TestEvents\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAQStCd\' in table \'TestEvents\' is DBNull.", e);
                     }
                 }
                 set {

@@ -56,7 +56,7 @@ namespace RennoVo {
                 base.Columns.Add(this.columnU_TORDENIAVisOrder);
                 this.columnU_TORDENIAParamCd = new global::System.Data.DataColumn("U_TORDENIAParamCd", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_TORDENIAParamCd);
-                this.columnU_PMXQCTestTplCd = new global::System.Data.DataColumn("U_PMXQCTestTplCd", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXQCTestTplCd = new global::System.Data.DataColumn("U_TORDENIAQCTestTplCd", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXQCTestTplCd);
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;

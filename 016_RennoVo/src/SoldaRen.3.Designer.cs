@@ -20,8 +20,8 @@ namespace RennoVo {
                 this.columnLineId = base.Columns["LineId"];
                 this.columnLogInst = base.Columns["LogInst"];
                 this.columnObject = base.Columns["Object"];
-                this.columnT_PMXVVName = base.Columns["T_PMXVVName"];
-                this.columnU_PMXVVal = base.Columns["U_PMXVVal"];
+                this.columnT_PMXVVName = base.Columns["T_TORDENIAVVName"];
+                this.columnU_PMXVVal = base.Columns["U_TORDENIAVVal"];
                 InitVarsBxx();
             }
             
@@ -37,9 +37,9 @@ namespace RennoVo {
                 base.Columns.Add(this.columnLogInst);
                 this.columnObject = new global::System.Data.DataColumn("Object", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnObject);
-                this.columnT_PMXVVName = new global::System.Data.DataColumn("T_PMXVVName", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnT_PMXVVName = new global::System.Data.DataColumn("T_TORDENIAVVName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnT_PMXVVName);
-                this.columnU_PMXVVal = new global::System.Data.DataColumn("U_PMXVVal", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXVVal = new global::System.Data.DataColumn("U_TORDENIAVVal", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXVVal);
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
@@ -425,7 +425,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableParamValidValues.T_PMXVVNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'T_PMXVVName\' in table \'ParamValidValues\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'T_TORDENIAVVName\' in table \'ParamValidValues\' is DBNull.", e);
                     }
                 }
                 set {
@@ -440,7 +440,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableParamValidValues.U_PMXVValColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXVVal\' in table \'ParamValidValues\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAVVal\' in table \'ParamValidValues\' is DBNull.", e);
                     }
                 }
                 set {

@@ -333,7 +333,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableTestTemplateParameter.U_PMXQCTestTplCdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXQCTestTplCd\' in table \'TestTemplateParameter\' is" +
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAQCTestTplCd\' in table \'TestTemplateParameter\' is" +
                                 " DBNull.", e);
                     }
                 }

@@ -38,7 +38,7 @@ namespace RennoVo {
                 this.columnObject = base.Columns["Object"];
                 this.columnU_TORDENIAPasFl = base.Columns["U_TORDENIAPasFl"];
                 this.columnPeriod = base.Columns["Period"];
-                this.columnU_PMXQStCd = base.Columns["U_PMXQStCd"];
+                this.columnU_PMXQStCd = base.Columns["U_TORDENIAQStCd"];
                 this.columnU_TORDENIARsnCd = base.Columns["U_TORDENIARsnCd"];
                 this.columnU_TORDENIARmrks = base.Columns["U_TORDENIARmrks"];
                 this.columnU_TORDENIADocEn = base.Columns["U_TORDENIADocEn"];
@@ -86,7 +86,7 @@ namespace RennoVo {
                 base.Columns.Add(this.columnU_TORDENIAPasFl);
                 this.columnPeriod = new global::System.Data.DataColumn("Period", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPeriod);
-                this.columnU_PMXQStCd = new global::System.Data.DataColumn("U_PMXQStCd", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnU_PMXQStCd = new global::System.Data.DataColumn("U_TORDENIAQStCd", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_PMXQStCd);
                 this.columnU_TORDENIARsnCd = new global::System.Data.DataColumn("U_TORDENIARsnCd", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU_TORDENIARsnCd);

@@ -356,7 +356,7 @@ namespace RennoVo {
                 this.columnT_TORDENIAPassPerct = base.Columns["T_TORDENIAPassPerct"];
                 this.columnT_TORDENIAQualStat = base.Columns["T_TORDENIAQualStat"];
                 this.columnT_TORDENIARemark = base.Columns["T_TORDENIARemark"];
-                this.columnT_PMXQCResult = base.Columns["T_PMXQCResult"];
+                this.columnT_PMXQCResult = base.Columns["T_TORDENIAQCResult"];
                 this.columnT_TORDENIAResCat = base.Columns["T_TORDENIAResCat"];
                 this.columnT_TORDENIATemplCode = base.Columns["T_TORDENIATemplCode"];
                 this.columnT_TORDENIATransDate = base.Columns["T_TORDENIATransDate"];

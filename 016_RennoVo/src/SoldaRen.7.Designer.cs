@@ -58,7 +58,7 @@ namespace RennoVo {
                 base.Columns.Add(this.columnT_TORDENIAQualStat);
                 this.columnT_TORDENIARemark = new global::System.Data.DataColumn("T_TORDENIARemark", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnT_TORDENIARemark);
-                this.columnT_PMXQCResult = new global::System.Data.DataColumn("T_PMXQCResult", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnT_PMXQCResult = new global::System.Data.DataColumn("T_TORDENIAQCResult", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnT_PMXQCResult);
                 this.columnT_TORDENIAResCat = new global::System.Data.DataColumn("T_TORDENIAResCat", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnT_TORDENIAResCat);

@@ -345,7 +345,7 @@ namespace RennoVo {
 						return ((string)(this[this.tableTestResultDetails.T_PMXQCResultColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException("The value for column \'T_PMXQCResult\' in table \'TestResultDetails\' is DBNull.", e);
+						throw new global::System.Data.StrongTypingException("The value for column \'T_TORDENIAQCResult\' in table \'TestResultDetails\' is DBNull.", e);
 					}
 				}
 				set {

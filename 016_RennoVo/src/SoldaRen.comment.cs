@@ -120,7 +120,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableParameters.U_PMXPDescrColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXPDescr\' in table \'Parameters\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAPDescr\' in table \'Parameters\' is DBNull.", e);
                     }
                 }
                 set {
@@ -198,7 +198,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableParameters.U_PMXPNameTKColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXPNameTK\' in table \'Parameters\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAPNameTK\' in table \'Parameters\' is DBNull.", e);
                     }
                 }
                 set {
@@ -273,7 +273,7 @@ namespace RennoVo {
                         return ((string)(this[this.tableParameters.U_PMXVTypEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'U_PMXVTypE\' in table \'Parameters\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'U_TORDENIAVTypE\' in table \'Parameters\' is DBNull.", e);
                     }
                 }
                 set {
