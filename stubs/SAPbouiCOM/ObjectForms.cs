@@ -67,7 +67,7 @@ namespace SAPbouiCOM
             get { return myChildTables.Select(t => myForm.DataSources.DBDataSources.Item(t)); }
         }
 
-        /// <summary>A new record: one empty record of the main table, no lines.</summary>
+        /// <summary>A new record: one empty record of the main table, and one empty line of each child table, the first row of its matrix.</summary>
         internal void Clear()
         {
             Main.Clear();
@@ -75,6 +75,7 @@ namespace SAPbouiCOM
             foreach (DBDataSource child in Children)
             {
                 child.Clear();
+                child.InsertRecord(0);
             }
             myLoadedKey = null;
             LoadMatrices();
