@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>The QC parameters form (menu PMXQCPARS) behind the licence check.</summary>
+    public class QcParametersTests
+    {
+        /// <summary>
+        /// A parameter whose value type (from the combo box) is a list gets two valid values of the
+        /// library in its matrix, is added, and is found again by its Code with its rows.
+        /// </summary>
+        [Fact]
+        public void ParameterWithValidValuesIsAddedAndFound()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string red = "R" + id, blue = "B" + id, code = "P" + id;
+            string printed = AddOnProcess.RunBehindTheLicence(
+                "menu PMXQCVAVL\nmenu 1282\nset PMXQCVVL0 Code " + red + "\nset PMXQCVVL0 Name Red\npress PMXQCVVL0 1\n"
+                + "set PMXQCVVL0 Code " + blue + "\nset PMXQCVVL0 Name Blue\npress PMXQCVVL0 1\nclose PMXQCVVL0\n"
+                + "menu PMXQCPARS\nmenu 1282\nset PMXQCPARS0 Code " + code + "\nset PMXQCPARS0 Name Colour\ncombo PMXQCPARS0 VTypE 8\n"
+                + "cell PMXQCPARS0 PQCPVVMTXV PQCPVVVVCD 1 " + red + "\nmenu 1292\ncell PMXQCPARS0 PQCPVVMTXV PQCPVVVVCD 2 " + blue + "\n"
+                + "press PMXQCPARS0 1\nmenu 1281\nset PMXQCPARS0 Code " + code + "\npress PMXQCPARS0 1\nshow PMXQCPARS0\nquit\n");
+            Assert.Contains("1:  | " + red + " | Red |  |  |\n    2:  | " + blue + " | Blue |", printed.Replace("\r", ""));
+            Assert.Equal(new[] { "Colour", "8", red, blue }, Read(code));
+        }
+
+        private static List<string> Read(string code)
+        {
+            SAPbobsCOM.Company company = CompanyDatabase.Connect();
+            try
+            {
+                var result = new List<string>();
+                var recordset = (SAPbobsCOM.Recordset)company.GetBusinessObject(SAPbobsCOM.BoObjectTypes.BoRecordset);
+                recordset.DoQuery("SELECT \"Name\", \"U_TORDENIAVTypE\" FROM \"@PMXQCPARAM\" WHERE \"Code\" = '" + code + "'");
+                if (recordset.RecordCount == 1)
+                {
+                    result.Add((string)recordset.Fields.Item("Name").Value);
+                    result.Add((string)recordset.Fields.Item("U_TORDENIAVTypE").Value);
+                }
+                recordset.DoQuery("SELECT \"U_TORDENIAVVal\" FROM \"@PMXQCPARMVV\" WHERE \"Code\" = '" + code + "' ORDER BY \"LineId\"");
+                for (; !recordset.EoF; recordset.MoveNext())
+                {
+                    result.Add((string)recordset.Fields.Item("U_TORDENIAVVal").Value);
+                }
+                return result;
+            }
+            finally
+            {
+                company.Disconnect();
+            }
+        }
+    }
+}
