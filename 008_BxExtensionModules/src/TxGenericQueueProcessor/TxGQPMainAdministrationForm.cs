@@ -25,7 +25,7 @@ namespace BxExtensionModules.TxGenericQueueProcessor {
 			
 			AddOKButton();
 			AddCancelButton();
-			AddButton(UID_CurrentProject, F.CurrentProject);
+			AddButton(F.CurrentProject, UID_CurrentProject);
 		}
 		
 		protected override void AfterLoadCompleted()
@@ -33,6 +33,16 @@ namespace BxExtensionModules.TxGenericQueueProcessor {
 			base.AfterLoadCompleted();
 			// Projects are read after load completes, once the grid items exist.
 			this.myProjects = TxGQPConfiguration.GetQueueProjects();
+			myIntervalItem.ValueAsInt = TxGQPConfiguration.GetInterval();
+			myProjectsGrid.InitRows(myProjects.Count);
+			for (int row = 0; row < myProjects.Count; row++) {
+				myProjectsGrid.SetValueString(COL_Server, row, TxGQPConfiguration.GetServer(myProjects[row]));
+				myProjectsGrid.SetValueString(COL_Database, row, TxGQPConfiguration.GetDatabase(myProjects[row]));
+				myProjectsGrid.SetValueString(COL_DBUser, row, TxGQPConfiguration.GetDBUser(myProjects[row]));
+				myProjectsGrid.SetValueString(COL_DBPassword, row, TxGQPConfiguration.GetDBPassword(myProjects[row]));
+				myProjectsGrid.SetValueString(COL_B1User, row, TxGQPConfiguration.GetSBOUser(myProjects[row]));
+				myProjectsGrid.SetValueString(COL_B1Password, row, TxGQPConfiguration.GetSBOPassword(myProjects[row]));
+			}
 		}
 	}
 }

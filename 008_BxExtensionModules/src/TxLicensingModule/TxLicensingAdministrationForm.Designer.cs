@@ -7,7 +7,7 @@ namespace BxExtensionModules.TxLicensingModule
 	public partial class TxLicensingAdministrationForm
 	{
 		public TxLicensingAdministrationForm(BxApplication app, TxLicensingModule lmodule)
-			: base(app, BxFormBorderStyle.fbs_Fixed, "BXPLADM", F.BXLicenseAdministration, 760, 520, 2, null, lmodule)
+			: base(app, BxFormBorderStyle.fbs_Fixed, "BXPLADM", F.BXLicenseAdministration, 760, 520, 3, null, lmodule)
 		{
 		}
 
