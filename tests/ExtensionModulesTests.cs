@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -7,6 +9,10 @@ using BxDALforADONET;
 using BxExtensionModules;
 using BxExtensionModules.ServerService;
 using BxExtensionModules.TxLicensingModule;
+using BxExtensionModules.TxAuditLogModule;
+using BxExtensionModules.TxGenericQueueProcessor;
+using BxExtensionModules.TxSyncAdminModule;
+using BxExtensionModules.TxTranslationCustomizationModule;
 using BxExtensionModules.TxAuditLogModule.TxAuditLogBOImplementations;
 using SAPbobsCOM;
 using TxDataSets;
@@ -57,15 +63,7 @@ namespace Backend.Tests
                 QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSet.Me.Audit);
             }
             finally { company.Disconnect(); }
-            BxADONETTransaction.AuditSequenceServiceInitialize(pars);
-            string marker = "EXTMOD" + Guid.NewGuid().ToString("N").Substring(0, 10);
-
-            using (var tx = new BxADONETTransaction(pars, false))
-            {
-                tx.AuditEnable(pars, "ExtensionModulesTests");
-                tx.AuditLogStatement("1", marker, TxDataSet.VVMessageTypeEnum.Update);
-                tx.Commit();
-            }
+            string marker = LogAStatement(pars);
 
             bool more;
             TxDataSet.AuditDataTable read = new TxAuditLogBOTransactions().AuditLog_Query(pars, null, BxCoreUtility.NULL_Date, BxCoreUtility.NULL_Date,
@@ -92,6 +90,167 @@ namespace Backend.Tests
 
             Assert.ThrowsAny<Exception>(() => licensing.Initialize(app));
             Assert.False(licensing.CheckLicenseForCurrentUser(app, "QC"));
+        }
+
+        /// <summary>
+        /// An application of 008 (BxSimpleApplication) on the UI stand-in that gets the client's item events, as
+        /// the add-on's master hands them to its plug-in, on a company database the add-on's DB setup has made ready.
+        /// </summary>
+        sealed class ClientApplication : BxSimpleApplication
+        {
+            static readonly Lazy<string> theDatabaseSetup = new Lazy<string>(() => AddOnProcess.RunBehindTheLicence("quit\n"));
+            internal readonly SAPbouiCOM.ApplicationClass UI;
+            readonly StringWriter myPrinted;
+
+            internal static ClientApplication Start()
+            {
+                QualityBusinessObjectsTests.CompanyDatabaseParams();
+                GC.KeepAlive(theDatabaseSetup.Value);
+                var printed = new StringWriter();
+                return new ClientApplication(new SAPbouiCOM.ApplicationClass(printed), printed);
+            }
+
+            ClientApplication(SAPbouiCOM.ApplicationClass ui, StringWriter printed) : base(ui, "QC", "QC")
+            {
+                UI = ui;
+                myPrinted = printed;
+                EnableItemEvents = true;
+                ui.ItemEvent += (string formUID, ref SAPbouiCOM.ItemEvent e, out bool bubble) => { bubble = true; InternalItemEventHandler(formUID, ref e, ref bubble); };
+            }
+
+            /// <summary>Carries out the person's commands on the active form ("{0}" is its UID); returns all the client printed.</summary>
+            internal string Do(params string[] commands)
+            {
+                foreach (string command in commands) UI.ExecuteCommand(string.Format(command, UI.Forms.ActiveForm.UniqueID));
+                return myPrinted.ToString();
+            }
+        }
+
+        static string ItemValue(ClientApplication app, string itemUID)
+        {
+            return ((SAPbouiCOM.EditText)app.UI.Forms.ActiveForm.Items.Item(itemUID).Specific).Value;
+        }
+
+        static SAPbouiCOM.DataTable GridData(ClientApplication app, string itemUID)
+        {
+            return ((SAPbouiCOM.Grid)app.UI.Forms.ActiveForm.Items.Item(itemUID).Specific).DataTable;
+        }
+
+        [Fact]
+        public void LicensingAdministrationFormOpensWithItsGrids()
+        {
+            var app = ClientApplication.Start();
+            new TxLicensingModule(app.DBConnectionParams).OpenAdministrationForm(app);
+            app.Do("press {0} TabAlloc");
+
+            Assert.Equal("manager", GridData(app, "Grd1").GetValue(0, 0));
+            Assert.Equal(0, GridData(app, "Grd2").Rows.Count); // no licences: none ship
+        }
+
+        [Fact]
+        public void GQPAdministrationShowsAConfiguredProject()
+        {
+            var app = ClientApplication.Start();
+            string project = "GQP" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            TxGQPConfiguration.SetServer(project, project + ":30015");
+            try
+            {
+                new TxGQPMainAdministrationForm(app);
+                SAPbouiCOM.DataTable projects = GridData(app, TxGQPMainAdministrationForm.UID_GridAdmin);
+
+                Assert.Contains(project + ":30015", Enumerable.Range(0, projects.Rows.Count).Select(row => projects.GetValue(TxGQPMainAdministrationForm.COL_Server, row)));
+                Assert.Equal(TxGQPConfiguration.GetInterval().ToString(), ItemValue(app, TxGQPMainAdministrationForm.UID_Interval));
+            }
+            finally { Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\melnomex\BX\GenericBusinessEventQueueProcessor\" + project); }
+        }
+
+        [Fact]
+        public void SyncAdministrationCountsAQueuedError()
+        {
+            var app = ClientApplication.Start();
+            new TxSyncAdminModule().OpenAdministrationForm(app);
+            int errors = int.Parse(ItemValue(app, "SyncErr"));
+            var queue = new TxDataSet.SyncQueueDataTable();
+            TxDataSet.SyncQueueRow row = queue.NewSyncQueueRow();
+            row.Code = row.Name = Guid.NewGuid().ToString("N").Substring(0, 20);
+            row[queue.ProcessedColumn] = "N";
+            row.ErrorMessage = "target company unreachable";
+            queue.AddSyncQueueRow(row);
+            using (var tx = new BxADONETTransaction(app.DBConnectionParams, false))
+            {
+                tx.UpdateUserTable<TxDataSet.SyncQueueDataTable>(queue);
+                tx.Commit();
+            }
+
+            app.Do("press {0} Refresh");
+            Assert.Equal(errors + 1, int.Parse(ItemValue(app, "SyncErr")));
+        }
+
+        [Fact]
+        public void ConfigurationSettingsSavesAChangedSetting()
+        {
+            var app = ClientApplication.Start();
+            int days = new Random().Next(100, 999);
+            new TxConfigurationSettingsForm(app, "BXCFGS", "Settings");
+            app.Do("press {0} BXSLOG", "set {0} TXAL1 " + days, "press {0} 1");
+
+            app.ServiceManager.ConfigService.InvalidateCache();
+            Assert.Equal(days, app.ServiceManager.ConfigService.KeepAuditLogsInDays);
+        }
+
+        [Fact]
+        public void AuditLogViewerLoadsALoggedStatement()
+        {
+            var app = ClientApplication.Start();
+            string marker = LogAStatement(app.DBConnectionParams);
+            new TxAuditLogViewerForm(app);
+            app.Do("set {0} Msg " + marker, "press {0} Load");
+
+            Assert.Equal(1, GridData(app, "TXALGG").Rows.Count);
+            Assert.Equal(marker, GridData(app, "TXALGG").GetValue("Msg", 0));
+        }
+
+        [Fact]
+        public void TranslationExportThenImportKeepsCustomized()
+        {
+            var app = ClientApplication.Start();
+            var module = new TxTranslationCustomizationModule(app);
+            var table = new TxDataSet.TranslationCustomizationDataTable();
+            TxDataSet.TranslationCustomizationRow row = table.NewTranslationCustomizationRow();
+            string code = module.QueryMaxCode();
+            row.Code = row.Name = BxADONETSequenceService.IncrementSequenceStatic(ref code);
+            row.ResourceFileName = "F";
+            row.Key = "K" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            row.Language = "en-US";
+            row.Value = "customized text";
+            row.Comments = "";
+            row.Customized = true;
+            row.UserCode = "*";
+            row.AddOn = "QC";
+            table.AddTranslationCustomizationRow(row);
+            module.UpdateTableAndDeleteCodes(table, new List<string>());
+            string file = Path.GetTempFileName();
+
+            module.ExportAllToCSV(file);
+            module.UpdateTableAndDeleteCodes(new TxDataSet.TranslationCustomizationDataTable(), new List<string> { row.Code });
+            module.ImportAllFromCSV(file);
+            File.Delete(file);
+
+            Assert.Equal(1, module.CustomizedTranslationsQueryForFilters(row.Key, null, null, null, TxDataSet.VVBoolFilterEnum.Yes, null, false, 10).Count);
+        }
+
+        /// <summary>Logs an update statement with a message of its own; returns the message.</summary>
+        static string LogAStatement(BxDALInterfaces.BxDBConnectionParams pars)
+        {
+            BxADONETTransaction.AuditSequenceServiceInitialize(pars);
+            string marker = "EXTMOD" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (var tx = new BxADONETTransaction(pars, false))
+            {
+                tx.AuditEnable(pars, "ExtensionModulesTests");
+                tx.AuditLogStatement("1", marker, TxDataSet.VVMessageTypeEnum.Update);
+                tx.Commit();
+            }
+            return marker;
         }
     }
 }

@@ -667,7 +667,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                                     row.Language + "\t" +
                                     row.Value + "\t" +
                                     row.Comments + "\t" +
-                                    row.Customized + "\t" +
+                                    (row.Customized ? "Y" : "N") + "\t" +
                                     row.UserCode + "\t" +
                                     row.AddOn;
 
