@@ -1,7 +1,8 @@
 // Plain stand-in for the host's DI API (SAPbobsCOM), not the real one: the company database's
 // own tables. When the company database lacks one of the SAP tables that the add-on or this
 // stand-in reads or writes, it is created in its plainest form (only the columns used), with
-// the names quoted as the code spells them. A new company gets its one row of OADM, CINF and
+// the names quoted as the code spells them; a table made by an earlier version gets the columns
+// it lacks. A new company gets its one row of OADM, CINF and
 // OADP, and its first user (the connecting user, a superuser) in OUSR. DUMMY, M_TABLES,
 // TABLE_COLUMNS and IFNULL are HANA's own objects that the code's HANA SQL uses, and so is the
 // company's schema named after it, where CINF is read. @TORDENIA_UAUT and its object (OUDO,
@@ -17,7 +18,7 @@ namespace SAPbobsCOM
         internal const int CompanyVersion = 930000;
 
         // Each table: name, then its columns as "Name type"; s = varchar(n), i = integer,
-        // h = smallint, n = numeric(19,6), d = timestamp, t = text, b = bytea.
+        // h = smallint, n = numeric(19,6), d = timestamp, t = text, b = bytea; =C = integer, always column C's value.
         private static readonly string[][] Tables =
         {
             // metadata of user tables, fields, keys and objects
@@ -42,7 +43,7 @@ namespace SAPbobsCOM
             new[] { "OADP", "ExtPath s254", "BitmapPath s254", "AttachPath s254" },
             new[] { "OTIZ", "Id i", "offset i", "ActiveDst s1" },
             new[] { "ORTT", "RateDate d", "Currency s3", "Rate n" },
-            new[] { "OUSR", "USERID i", "USER_CODE s25", "U_NAME s155", "SUPERUSER s1", "GROUPS i", "E_Mail s100" },
+            new[] { "OUSR", "USERID i", "INTERNAL_K =USERID", "USER_CODE s25", "U_NAME s155", "SUPERUSER s1", "GROUPS i", "E_Mail s100" },
             new[] { "OUPT", "PermId s20", "Name s40", "ParentID s20", "Options i", "IsItem s1" },
             new[] { "UPT1", "PermId s20", "FormType s20" },
             new[] { "OALR", "Code i", "Subject s254", "UserText t", "UserSign i", "SentDate d" },
@@ -92,6 +93,7 @@ namespace SAPbobsCOM
                 case 'n': return "numeric(19,6)";
                 case 'd': return "timestamp";
                 case 'b': return "bytea";
+                case '=': return "integer GENERATED ALWAYS AS (" + Company.Quote(code.Substring(1)) + ") STORED";
                 default: return "text";
             }
         }
@@ -101,15 +103,25 @@ namespace SAPbobsCOM
             var existing = new HashSet<string>();
             foreach (System.Data.DataRow row in company.Query("SELECT table_name FROM information_schema.tables WHERE table_schema = current_schema()").Rows)
                 existing.Add((string)row[0]);
+            var existingColumns = new HashSet<string>();
+            foreach (System.Data.DataRow row in company.Query("SELECT table_name, column_name FROM information_schema.columns WHERE table_schema = current_schema()").Rows)
+                existingColumns.Add(row[0] + "." + row[1]);
 
             foreach (string[] table in Tables)
             {
-                if (existing.Contains(table[0])) continue;
                 var columns = new List<string>();
                 for (int i = 1; i < table.Length; i++)
                 {
                     string[] column = table[i].Split(' ');
-                    columns.Add(Company.Quote(column[0]) + " " + ColumnType(column[1]));
+                    if (!existingColumns.Contains(table[0] + "." + column[0]))
+                        columns.Add(Company.Quote(column[0]) + " " + ColumnType(column[1]));
+                }
+                // a table made by an earlier version of this stand-in gets the columns it lacks
+                if (existing.Contains(table[0]))
+                {
+                    if (columns.Count > 0)
+                        company.Execute("ALTER TABLE " + Company.Quote(table[0]) + " ADD " + string.Join(", ADD ", columns));
+                    continue;
                 }
                 company.Execute("CREATE TABLE " + Company.Quote(table[0]) + " (" + string.Join(", ", columns) + ")");
                 AddFirstRows(company, table[0]);
