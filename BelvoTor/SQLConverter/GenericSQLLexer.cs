@@ -13,6 +13,7 @@ namespace BelvoTor.SQLConverter
     public class GenericSQLLexer : Lexer
     {
         public const int ABS = 4;
+        /// <summary>No rule yields it: CASE begins a CASE expression, a KEYWORD like its WHEN, THEN, ELSE and END.</summary>
         public const int CASE = 5;
         public const int COMMA = 6;
         public const int COMMAAT = 7;
@@ -53,7 +54,7 @@ namespace BelvoTor.SQLConverter
         /// functions that the translator renames for HANA.</summary>
         private static readonly Dictionary<string, int> myWords = new Dictionary<string, int>
         {
-            { "ABS", ABS }, { "CASE", CASE }, { "ISNULL", CONVERT }, { "IFNULL", CONVERT },
+            { "ABS", ABS }, { "ISNULL", CONVERT }, { "IFNULL", CONVERT },
             { "DIFFERENCE", DIFFERENCE }, { "FLOOR", FLOOR }, { "FROM", FROM },
             { "RANK", FULLRANKFUNC }, { "DENSE_RANK", FULLRANKFUNC }, { "ROW_NUMBER", FULLRANKFUNC },
             { "IN", IN }, { "IN_TBL", IN_TBL }, { "LEN", LENGTH }, { "LENGTH", LENGTH },
@@ -67,7 +68,7 @@ namespace BelvoTor.SQLConverter
         private static readonly HashSet<string> myKeywords = new HashSet<string>(new[]
         {
             "ADD", "ALL", "ALTER", "AND", "ANY", "AS", "ASC", "AVG", "BEGIN", "BETWEEN", "BIGINT", "BIT", "BY",
-            "CAST", "CEILING", "CHAR", "CHARINDEX", "CHECK", "COALESCE", "COLLATE", "COMMIT", "CONCAT",
+            "CASE", "CAST", "CEILING", "CHAR", "CHARINDEX", "CHECK", "COALESCE", "COLLATE", "COMMIT", "CONCAT",
             "CONSTRAINT", "COUNT", "CREATE", "CROSS", "CURRENT_DATE", "CURRENT_SCHEMA", "CURRENT_TIME",
             "CURRENT_TIMESTAMP", "CURRENT_USER", "CURRVAL", "DATE", "DATEADD", "DATEDIFF", "DATETIME",
             "DEFAULT", "DELETE", "DESC", "DISTINCT", "DOUBLE", "DROP", "DUMMY", "ELSE", "END", "ESCAPE",

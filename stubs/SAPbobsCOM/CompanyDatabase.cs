@@ -4,7 +4,8 @@
 // the names quoted as the code spells them; a table made by an earlier version gets the columns
 // it lacks. A new company gets its one row of OADM, CINF and
 // OADP, and its first user (the connecting user, a superuser) in OUSR. DUMMY, M_TABLES,
-// TABLE_COLUMNS and IFNULL are HANA's own objects that the code's HANA SQL uses, and so is the
+// TABLE_COLUMNS, IFNULL and the comparison of a character value with an integer (as numbers)
+// are HANA's own objects and rules that the code's HANA SQL uses, and so is the
 // company's schema named after it, where CINF is read. @TORDENIA_UAUT and its object (OUDO,
 // ONNM) belong to the maker's base add-on, which the company has beside the quality add-on.
 using System;
@@ -144,6 +145,12 @@ namespace SAPbobsCOM
             AddViewInSchema(company, company.CompanyDB, "CINF");
             if (company.Scalar("SELECT 1 FROM pg_proc WHERE proname = 'ifnull'") == null)
                 company.Execute("CREATE FUNCTION ifnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)'");
+            // HANA compares a character value with a number as numbers, converting the character value
+            if (company.Scalar("SELECT 1 FROM pg_proc WHERE proname = 'hana_text_eq_integer'") == null)
+                company.Execute("CREATE FUNCTION hana_text_eq_integer(text, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::numeric = $2';"
+                    + " CREATE FUNCTION hana_integer_eq_text(integer, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1 = $2::numeric';"
+                    + " CREATE OPERATOR = (LEFTARG = text, RIGHTARG = integer, FUNCTION = hana_text_eq_integer, COMMUTATOR = =);"
+                    + " CREATE OPERATOR = (LEFTARG = integer, RIGHTARG = text, FUNCTION = hana_integer_eq_text, COMMUTATOR = =)");
         }
 
         /// <summary>Makes schema.table a view of the table, unless it stands already.</summary>

@@ -353,11 +353,12 @@ namespace SAPbobsCOM
 
         /// <summary>
         /// The value as the column's type takes it; texts are read as the DI reads them (dates
-        /// yyyyMMdd, times HH:MM, numbers invariant).
+        /// yyyyMMdd, times HH:MM, numbers invariant); a time field keeps a DateTime as HHMM.
         /// </summary>
         internal static object ToColumnValue(object value, string type)
         {
             if (value == null || value is DBNull) return null;
+            if (value is DateTime && type == "smallint") return (short)(((DateTime)value).Hour * 100 + ((DateTime)value).Minute);
             if (!(value is string)) return value is bool ? ((bool)value ? "Y" : "N") : value;
             string text = (string)value;
             if (type.StartsWith("character") || type == "text") return text;
