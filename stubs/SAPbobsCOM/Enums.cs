@@ -1,23 +1,24 @@
 // Plain stand-in for the host's DI API (SAPbobsCOM), not the real one: the enumerations that the
 // add-on names. Only the members the code names are here; numbers follow the names' order, except
 // where the project's own code fixes them (BxUtility's dst_MSSQL2016 = 10, 009's BxBoFieldTypes,
-// the language codes of SBODIVVLanguageEnum).
+// the language codes of SBODIVVLanguageEnum, the object codes of the documents and master data
+// that the code compares with an object type's number, e.g. 202 production orders).
 namespace SAPbobsCOM
 {
     public enum BoObjectTypes
     {
-        oBusinessPartners = 1,
-        oItems = 2,
-        oUsers = 3,
-        oInventoryGenEntry = 4,
-        oInventoryGenExit = 5,
-        oWarehouses = 6,
+        oBusinessPartners = 2,
+        oItems = 4,
+        oUsers = 12,
+        oInventoryGenEntry = 59,
+        oInventoryGenExit = 60,
+        oWarehouses = 64,
         oUserQueries = 7,
         oUserKeys = 8,
         oUserFields = 9,
         oUserTables = 10,
         oEmployeesInfo = 11,
-        oProductionOrders = 12,
+        oProductionOrders = 202,
         oUserObjectsMD = 13,
         oQueryCategories = 14,
         oUserPermissionTree = 15,
