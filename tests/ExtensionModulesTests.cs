@@ -211,6 +211,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AuditLogClearDeletesAfterYes()
+        {
+            var app = ClientApplication.Start();
+            string marker = LogAStatement(app.DBConnectionParams);
+            new TxAuditLogViewerForm(app);
+            app.Do("press {0} Clear");
+            app.Do("set {0} KeepL 0", "answer 1", "press {0} ClearBtn");
+
+            bool more;
+            Assert.Equal(0, new TxAuditLogBOTransactions().AuditLog_Query(app.DBConnectionParams, null, BxCoreUtility.NULL_Date, BxCoreUtility.NULL_Date,
+                null, null, null, null, null, marker, 10, out more).Count);
+        }
+
+        [Fact]
         public void TranslationExportThenImportKeepsCustomized()
         {
             var app = ClientApplication.Start();
