@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.IO;
 using System.Net;
@@ -9,6 +10,7 @@ using BxDALforADONET;
 using BxExtensionModules;
 using BxExtensionModules.ServerService;
 using BxExtensionModules.TxLicensingModule;
+using BxExtensionModules.BxReportModule;
 using BxExtensionModules.TxAuditLogModule;
 using BxExtensionModules.TxGenericQueueProcessor;
 using BxExtensionModules.TxSyncAdminModule;
@@ -251,6 +253,48 @@ namespace Backend.Tests
             File.Delete(file);
 
             Assert.Equal(1, module.CustomizedTranslationsQueryForFilters(row.Key, null, null, null, TxDataSet.VVBoolFilterEnum.Yes, null, false, 10).Count);
+        }
+
+        /// <summary>A report of one type with one row of data.</summary>
+        sealed class QCReport : BxReportDocument
+        {
+            readonly BxReportModule myModule;
+            readonly string myType;
+            internal QCReport(BxReportModule rm, string type) : base(rm.App) { myModule = rm; myType = type; }
+            protected override BxReportModule ReportModule { get { return myModule; } }
+            public override string ReportType { get { return myType; } }
+            public override DataSet GetData()
+            {
+                var data = new DataSet("QC");
+                data.Tables.Add("Results").Columns.Add("Item");
+                data.Tables[0].Rows.Add("ITEM-1");
+                return data;
+            }
+        }
+
+        [Fact]
+        public void ReportModuleListsAndPrintsALayout()
+        {
+            var app = ClientApplication.Start();
+            var rm = new BxReportModule(app);
+            string type = "QC" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string layout = Path.Combine(Path.GetTempPath(), type);
+            File.WriteAllText(layout + ".rpt", "");
+            rm.Setup(new List<BxReportModule.ReportTypeEntry> { new BxReportModule.ReportTypeEntry(type, "QC report",
+                new BxReportModule.ReportLayoutEntry(type, "QC layout", layout)) });
+            var printer = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(printer);
+            try
+            {
+                BxReportModule.ShowLayoutAdminDialog(rm, new QCReport(rm, type));
+                Assert.Equal("QC layout", GridData(app, "RPTGRID").GetValue("CName", 0));
+                app.Do("press {0} 6");
+            }
+            finally { Console.SetOut(console); File.Delete(layout + ".rpt"); }
+
+            Assert.Contains("printed " + layout + ".rpt on the default printer, 1 copies", printer.ToString());
+            Assert.Contains("Results: ITEM-1", printer.ToString());
         }
 
         /// <summary>Logs an update statement with a message of its own; returns the message.</summary>

@@ -1,7 +1,8 @@
 // Stand-in for the Crystal Reports .NET runtime (assembly CrystalDecisions.CrystalReports.Engine),
 // a report renderer that is not available here: a plain stand-in with only the members the parts
-// call. It keeps what the code sets on a report in memory; it reads no layout and renders nothing,
-// so exporting and printing throw NotSupportedException.
+// call. It keeps what the code sets on a report in memory; it reads no layout, so exporting throws
+// NotSupportedException, and printing prints the layout's name and the report's data, row by row,
+// to standard output (the printer of this system).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -71,7 +72,16 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public void PrintToPrinter(int nCopies, bool collated, int startPageN, int endPageN)
         {
-            throw new NotSupportedException("No Crystal Reports renderer is installed: cannot print " + myFileName + ".");
+            Console.WriteLine("printed " + myFileName + " on " + (string.IsNullOrEmpty(myPrintOptions.PrinterName) ? "the default printer" : myPrintOptions.PrinterName)
+                + ", " + nCopies + " copies, " + myPrintOptions.PaperSize + " " + myPrintOptions.PaperOrientation);
+            if (myDataSource == null) return;
+            foreach (DataTable table in myDataSource.Tables)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    Console.WriteLine("  " + table.TableName + ": " + string.Join(" | ", row.ItemArray));
+                }
+            }
         }
 
         public void PrintToPrinter(System.Drawing.Printing.PrinterSettings printerSettings, System.Drawing.Printing.PageSettings pageSettings, bool reformatReportPageSettings)

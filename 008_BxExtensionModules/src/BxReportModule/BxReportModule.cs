@@ -356,12 +356,13 @@ namespace BxExtensionModules.BxReportModule
 
 		#region UI-related
 
-		public static void ShowLayoutAdminDialog(BxReportModule rm)
+		public static void ShowLayoutAdminDialog(BxReportModule rm, BxReportDocument reportDocument)
 		{
 			BxReportFormParams p = new BxReportFormParams();
 			p.Title = TxLocalization.F.EditReportLayouts;
 			p.CurrentReportType = null;
 			p.UserID = rm.App.DIApplication.GetCurrentUserNew().InternalKeySBO;
+			p.ReportDocument = reportDocument;
 
 			new BxReportForm(rm, p);
 		}

@@ -20,7 +20,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations
 		public virtual TxDataSet.ReportModuleRow GetByCode(string code)
 		{
 			string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.ReportModule.CodeColumn, code);
-			TxDataSet.ReportModuleDataTable temp = this.myTransaction.QueryDataTable<TxDataSet.ReportModuleDataTable>(filter);
+			TxDataSet.ReportModuleDataTable temp = this.myTransaction.QueryDataTable<TxDataSet.ReportModuleDataTable>(filter, null);
 
 			if (temp.Count > 1)
 				throw new Exception(TxLocalization.A.ExceptionMoreThanOneReportModuleFoundForFilter(filter));
@@ -34,7 +34,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations
 		public virtual TxDataSet.ReportModuleDataTable QueryLayouts(string reportID)
 		{
 			string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.ReportModule.RptCodeColumn, reportID);
-			return this.myTransaction.QueryDataTable<TxDataSet.ReportModuleDataTable>(filter);
+			return this.myTransaction.QueryDataTable<TxDataSet.ReportModuleDataTable>(filter, null);
 		}
 
 		public virtual void DeleteRow(TxDataSet.ReportModuleRow rowToDelete)
@@ -79,7 +79,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations
 		{
 			string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.ReportLayoutPref.RtpCodeColumn, reportID) + " AND "
 							+ BxCoreUtility.ClauseEQ(TxDataSet.Me.ReportLayoutPref.UserIDColumn, userID);
-			TxDataSet.ReportLayoutPrefDataTable temp = this.myTransaction.QueryDataTable<TxDataSet.ReportLayoutPrefDataTable>(filter);
+			TxDataSet.ReportLayoutPrefDataTable temp = this.myTransaction.QueryDataTable<TxDataSet.ReportLayoutPrefDataTable>(filter, null);
 			
 			if (temp.Count > 1)
 				throw new Exception(TxLocalization.A.ExceptionMoreThanOneReportLayoutPrefFoundForFilter(filter));
@@ -129,7 +129,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations
 		public virtual TxDataSet.ReportTypeRow GetByCode(string code)
 		{
 			string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.ReportType.CodeColumn, code);
-			TxDataSet.ReportTypeDataTable temp = this.myTransaction.QueryDataTable<TxDataSet.ReportTypeDataTable>(filter);
+			TxDataSet.ReportTypeDataTable temp = this.myTransaction.QueryDataTable<TxDataSet.ReportTypeDataTable>(filter, null);
 
 			// Duplicate report type codes are reported with the report module message text.
 			if (temp.Count > 1)
