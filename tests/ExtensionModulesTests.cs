@@ -102,29 +102,25 @@ namespace Backend.Tests
         {
             static readonly Lazy<string> theDatabaseSetup = new Lazy<string>(() => AddOnProcess.RunBehindTheLicence("quit\n"));
             internal readonly SAPbouiCOM.ApplicationClass UI;
-            readonly StringWriter myPrinted;
 
             internal static ClientApplication Start()
             {
                 QualityBusinessObjectsTests.CompanyDatabaseParams();
                 GC.KeepAlive(theDatabaseSetup.Value);
-                var printed = new StringWriter();
-                return new ClientApplication(new SAPbouiCOM.ApplicationClass(printed), printed);
+                return new ClientApplication(new SAPbouiCOM.ApplicationClass(TextWriter.Null));
             }
 
-            ClientApplication(SAPbouiCOM.ApplicationClass ui, StringWriter printed) : base(ui, "QC", "QC")
+            ClientApplication(SAPbouiCOM.ApplicationClass ui) : base(ui, "QC", "QC")
             {
                 UI = ui;
-                myPrinted = printed;
                 EnableItemEvents = true;
                 ui.ItemEvent += (string formUID, ref SAPbouiCOM.ItemEvent e, out bool bubble) => { bubble = true; InternalItemEventHandler(formUID, ref e, ref bubble); };
             }
 
-            /// <summary>Carries out the person's commands on the active form ("{0}" is its UID); returns all the client printed.</summary>
-            internal string Do(params string[] commands)
+            /// <summary>Carries out the person's commands on the active form ("{0}" is its UID).</summary>
+            internal void Do(params string[] commands)
             {
                 foreach (string command in commands) UI.ExecuteCommand(string.Format(command, UI.Forms.ActiveForm.UniqueID));
-                return myPrinted.ToString();
             }
         }
 
