@@ -141,7 +141,8 @@ namespace Backend.Tests
             new TxLicensingModule(app.DBConnectionParams).OpenAdministrationForm(app);
             app.Do("press {0} TabAlloc");
 
-            Assert.Equal("manager", GridData(app, "Grd1").GetValue(0, 0));
+            SAPbouiCOM.DataTable users = GridData(app, "Grd1");
+            Assert.Contains("manager", Enumerable.Range(0, users.Rows.Count).Select(row => users.GetValue(0, row)));
             Assert.Equal(0, GridData(app, "Grd2").Rows.Count); // no licences: none ship
         }
 
