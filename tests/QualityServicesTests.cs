@@ -107,9 +107,9 @@ namespace Backend.Tests
         {
             RennoVo.SoldaRen data = RennoVo.SoldaRen.Me;
             Add(pars, data.Parameters, "Code", parameter, "Name", parameter,
-                "U_PMXVTypE", RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Float));
+                "U_TORDENIAVTypE", RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Float));
             Add(pars, data.TestTemplate, "Code", template, "Name", template, "U_TORDENIADocTy", 59,
-                "U_PMXWMSWfEv", ((int)TordeniaQCEntryActionType.Received).ToString(), "U_TORDENIAItmCd", item, "U_TORDENIAIsActive", "Y");
+                "U_TORDENIAWMSWfEv", ((int)TordeniaQCEntryActionType.Received).ToString(), "U_TORDENIAItmCd", item, "U_TORDENIAIsActive", "Y");
             Add(pars, data.TestTemplateParameter, "Code", template, "LineId", 1, "U_TORDENIAParamCd", parameter, "U_TORDENIADecPl", 2, "U_TORDENIAIsMand", "Y");
         }
 
