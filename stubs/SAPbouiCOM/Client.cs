@@ -5,10 +5,11 @@
 //
 //   menu <menuUID>                                   click a menu
 //   set <formUID> <itemUID> <value>                  type a value into an item (or tick Y/N)
-//   combo <formUID> <itemUID> <value>                choose a value of a combo box
+//   combo <formUID> <itemUID> <value>                choose a value of a combo box (or an option of a button combo)
 //   cell <formUID> <matrixUID> <columnUID> <row> <value>   type a value into a cell of a matrix
 //                                                    (rows from 1) or grid (rows from 0)
 //   press <formUID> <itemUID>                        press an item (button, check box, option, folder)
+//   select <formUID> <gridUID> <row>                 select a row of a grid (rows from 0) by its row header
 //   rightclick <formUID> <itemUID>                   right-click an item
 //   show <formUID>                                   show a form, item by item with its value
 //   close <formUID>                                  close a form
@@ -75,11 +76,20 @@ namespace SAPbouiCOM
                 case "combo":
                     words = Split(line, 4);
                     Item combo = FindItem(words);
+                    if (combo.Specific is ButtonCombo)
+                    {
+                        ChooseOption(combo, Argument(words, 3));
+                        break;
+                    }
                     ChooseValue(combo.Form, combo.UniqueID, "", -1, (ComboBox)combo.Specific, Argument(words, 3));
                     break;
                 case "cell":
                     words = Split(line, 6);
                     SetCell(FindItem(words), Argument(words, 3), int.Parse(Argument(words, 4)), Argument(words, 5));
+                    break;
+                case "select":
+                    words = Split(line, 4);
+                    SelectRow(FindItem(words), int.Parse(Argument(words, 3)));
                     break;
                 case "press":
                     words = Split(line, 3);

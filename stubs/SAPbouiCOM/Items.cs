@@ -427,6 +427,14 @@ namespace SAPbouiCOM
         public string Caption { get; set; }
         public BoExpandType ExpandType { get; set; }
         public ValidValues ValidValues { get { return myValidValues; } }
+
+        /// <summary>The option chosen last, or null.</summary>
+        public ValidValue Selected { get; private set; }
+
+        public void Select(object Index, BoSearchKey SearchKey = BoSearchKey.psk_ByValue)
+        {
+            Selected = myValidValues.Item(Index, SearchKey);
+        }
     }
 
     public class LinkedButton
