@@ -70,6 +70,83 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         {
         }
 
+        // The options of the change qualification button: the test event (header) or the selected rows.
+        protected const string UID_OPTION_HEADER = "H";
+        protected const string UID_OPTION_ROWS = "R";
+
+        public override void InitializeComponent()
+        {
+            BxItemBox box = new BxItemBox(App, this, new BxLayoutConditions(1, true, 5, false));
+            myTestEventDocEntryField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.DocEntrySBOColumn, 0, BxLinkedObject.lf_None, L.DocID, false, false, true, null, null, false);
+            myQCTemplateCodeField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.TemplateCodeColumn, BxFormItemOptions.FIO_CFLBUTTON | BxFormItemOptions.FIO_LINKEDBUTTON, BxLinkedObject.lf_None, L.TestTemplate, false, false, true, null, null, false);
+            myItemCodeField = AddItemFKFieldSet(box, UID_ITEMCODE, L.ItemCode, true, false);
+            myItemGroupField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.ItemGroupCodeColumn, 0, BxLinkedObject.lf_None, L.ItemGroup, false, false, true, null, null, false);
+            myBatchNumberField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.BatchNumberColumn, 0, BxLinkedObject.lf_None, L.BatchNumber, false, false, true, null, null, false);
+            myContainerNumberField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.ContainerNumberColumn, 0, BxLinkedObject.lf_None, L.ContainerNumber, false, false, true, null, null, false);
+            mySupplierField = AddSupplierFKFieldSet(box, UID_SUPPLIER, L.Supplier, true, false);
+            mySupplierGroupField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.SupplierGroupCodeColumn, 0, BxLinkedObject.lf_None, L.SupplierGroup, false, false, true, null, null, false);
+            myResourceField = AddResourceFKFieldSet(box, UID_RESOURCE, L.Resource, true, false);
+            myResourceGroupField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.ResourceGroupCodeColumn, 0, BxLinkedObject.lf_None, L.ResourceGroup, false, false, true, null, null, false);
+
+            box = new BxItemBox(App, this, new BxLayoutConditions(1, false, 0, false));
+            myDocumentTypeField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.SAPDocTypeColumn, 0, BxLinkedObject.lf_None, L.DocumentType, false, false, true, null, null, false);
+            myDocumentNumberField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.SAPDocEntryColumn, 0, BxLinkedObject.lf_None, L.DocumentNumber, false, false, true, null, null, false);
+            myDateField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.DateCapturedColumn, 0, BxLinkedObject.lf_None, L.Date, false, false, true, null, null, false);
+            myWMSWorkflowEventField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.WMSWorkflowEventColumn, 0, BxLinkedObject.lf_None, L.WMSWorkflowEvent, false, false, true, null, null, false);
+            myQualityStatusField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.QualityStatusCodeColumn, 0, BxLinkedObject.lf_None, L.QualityStatus, false, false, true, null, null, false);
+            myWarehouseField = AddWarehouseFKFieldSet(box, UID_WAREHOUSE, L.Warehouse, true, false);
+            myProductionLineField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.ProductionLineColumn, 0, BxLinkedObject.lf_None, L.ProductionLine, false, false, true, null, null, false);
+            myUserNameField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResults.UserNameColumn, 0, BxLinkedObject.lf_None, L.UserName, false, false, true, null, null, false);
+            mySupervisorNameField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.HeaderSupervisorTransColumn, 0, BxLinkedObject.lf_None, L.Supervisor, false, false, true, null, null, false);
+            myDocHeaderPassFailField = box.AddLabeledItemForDataTableColumn(SoldaRen.Me.TestResultDetails.HeaderPassFailTransColumn, 0, BxLinkedObject.lf_None, L.Passed, false, false, true, null, null, false);
+            myDefaultBackColor = myDocHeaderPassFailField.LabelItem.BackColor;
+
+            myGrid = new Grd_QCTestResults(App, this, new BxLayoutConditions(2, true, 5, false), 30);
+            myGrid.SelectionMode = BoMatrixSelect.ms_Auto;
+
+            AddButton(L.Find, UID_BUTTON_FIND);
+            AddButton(L.MultipleResults, UID_BUTTON_MULTIPLERESULTS);
+            AddButtonCombo(UID_BUTTON_CHANGEQUALIFICATION, L.ChangeQualification);
+            AddButtonComboItem(UID_BUTTON_CHANGEQUALIFICATION, UID_OPTION_HEADER, L.Document);
+            AddButtonComboItem(UID_BUTTON_CHANGEQUALIFICATION, UID_OPTION_ROWS, L.Rows);
+
+            base.InitializeComponent();
+        }
+
+        public override void ItemEvent_ItemPressed(BxItemEvent eventData, BxBubbleEvent bubbleEvent)
+        {
+            base.ItemEvent_ItemPressed(eventData, bubbleEvent);
+
+            if (!eventData.BeforeAction)
+            {
+                if (eventData.ItemUID == UID_BUTTON_FIND)
+                {
+                    OnFindButtonPressed(0);
+                }
+                else if (eventData.ItemUID == UID_BUTTON_MULTIPLERESULTS)
+                {
+                    OnMultipleResultsButtonPressed();
+                }
+            }
+        }
+
+        public override void ItemEvent_ComboSelect(BxItemEvent eventData, BxBubbleEvent bubbleEvent)
+        {
+            base.ItemEvent_ComboSelect(eventData, bubbleEvent);
+
+            if (!eventData.BeforeAction && eventData.ItemUID == UID_BUTTON_CHANGEQUALIFICATION)
+            {
+                if (((ButtonCombo)FindItem(UID_BUTTON_CHANGEQUALIFICATION).Specific).Selected.Value == UID_OPTION_HEADER)
+                {
+                    OnChangeQualificationHeaderButtonPressed();
+                }
+                else
+                {
+                    OnChangeQualificationRowsButtonPressed();
+                }
+            }
+        }
+
         protected override void OnLoadCompleted()
         {
             base.OnLoadCompleted();

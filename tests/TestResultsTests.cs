@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Odbc;
+using System.Linq;
+using BelvoTor;
+using BxDALInterfaces;
+using Fensanix.Quality.BOImplementations;
+using RennoVo;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// The test results form (menu PMXQCTERE), its status manager and its multiple test results,
+    /// behind the licence check, on test results saved as the quality business layer saves them.
+    /// </summary>
+    [Collection("HANA path")]
+    public class TestResultsTests : IDisposable
+    {
+        public void Dispose() { BxCoreUtility.DBTYPE_HANA = false; }
+
+        /// <summary>Runs SQL on the company database, each ? taking the next value; returns the first column of its rows.</summary>
+        private static List<object> Sql(BxDBConnectionParams pars, string sql, params object[] values)
+        {
+            var rows = new List<object>();
+            using (var c = (OdbcConnection)pars.GetConnection())
+            using (var command = new OdbcCommand(sql, c))
+            {
+                c.Open();
+                foreach (object value in values) command.Parameters.AddWithValue("p" + command.Parameters.Count, value);
+                using (OdbcDataReader reader = command.ExecuteReader())
+                    while (reader.FieldCount > 0 && reader.Read()) rows.Add(reader.GetValue(0));
+            }
+            return rows;
+        }
+
+        /// <summary>Adds a row of the data set's table, as its form leaves it: the values given (column, value, ...), the other flags N.</summary>
+        private static void Add(BxDBConnectionParams pars, DataTable table, params object[] columnsAndValues)
+        {
+            var values = new Dictionary<string, object>();
+            for (int i = 0; i < columnsAndValues.Length; i += 2) values[(string)columnsAndValues[i]] = columnsAndValues[i + 1];
+            foreach (DataColumn column in table.Columns)
+                if (!column.AllowDBNull && column.DataType == typeof(string) && !values.ContainsKey(column.ColumnName)) values[column.ColumnName] = "N";
+            Sql(pars, "INSERT INTO \"" + BxCoreUtility.DBTableName(table) + "\" (\"" + string.Join("\", \"", values.Keys) + "\") VALUES ("
+                + string.Join(", ", values.Keys.Select(k => "?")) + ")", values.Values.ToArray());
+        }
+
+        /// <summary>
+        /// A template with two float parameters (as their forms leave them) and the item's test event
+        /// with one result for each, saved by the quality business layer; returns the item code.
+        /// </summary>
+        private static string SaveTwoResults(out BxDBConnectionParams pars)
+        {
+            SAPbobsCOM.Company company = CompanyDatabase.Connect();
+            try
+            {
+                QualityBusinessObjectsTests.EnsureTestEventObject(company);
+                QualityBusinessObjectsTests.EnsureUserTable(company, SoldaRen.Me.Parameters);
+                QualityBusinessObjectsTests.EnsureUserTable(company, SoldaRen.Me.TestTemplate);
+                QualityBusinessObjectsTests.EnsureUserTable(company, SoldaRen.Me.TestTemplateParameter);
+            }
+            finally { company.Disconnect(); }
+            pars = QualityBusinessObjectsTests.CompanyDatabaseParams();
+            string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string template = "T" + run, item = "I" + run;
+            string floatType = SoldaRen.QCParameterValueTypes.ToString(SoldaRen.QCParameterValueTypesEnum.Float);
+            var results = new SoldaRen.TestResultsDataTable();
+            foreach (var value in new[] { Tuple.Create("A" + run, 6.5m), Tuple.Create("B" + run, 7.25m) })
+            {
+                Add(pars, SoldaRen.Me.Parameters, "Code", value.Item1, "Name", value.Item1, "U_PMXVTypE", floatType);
+                Add(pars, SoldaRen.Me.TestTemplateParameter, "Code", template, "LineId", results.Count + 1, "U_TORDENIAParamCd", value.Item1, "U_TORDENIADecPl", 2);
+                SoldaRen.TestResultsRow row = results.NewTestResultsRow();
+                row.ItemCode = item;
+                row.BatchNumber = "B1";
+                row.QualityStatusCode = "RELEASED";
+                row.TemplateCode = template;
+                row.ParamCode = value.Item1;
+                row.NumValue = value.Item2;
+                row.ValueType = SoldaRen.QCParameterValueTypesEnum.Float;
+                row.DocLineNumber = -1;
+                row.Passed = true;
+                results.AddTestResultsRow(row);
+            }
+            Add(pars, SoldaRen.Me.TestTemplate, "Code", template, "Name", template, "U_TORDENIAItmCd", item, "U_TORDENIAIsActive", "Y");
+
+            BxDALforADONET.BxADONETTransaction.AuditSequenceServiceInitialize(pars);
+            var bll = new TordeniaQualityBusinessTransactions();
+            bll.InitializeSequenceServices(pars, true);
+            bll.QCTestResults_SaveQCTestResults(pars, results);
+            return item;
+        }
+
+        [Fact]
+        public void TheFormFindsTheSavedResultsOfAnItem()
+        {
+            BxDBConnectionParams pars;
+            string item = SaveTwoResults(out pars);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\nshow PMXQCTRS0\n");
+
+            Assert.Contains("form PMXQCTRS0 \"QCTestResults\" type PMXQCTRS, fm_OK_MODE", printed);
+            Assert.Contains("    1: ", printed);
+            Assert.DoesNotContain("    2: ", printed);
+        }
+    }
+}
