@@ -55,6 +55,14 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         /// Remark field.
         /// </summary>
         public const string UID_REMARK = "PQCREMRK";
+        /// <summary>
+        /// Result (pass or fail) field.
+        /// </summary>
+        public const string UID_RESULT = "PQCRESULT";
+        /// <summary>
+        /// Reason field.
+        /// </summary>
+        public const string UID_REASON = "PQCREASON";
 
         #endregion
 
@@ -161,6 +169,34 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         #endregion
 
         #region Init methods
+        public override void InitializeComponent()
+        {
+            BxItemBox box = new BxItemBox(App, this, new BxLayoutConditions(1, true, 5, false));
+            mySupervisorField = box.AddLabeledEditText(L.Supervisor, UID_SUPERVISOR, 0, BxLinkedObject.lf_None, UID_SUPERVISOR, null, BxDataType.dt_SHORT_TEXT, 25);
+            myPasswordField = box.AddLabeledEditText(L.Password, UID_PASSWORD, 0, BxLinkedObject.lf_None, UID_PASSWORD, null, BxDataType.dt_SHORT_TEXT, 254);
+            myPasswordField.EditText.IsPassword = true;
+            myItemCodeField = box.AddLabeledEditText(L.ItemCode, UID_ITEMCODE, 0, BxLinkedObject.lf_None, UID_ITEMCODE, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestEvents.ItemCodeColumn.MaxLength);
+            myBatchNumberField = box.AddLabeledEditText(L.BatchNumber, UID_BATCHNUMBER, 0, BxLinkedObject.lf_None, UID_BATCHNUMBER, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestEvents.BatchNumberColumn.MaxLength);
+            myDocEntryField = box.AddLabeledEditText(L.DocID, UID_DOCENTRY, 0, BxLinkedObject.lf_None, UID_DOCENTRY, null, BxDataType.dt_LONG_NUMBER, 11);
+            myParamCodeField = box.AddLabeledEditText(L.Parameter, UID_PARAMCODE, 0, BxLinkedObject.lf_None, UID_PARAMCODE, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestResults.ParamCodeColumn.MaxLength);
+            myItemCodeField.Enable = myBatchNumberField.Enable = myDocEntryField.Enable = myParamCodeField.Enable = false;
+            myQualityStatusField = box.AddLabeledComboBox(L.QualityStatus, UID_QUALITYSTATUS, 0, BxLinkedObject.lf_None, UID_QUALITYSTATUS, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestEvents.QualityStatusCodeColumn.MaxLength);
+            myQualityStatusField.SetValidValues(App.BusinessTransactions.TestResults_GetQualityStatusAsValidValues(App.DBConnectionParams, null), false);
+            BxValidValues results = new BxValidValues();
+            results.Add("1", L.Yes);
+            results.Add("2", L.No);
+            myResultField = box.AddLabeledComboBox(L.Passed, UID_RESULT, 0, BxLinkedObject.lf_None, UID_RESULT, null, BxDataType.dt_LONG_NUMBER, 11);
+            myResultField.SetValidValues(results, false);
+            myReasonField = box.AddLabeledComboBox(L.ReasonCode, UID_REASON, 0, BxLinkedObject.lf_None, UID_REASON, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestEvents.ReasonCodeColumn.MaxLength);
+            myReasonField.SetValidValues(App.BusinessTransactions.ReasonCodes_GetWMSReasonCodesAsVaildValues(App.DBConnectionParams, null), false);
+            myRemarkField = box.AddLabeledExtEdit(L.Remark, UID_REMARK, 0, 3, BxLinkedObject.lf_None, UID_REMARK, null, BxDataType.dt_LONG_TEXT, 254);
+
+            AddButton(L.ChangeQualification, UID_BUTTONCHANGEQUALIFICATION);
+            AddCancelButton();
+
+            base.InitializeComponent();
+        }
+
         protected override void OnLoadCompleted()
         {
             base.OnLoadCompleted();
