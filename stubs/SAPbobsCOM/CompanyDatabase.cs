@@ -7,7 +7,9 @@
 // TABLE_COLUMNS, IFNULL and the comparison of a character value with an integer (as numbers)
 // are HANA's own objects and rules that the code's HANA SQL uses, and so is the
 // company's schema named after it, where CINF is read. @TORDENIA_UAUT and its object (OUDO,
-// ONNM) belong to the maker's base add-on, which the company has beside the quality add-on.
+// ONNM), @TORDENIA_UGAU and OUSR's U_TORDENIA_USGR belong to the maker's base add-on, and
+// TORDENIA_QYST, TORDENIA_REAS and TORDENIA_NOTQ to its warehouse add-on, which the company has
+// beside the quality add-on.
 using System;
 using System.Collections.Generic;
 
@@ -44,7 +46,7 @@ namespace SAPbobsCOM
             new[] { "OADP", "ExtPath s254", "BitmapPath s254", "AttachPath s254" },
             new[] { "OTIZ", "Id i", "offset i", "ActiveDst s1" },
             new[] { "ORTT", "RateDate d", "Currency s3", "Rate n" },
-            new[] { "OUSR", "USERID i", "INTERNAL_K =USERID", "USER_CODE s25", "U_NAME s155", "SUPERUSER s1", "GROUPS i", "E_Mail s100" },
+            new[] { "OUSR", "USERID i", "INTERNAL_K =USERID", "USER_CODE s25", "U_NAME s155", "SUPERUSER s1", "GROUPS i", "E_Mail s100", "U_TORDENIA_USGR s50" },
             new[] { "OUPT", "PermId s20", "Name s40", "ParentID s20", "Options i", "IsItem s1" },
             new[] { "UPT1", "PermId s20", "FormType s20" },
             new[] { "USR3", "UserLink i", "PermId s20", "Permission s1" },
@@ -87,6 +89,13 @@ namespace SAPbobsCOM
                     "ObjType s20", "BaseEntry i", "BaseLine i", "BaseRef s16", "BaseType i" },
             // the user authorizations of the maker's base add-on: a master data object the quality add-on adds its role to
             new[] { "@TORDENIA_UAUT", "Code s50", "Name s100", "DocEntry i", "Object s20" },
+            // its authorizations given to user groups (the user's group is OUSR's U_TORDENIA_USGR)
+            new[] { "@TORDENIA_UGAU", "Code s50", "Name s100", "U_UserAuthCode s50", "U_Value s1" },
+            // the maker's warehouse add-on: its quality statuses, reason codes and the queue of notices it reads
+            new[] { "TORDENIA_QYST", "Code s20", "Name s100", "Canceled s1" },
+            new[] { "TORDENIA_REAS", "Code s20", "Name s100", "Canceled s1", "UseForQuality s1" },
+            new[] { "TORDENIA_NOTQ", "Canceled s1", "UserSign i", "CreateDateTime d", "UpdateDateTime d", "Version i", "Action s1",
+                    "ObjectType s20", "Key s254", "Source s1", "BlockEffects s1", "SenderType s20", "Column s254" },
         };
 
         internal static string ColumnType(string code)
