@@ -181,13 +181,16 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             myParamCodeField = box.AddLabeledEditText(L.Parameter, UID_PARAMCODE, 0, BxLinkedObject.lf_None, UID_PARAMCODE, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestResults.ParamCodeColumn.MaxLength);
             myItemCodeField.Enable = myBatchNumberField.Enable = myDocEntryField.Enable = myParamCodeField.Enable = false;
             myQualityStatusField = box.AddLabeledComboBox(L.QualityStatus, UID_QUALITYSTATUS, 0, BxLinkedObject.lf_None, UID_QUALITYSTATUS, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestEvents.QualityStatusCodeColumn.MaxLength);
+            myQualityStatusField.ComboNoTranslation = true;
             myQualityStatusField.SetValidValues(App.BusinessTransactions.TestResults_GetQualityStatusAsValidValues(App.DBConnectionParams, null), false);
             BxValidValues results = new BxValidValues();
             results.Add("1", L.Yes);
             results.Add("2", L.No);
             myResultField = box.AddLabeledComboBox(L.Passed, UID_RESULT, 0, BxLinkedObject.lf_None, UID_RESULT, null, BxDataType.dt_LONG_NUMBER, 11);
+            myResultField.ComboNoTranslation = true;
             myResultField.SetValidValues(results, false);
             myReasonField = box.AddLabeledComboBox(L.ReasonCode, UID_REASON, 0, BxLinkedObject.lf_None, UID_REASON, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestEvents.ReasonCodeColumn.MaxLength);
+            myReasonField.ComboNoTranslation = true;
             myReasonField.SetValidValues(App.BusinessTransactions.ReasonCodes_GetWMSReasonCodesAsVaildValues(App.DBConnectionParams, null), false);
             myRemarkField = box.AddLabeledExtEdit(L.Remark, UID_REMARK, 0, 3, BxLinkedObject.lf_None, UID_REMARK, null, BxDataType.dt_LONG_TEXT, 254);
 
