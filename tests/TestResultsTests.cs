@@ -103,5 +103,44 @@ namespace Backend.Tests
             Assert.Contains("    1: ", printed);
             Assert.DoesNotContain("    2: ", printed);
         }
+
+        [Fact]
+        public void MultipleTestResultsOpenForTheSelectedRowWithItsValues()
+        {
+            BxDBConnectionParams pars;
+            string item = SaveTwoResults(out pars);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\n"
+                + "select PMXQCTRS0 PQCTRGRD 1\npress PMXQCTRS0 PQBTMURE\nshow PMXQCMTR0\n");
+
+            string shown = printed.Substring(printed.LastIndexOf("form PMXQCMTR0 \"MultipleResults\""));
+            Assert.Contains("NoOfReads edit = 1", shown);
+            Assert.Contains(" | 7.250000 | RELEASED | ", shown);
+            Assert.DoesNotContain("6.500000", shown);
+        }
+
+        [Fact]
+        public void StatusManagerChangesTheQualificationOfARowAndOfTheHeader()
+        {
+            BxDBConnectionParams pars;
+            string item = SaveTwoResults(out pars);
+            // the warehouse add-on's quality status and reason, and the base add-on's supervisor group, which manager is in
+            Sql(pars, "INSERT INTO \"TORDENIA_QYST\" SELECT 'BLOCKED', 'Blocked', 'N' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"TORDENIA_QYST\" WHERE \"Code\" = 'BLOCKED')");
+            Sql(pars, "INSERT INTO \"TORDENIA_REAS\" SELECT 'DAMAGED', 'Damaged', 'N', 'Y' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"TORDENIA_REAS\" WHERE \"Code\" = 'DAMAGED')");
+            Sql(pars, "INSERT INTO \"@TORDENIA_UGAU\" SELECT 'QCS', 'QCS', 'QC_SUPERVISOR', 'E' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"@TORDENIA_UGAU\" WHERE \"U_UserAuthCode\" = 'QC_SUPERVISOR')");
+            Sql(pars, "UPDATE \"OUSR\" SET \"U_TORDENIA_USGR\" = 'QC_SUPERVISOR' WHERE \"USER_CODE\" = 'manager'");
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\n"
+                + "select PMXQCTRS0 PQCTRGRD 1\ncombo PMXQCTRS0 PQBTCHTQ Rows\ncombo PMXQCMTR0 PQCQUALST BLOCKED\ncombo PMXQCMTR0 PQCRESULT 2\n"
+                + "combo PMXQCMTR0 PQCREASON DAMAGED\nset PMXQCMTR0 PQCREMRK row checked\npress PMXQCMTR0 PQCCHQUAL\n"
+                + "select PMXQCTRS0 PQCTRGRD 0\ncombo PMXQCTRS0 PQBTCHTQ Document\ncombo PMXQCMTR0 PQCRESULT 1\n"
+                + "combo PMXQCMTR0 PQCREASON DAMAGED\nset PMXQCMTR0 PQCREMRK lot checked\npress PMXQCMTR0 PQCCHQUAL\n");
+
+            Assert.Equal(2, printed.Split(new[] { "status: InfoQualificationChanged" }, StringSplitOptions.None).Length - 1);
+            Assert.Equal(new object[] { "N BLOCKED DAMAGED row checked" }, Sql(pars, "SELECT \"U_TORDENIAPassFail\" || ' ' || \"U_TORDENIAQualStCd\" || ' ' || \"U_TORDENIARsnCd\" || ' ' || \"U_TORDENIARemrk\""
+                + " FROM \"@PMXQCTESTRESULTS\" WHERE \"U_TORDENIAItmCd\" = ? AND \"U_TORDENIAParamCd\" LIKE 'B%'", item));
+            Assert.Equal(new object[] { "Y DAMAGED lot checked" }, Sql(pars, "SELECT \"U_TORDENIAPasFl\" || ' ' || \"U_TORDENIARsnCd\" || ' ' || \"U_TORDENIARmrks\""
+                + " FROM \"@PMXQCTESTEVENTS\" WHERE \"U_TORDENIAItmCd\" = ?", item));
+        }
     }
 }

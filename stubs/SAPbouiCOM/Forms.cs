@@ -99,9 +99,13 @@ namespace SAPbouiCOM
             return form;
         }
 
+        /// <summary>Brings the form to the front; a closed form is gone, as the client's invalid form object is.</summary>
         internal void Activate(Form form)
         {
-            myForms.Remove(form);
+            if (!myForms.Remove(form))
+            {
+                throw new COMException("Form " + form.UniqueID + " is closed.");
+            }
             myForms.Add(form);
         }
 
