@@ -99,9 +99,11 @@ namespace Backend.Tests
 
             string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\nshow PMXQCTRS0\n");
 
-            Assert.Contains("form PMXQCTRS0 \"QCTestResults\" type PMXQCTRS, fm_OK_MODE", printed);
-            Assert.Contains("    1: ", printed);
-            Assert.DoesNotContain("    2: ", printed);
+            string shown = printed.Substring(printed.LastIndexOf("form PMXQCTRS0 \"QCTestResults\" type PMXQCTRS, fm_OK_MODE"));
+            Assert.Contains("    0: ", shown);
+            Assert.Contains(" | 6.500000 | ", shown);
+            Assert.Contains(" | 7.250000 | ", shown);
+            Assert.DoesNotContain("    2: ", shown);
         }
 
         [Fact]
