@@ -250,6 +250,120 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         #endregion
 
         /// <summary>
+        /// The header fields, each checkbox with its field, bound to the template table; the
+        /// parameter matrix; one pane per parameter type with its fields, each bound to a user data
+        /// source of its UID.
+        /// </summary>
+        public override void InitializeComponent()
+        {
+            string table = BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate);
+            SoldaRen.TestTemplateDataTable tt = SoldaRen.Me.TestTemplate;
+
+            //left pane
+            BxItemBox itemBox = new BxItemBox(App, this, new BxLayoutConditions(1, true, 5, false));
+            myCodeField = itemBox.AddLabeledItemForDataTableColumn(tt.CodeSBOColumn, 0, BxLinkedObject.lf_None, L.Code, false, false, true, tt.CodeSBOColumn.ColumnName, table, true);
+            myNameField = itemBox.AddLabeledItemForDataTableColumn(tt.NameSBOColumn, 0, BxLinkedObject.lf_None, L.Name, false, false, true, tt.NameSBOColumn.ColumnName, table, true);
+            myItemCodeChb = AddCheckBox(itemBox, L.ItemCode, UID_FRM_TT_ITEMCODE_CHB, tt.IncludeItemsColumn);
+            myItemCodeField = AddItemFKFieldSet(itemBox, UID_FRM_TT_ITEMCODE_FIELD, "", false, false, true, tt.ItemCodeColumn.ColumnName, table);
+            myItemGroupChb = AddCheckBox(itemBox, L.ItemGroup, UID_FRM_TT_ITEMGROUP_CHB, tt.IncludeItemGroupsColumn);
+            myItemGroupField = AddCombo(itemBox, "", UID_FRM_TT_ITEMGROUP_FIELD, tt.ItemGroupCodeColumn);
+            myBatchNumberChb = AddCheckBox(itemBox, L.BatchNumber, UID_FRM_TT_BATCHNUMBER_CHB, tt.IncludeBatchNumbersColumn);
+            mySupplierCodeChb = AddCheckBox(itemBox, L.Supplier, UID_FRM_TT_SUPPLIER_CHB, tt.IncludeSuppliersColumn);
+            mySupplierCodeField = AddSupplierFKFieldSet(itemBox, UID_FRM_TT_SUPPLIER_FIELD, "", false, false, true, tt.BPCodeColumn.ColumnName, table);
+            mySupplierGroupChb = AddCheckBox(itemBox, L.SupplierGroup, UID_FRM_TT_SUPPLIERGROUP_CHB, tt.IncludeSupplierGroupsColumn);
+            mySupplierGroupField = AddCombo(itemBox, "", BxCoreUtility.GetNormalizedColumnName(tt.BPGroupColumn), tt.BPGroupColumn);
+
+            //right pane
+            itemBox = new BxItemBox(App, this, new BxLayoutConditions(1, false, 0, false));
+            myResourceCodeChb = AddCheckBox(itemBox, L.Resource, UID_FRM_TT_RESOURCE_CHB, tt.IncludeResourcesColumn);
+            myResourceCodeField = AddResourceFKFieldSet(itemBox, UID_FRM_TT_RESOURCE_FIELD, "", false, false, true, tt.ResourceCodeColumn.ColumnName, table);
+            myResourceGroupChb = AddCheckBox(itemBox, L.ResourceGroup, UID_FRM_TT_RESOURCEGROUP_CHB, tt.IncludeResourceGroupsColumn);
+            myResourceGroupField = AddCombo(itemBox, "", BxCoreUtility.GetNormalizedColumnName(tt.ResourceGroupCodeColumn), tt.ResourceGroupCodeColumn);
+            myDocumentTypeField = AddCombo(itemBox, L.DocumentType, BxCoreUtility.GetNormalizedColumnName(tt.SAPDocTypeColumn), tt.SAPDocTypeColumn);
+            myWMSWorkflowEventField = AddCombo(itemBox, L.WMSWorkflowEvent, BxCoreUtility.GetNormalizedColumnName(tt.WMSWorkflowEventColumn), tt.WMSWorkflowEventColumn);
+            myQualityStatusField = AddCombo(itemBox, L.QualityStatus, BxCoreUtility.GetNormalizedColumnName(tt.QualityStatusCodeColumn), tt.QualityStatusCodeColumn);
+            myRemarkField = itemBox.AddLabeledEditText(L.Remark, UID_FRM_TT_REMARK_FIELD, 0, BxLinkedObject.lf_None, tt.RemarkColumn.ColumnName, table, BxDataType.dt_SHORT_TEXT, tt.RemarkColumn.MaxLength);
+
+            myTTParameterMatrix = new Mtx_QCTestTemplateParameter(App, this, new BxLayoutConditions(2, true, 5, false), Mtx_QCTestTemplateParameter.QCTTP_MATRIX, 1);
+            myTTParameterMatrix.SelectionMode = BoMatrixSelect.ms_Auto;
+
+            myDetailTabStrip = new BxTabStrip(App, this, new BxLayoutConditions(3, true, 5, false));
+            myIntegerPane = myDetailTabStrip.AddFolder(L.IntegerPane, UID_INTEGER_PANE, 1);
+            myFloatPane = myDetailTabStrip.AddFolder(L.FloatPane, UID_FLOAT_PANE, 1);
+            myBooleanPane = myDetailTabStrip.AddFolder(L.BooleanPane, UID_BOOLEANPANE, 1);
+            myValidValuePane = myDetailTabStrip.AddFolder(L.ValidValuePane, UID_VVPANE, 1);
+            myStringPane = myDetailTabStrip.AddFolder(L.StringPane, UID_STRINGPANE, 1);
+            myDateTimePane = myDetailTabStrip.AddFolder(L.DateTimePane, UID_DATETIMEPANE, 1);
+
+            itemBox = new BxItemBox(App, myIntegerPane, new BxLayoutConditions(1, true, 5, false));
+            myIntParDefaultValue = AddPaneEdit(itemBox, L.DefaultValue, UID_INT_DEFAULTVALUE, BxDataType.dt_SHORT_TEXT);
+            myIntParMinEntry = AddPaneEdit(itemBox, L.MinEntry, UID_INT_MINENTRY, BxDataType.dt_SHORT_TEXT);
+            myIntParMinFailure = AddPaneEdit(itemBox, L.MinFailure, UID_INT_MINFAILURE, BxDataType.dt_SHORT_TEXT);
+            myIntParMinTolerance = AddPaneEdit(itemBox, L.MinTolerance, UID_INT_MINTOLERANCE, BxDataType.dt_SHORT_TEXT);
+            myIntParNominalValue = AddPaneEdit(itemBox, L.NominalValue, UID_INT_NOMINALVALUE, BxDataType.dt_SHORT_TEXT);
+            myIntParMaxTolerance = AddPaneEdit(itemBox, L.MaxTolerance, UID_INT_MAXTOLERANCE, BxDataType.dt_SHORT_TEXT);
+            myIntParMaxFailure = AddPaneEdit(itemBox, L.MaxFailure, UID_INT_MAXFAILURE, BxDataType.dt_SHORT_TEXT);
+            myIntParMaxEntry = AddPaneEdit(itemBox, L.MaxEntry, UID_INT_MAXENTRY, BxDataType.dt_SHORT_TEXT);
+            myIntParFrequency = AddPaneEdit(itemBox, L.Frequency, UID_INT_FREQUENCY, BxDataType.dt_SHORT_TEXT);
+
+            itemBox = new BxItemBox(App, myFloatPane, new BxLayoutConditions(1, true, 5, false));
+            myFloatParDefaultValue = AddPaneEdit(itemBox, L.DefaultValue, UID_FLOAT_DEFAULTVALUE, BxDataType.dt_QUANTITY);
+            myFloatParDecimals = AddPaneEdit(itemBox, L.Decimals, UID_FLOAT_DECIMALS, BxDataType.dt_SHORT_TEXT);
+            myFloatParIsWeight = itemBox.AddLabeledCheckbox(L.IsWeight, UID_FLOAT_ISWEIGHT, UID_FLOAT_ISWEIGHT);
+            myFloatParMinEntry = AddPaneEdit(itemBox, L.MinEntry, UID_FLOAT_MINENTRY, BxDataType.dt_QUANTITY);
+            myFloatParMinFailure = AddPaneEdit(itemBox, L.MinFailure, UID_FLOAT_MINFAILURE, BxDataType.dt_QUANTITY);
+            myFloatParMinTolerance = AddPaneEdit(itemBox, L.MinTolerance, UID_FLOAT_MINTOLERANCE, BxDataType.dt_QUANTITY);
+            myFloatParNominalValue = AddPaneEdit(itemBox, L.NominalValue, UID_FLOAT_NOMINALVALUE, BxDataType.dt_QUANTITY);
+            myFloatParMaxTolerance = AddPaneEdit(itemBox, L.MaxTolerance, UID_FLOAT_MAXTOLERANCE, BxDataType.dt_QUANTITY);
+            myFloatParMaxFailure = AddPaneEdit(itemBox, L.MaxFailure, UID_FLOAT_MAXFAILURE, BxDataType.dt_QUANTITY);
+            myFloatParMaxEntry = AddPaneEdit(itemBox, L.MaxEntry, UID_FLOAT_MAXENTRY, BxDataType.dt_QUANTITY);
+            myFloatParFrequency = AddPaneEdit(itemBox, L.Frequency, UID_FLOAT_FREQUENCY, BxDataType.dt_SHORT_TEXT);
+
+            itemBox = new BxItemBox(App, myBooleanPane, new BxLayoutConditions(1, true, 5, false));
+            myBoolParDefaultValue = itemBox.AddLabeledComboBox(L.DefaultValue, UID_BOOL_DEFAULTVALUE, 0, BxLinkedObject.lf_None, UID_BOOL_DEFAULTVALUE, null, BxDataType.dt_SHORT_TEXT, 1);
+            myBoolParDefaultValue.SetValidValues(BxCoreUtility.ValidValues(SoldaRen.Me.TestTemplateParameter.DefaultBooleanValueColumn), false);
+            myBoolParFrequency = AddPaneEdit(itemBox, L.Frequency, UID_BOOL_FREQUENCY, BxDataType.dt_SHORT_TEXT);
+
+            itemBox = new BxItemBox(App, myValidValuePane, new BxLayoutConditions(1, true, 5, false));
+            myVVParDefaultValue = itemBox.AddLabeledComboBox(L.DefaultValue, UID_VV_DEFAULTVALUE, 0, BxLinkedObject.lf_None, UID_VV_DEFAULTVALUE, null, BxDataType.dt_SHORT_TEXT, SoldaRen.Me.TestTemplateParameter.DefaultStrValueColumn.MaxLength);
+            myVVParFrequency = AddPaneEdit(itemBox, L.Frequency, UID_VV_FREQUENCY, BxDataType.dt_SHORT_TEXT);
+
+            itemBox = new BxItemBox(App, myStringPane, new BxLayoutConditions(1, true, 5, false));
+            myStringParDefaultValue = AddPaneEdit(itemBox, L.DefaultValue, UID_STRING_DEFAULTVALUE, BxDataType.dt_SHORT_TEXT);
+            myStringParFrequency = AddPaneEdit(itemBox, L.Frequency, UID_STRING_FREQUENCY, BxDataType.dt_SHORT_TEXT);
+
+            itemBox = new BxItemBox(App, myDateTimePane, new BxLayoutConditions(1, true, 5, false));
+            myDateTimeParFrequency = AddPaneEdit(itemBox, L.Frequency, UID_DATETIME_FREQUENCY, BxDataType.dt_SHORT_TEXT);
+
+            AddOKButton();
+            AddCancelButton();
+
+            base.InitializeComponent();
+        }
+
+        private BxLabeledItem AddCheckBox(BxItemBox box, string caption, string uid, System.Data.DataColumn col)
+        {
+            return new BxLabeledItem(App, box, 0, caption, uid, BxFormItemTypes.it_CHECK_BOX, 0, BxLinkedObject.lf_None,
+                col.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate), BxDataType.dt_SHORT_TEXT, 1, null);
+        }
+
+        private BxLabeledItem AddCombo(BxItemBox box, string caption, string uid, System.Data.DataColumn col)
+        {
+            BxLabeledItem combo = box.AddLabeledComboBox(caption, uid, 0, BxLinkedObject.lf_None,
+                col.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate), TxUtility.GetBxDataTypeForDataColumn(col), BxCoreUtility.GetDataColumnMaxLength(col));
+            if (BxCoreUtility.ValidValues(col) != null)
+            {
+                combo.SetValidValues(BxCoreUtility.ValidValues(col), false);
+            }
+            return combo;
+        }
+
+        private static BxLabeledItem AddPaneEdit(BxItemBox box, string caption, string uid, BxDataType dataType)
+        {
+            return box.AddLabeledEditText(caption, uid, 0, BxLinkedObject.lf_None, uid, null, dataType, 20);
+        }
+
+        /// <summary>
         /// The code passed by the second constructor is kept here. OnLoadCompleted uses it to find
         /// and show that template.
         /// </summary>
