@@ -245,6 +245,10 @@ namespace SAPbouiCOM
             {
                 ChangeRows(active, menu.UID == Menus.AddRowMenuUID);
             }
+            else if (menu.UID == ResourceMasterData.MenuUID)
+            {
+                ResourceMasterData.Open(this);
+            }
             var after = new MenuEvent(menu.UID, false);
             Raise(MenuEvent, (_IApplicationEvents_MenuEventEventHandler h, out bool b) => h(ref after, out b));
         }

@@ -158,6 +158,10 @@ namespace SAPbouiCOM
                 // the OK button of a form of a user-defined object adds, finds or updates its record
                 success = form.Object.PressOk(mode);
             }
+            else if (item.UniqueID == ResourceMasterData.FindButtonUID && form.TypeEx == ResourceMasterData.FormType)
+            {
+                success = ResourceMasterData.Find(form);
+            }
             RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, false, item.UniqueID, success: success);
             // the client's own buttons: Cancel, and OK while nothing is changed, close the form
             if (item.Specific is Button && (item.UniqueID == "2" || item.UniqueID == "1" && mode == BoFormMode.fm_OK_MODE))

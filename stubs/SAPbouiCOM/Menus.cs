@@ -34,6 +34,7 @@ namespace SAPbouiCOM
             new object[] { "3072", "43520", "Inventory", true },
             new object[] { "43540", "3072", "Inventory Transactions", true },
             new object[] { "4352", "43520", "Production", true },
+            new object[] { ResourceMasterData.MenuUID, "4352", "Resource Master Data", false },
             new object[] { "43543", "43520", "MRP", true },
             new object[] { "3584", "43520", "Service", true },
             new object[] { "43544", "43520", "Human Resources", true },
