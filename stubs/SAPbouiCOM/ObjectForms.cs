@@ -67,11 +67,18 @@ namespace SAPbouiCOM
             get { return myChildTables.Select(t => myForm.DataSources.DBDataSources.Item(t)); }
         }
 
-        /// <summary>A new record: one empty record of the main table, and one empty line of each child table, the first row of its matrix.</summary>
+        /// <summary>A new record: one empty record of the main table (in add mode with its user fields' default values), and one empty line of each child table, the first row of its matrix.</summary>
         internal void Clear()
         {
             Main.Clear();
             Main.InsertRecord(0);
+            if (myForm.Mode == BoFormMode.fm_ADD_MODE)
+            {
+                foreach (System.Data.DataRow field in CompanyDb.Read("SELECT \"AliasID\", \"Dflt\" FROM \"CUFD\" WHERE \"TableID\" = ? AND \"Dflt\" <> ''", new object[] { myMainTable }).Rows)
+                {
+                    Main.SetValue("U_" + field[0], 0, (string)field[1]);
+                }
+            }
             foreach (DBDataSource child in Children)
             {
                 child.Clear();
