@@ -256,8 +256,8 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         /// </summary>
         public override void InitializeComponent()
         {
-            string table = BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate);
             SoldaRen.TestTemplateDataTable tt = SoldaRen.Me.TestTemplate;
+            string table = BxCoreUtility.DBTableName(tt);
 
             //left pane
             BxItemBox itemBox = new BxItemBox(App, this, new BxLayoutConditions(1, true, 5, false));
