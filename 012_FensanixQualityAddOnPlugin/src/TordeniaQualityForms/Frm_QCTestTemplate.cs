@@ -266,22 +266,22 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
             myItemCodeChb = AddCheckBox(itemBox, L.ItemCode, UID_FRM_TT_ITEMCODE_CHB, tt.IncludeItemsColumn);
             myItemCodeField = AddItemFKFieldSet(itemBox, UID_FRM_TT_ITEMCODE_FIELD, "", false, false, true, tt.ItemCodeColumn.ColumnName, table);
             myItemGroupChb = AddCheckBox(itemBox, L.ItemGroup, UID_FRM_TT_ITEMGROUP_CHB, tt.IncludeItemGroupsColumn);
-            myItemGroupField = AddCombo(itemBox, "", UID_FRM_TT_ITEMGROUP_FIELD, tt.ItemGroupCodeColumn);
+            myItemGroupField = AddCombo(itemBox, "", UID_FRM_TT_ITEMGROUP_FIELD, tt.ItemGroupCodeColumn, App.BusinessTransactions.ItemGroup_GetItemGroupAsValidValues(App.DBConnectionParams));
             myBatchNumberChb = AddCheckBox(itemBox, L.BatchNumber, UID_FRM_TT_BATCHNUMBER_CHB, tt.IncludeBatchNumbersColumn);
             mySupplierCodeChb = AddCheckBox(itemBox, L.Supplier, UID_FRM_TT_SUPPLIER_CHB, tt.IncludeSuppliersColumn);
             mySupplierCodeField = AddSupplierFKFieldSet(itemBox, UID_FRM_TT_SUPPLIER_FIELD, "", false, false, true, tt.BPCodeColumn.ColumnName, table);
             mySupplierGroupChb = AddCheckBox(itemBox, L.SupplierGroup, UID_FRM_TT_SUPPLIERGROUP_CHB, tt.IncludeSupplierGroupsColumn);
-            mySupplierGroupField = AddCombo(itemBox, "", BxCoreUtility.GetNormalizedColumnName(tt.BPGroupColumn), tt.BPGroupColumn);
+            mySupplierGroupField = AddCombo(itemBox, "", BxCoreUtility.GetNormalizedColumnName(tt.BPGroupColumn), tt.BPGroupColumn, App.BusinessTransactions.SupplierGroup_GetSupplierGroupAsValidValues(App.DBConnectionParams));
 
             //right pane
             itemBox = new BxItemBox(App, this, new BxLayoutConditions(1, false, 0, false));
             myResourceCodeChb = AddCheckBox(itemBox, L.Resource, UID_FRM_TT_RESOURCE_CHB, tt.IncludeResourcesColumn);
             myResourceCodeField = AddResourceFKFieldSet(itemBox, UID_FRM_TT_RESOURCE_FIELD, "", false, false, true, tt.ResourceCodeColumn.ColumnName, table);
             myResourceGroupChb = AddCheckBox(itemBox, L.ResourceGroup, UID_FRM_TT_RESOURCEGROUP_CHB, tt.IncludeResourceGroupsColumn);
-            myResourceGroupField = AddCombo(itemBox, "", BxCoreUtility.GetNormalizedColumnName(tt.ResourceGroupCodeColumn), tt.ResourceGroupCodeColumn);
-            myDocumentTypeField = AddCombo(itemBox, L.DocumentType, BxCoreUtility.GetNormalizedColumnName(tt.SAPDocTypeColumn), tt.SAPDocTypeColumn);
-            myWMSWorkflowEventField = AddCombo(itemBox, L.WMSWorkflowEvent, BxCoreUtility.GetNormalizedColumnName(tt.WMSWorkflowEventColumn), tt.WMSWorkflowEventColumn);
-            myQualityStatusField = AddCombo(itemBox, L.QualityStatus, BxCoreUtility.GetNormalizedColumnName(tt.QualityStatusCodeColumn), tt.QualityStatusCodeColumn);
+            myResourceGroupField = AddCombo(itemBox, "", BxCoreUtility.GetNormalizedColumnName(tt.ResourceGroupCodeColumn), tt.ResourceGroupCodeColumn, App.BusinessTransactions.ResourceGroups_GetResourceGroupsAsValidValues(App.DBConnectionParams));
+            myDocumentTypeField = AddCombo(itemBox, L.DocumentType, BxCoreUtility.GetNormalizedColumnName(tt.SAPDocTypeColumn), tt.SAPDocTypeColumn, null);
+            myWMSWorkflowEventField = AddCombo(itemBox, L.WMSWorkflowEvent, BxCoreUtility.GetNormalizedColumnName(tt.WMSWorkflowEventColumn), tt.WMSWorkflowEventColumn, BxCoreUtility.ValidValues(tt.WMSWorkflowEventColumn));
+            myQualityStatusField = AddCombo(itemBox, L.QualityStatus, BxCoreUtility.GetNormalizedColumnName(tt.QualityStatusCodeColumn), tt.QualityStatusCodeColumn, null);
             myRemarkField = itemBox.AddLabeledEditText(L.Remark, UID_FRM_TT_REMARK_FIELD, 0, BxLinkedObject.lf_None, tt.RemarkColumn.ColumnName, table, BxDataType.dt_SHORT_TEXT, tt.RemarkColumn.MaxLength);
 
             myTTParameterMatrix = new Mtx_QCTestTemplateParameter(App, this, new BxLayoutConditions(2, true, 5, false), Mtx_QCTestTemplateParameter.QCTTP_MATRIX, 1);
@@ -347,13 +347,15 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                 col.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate), BxDataType.dt_SHORT_TEXT, 1, null);
         }
 
-        private BxLabeledItem AddCombo(BxItemBox box, string caption, string uid, System.Data.DataColumn col)
+        private BxLabeledItem AddCombo(BxItemBox box, string caption, string uid, System.Data.DataColumn col, BxValidValues validValues)
         {
             BxLabeledItem combo = box.AddLabeledComboBox(caption, uid, 0, BxLinkedObject.lf_None,
                 col.ColumnName, BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate), TxUtility.GetBxDataTypeForDataColumn(col), BxCoreUtility.GetDataColumnMaxLength(col));
-            if (BxCoreUtility.ValidValues(col) != null)
+            if (validValues != null)
             {
-                combo.SetValidValues(BxCoreUtility.ValidValues(col), false);
+                // values read from the company (not the column's own) are shown as read, untranslated
+                combo.ComboNoTranslation = BxCoreUtility.ValidValues(col) == null;
+                combo.SetValidValues(validValues, false);
             }
             return combo;
         }
