@@ -19,6 +19,7 @@ namespace Backend.Tests
             string id = Guid.NewGuid().ToString("N").Substring(0, 8);
             string template = "TT" + id, item = "IT" + id, colour = "PC" + id, madeOn = "PD" + id;
             SoldaRen.ParametersDataTable parameters = SoldaRen.Me.Parameters;
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes the parameters table on a new company database
             Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\", \"InvntItem\", \"Phantom\", \"ManBtchNum\", \"ManSerNum\", \"ManOutOnly\", \"ByWh\", "
                 + "\"frozenFor\", \"PrchseItem\", \"SellItem\") VALUES ('" + item + "', 'Bolt', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'Y')",
                 "INSERT INTO \"" + BxCoreUtility.DBTableName(parameters) + "\" (\"Code\", \"Name\", \"Canceled\", \"" + parameters.ValueTypeColumn.ColumnName
