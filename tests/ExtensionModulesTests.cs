@@ -223,25 +223,31 @@ namespace Backend.Tests
                 null, null, null, null, null, marker, 10, out more).Count);
         }
 
-        [Fact]
-        public void TranslationExportThenImportKeepsCustomized()
+        static TxDataSet.TranslationCustomizationRow AddTranslation(TxTranslationCustomizationModule module, string language, string userCode, bool customized)
         {
-            var app = ClientApplication.Start();
-            var module = new TxTranslationCustomizationModule(app);
             var table = new TxDataSet.TranslationCustomizationDataTable();
             TxDataSet.TranslationCustomizationRow row = table.NewTranslationCustomizationRow();
             string code = module.QueryMaxCode();
             row.Code = row.Name = BxADONETSequenceService.IncrementSequenceStatic(ref code);
             row.ResourceFileName = "F";
             row.Key = "K" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            row.Language = "en-US";
+            row.Language = language;
             row.Value = "customized text";
             row.Comments = "";
-            row.Customized = true;
-            row.UserCode = "*";
+            row.Customized = customized;
+            row.UserCode = userCode;
             row.AddOn = "QC";
             table.AddTranslationCustomizationRow(row);
             module.UpdateTableAndDeleteCodes(table, new List<string>());
+            return row;
+        }
+
+        [Fact]
+        public void TranslationExportThenImportKeepsCustomized()
+        {
+            var app = ClientApplication.Start();
+            var module = new TxTranslationCustomizationModule(app);
+            TxDataSet.TranslationCustomizationRow row = AddTranslation(module, "en-US", "*", true);
             string file = Path.GetTempFileName();
 
             module.ExportAllToCSV(file);
@@ -250,6 +256,21 @@ namespace Backend.Tests
             File.Delete(file);
 
             Assert.Equal(1, module.CustomizedTranslationsQueryForFilters(row.Key, null, null, null, TxDataSet.VVBoolFilterEnum.Yes, null, false, 10).Count);
+        }
+
+        [Fact]
+        public void TranslationCustomizationFormFindsACustomizedTranslation()
+        {
+            var app = ClientApplication.Start();
+            var module = new TxTranslationCustomizationModule(app);
+            // as the form's filters start: the current user's, in the current language, not customized
+            AddTranslation(module, app.GetCurrentCultureString(), app.DIApplication.GetCurrentUserNew().UserCodeSBO, false);
+
+            new TxTranslationCustomizationForm(app, module);
+            app.Do("press {0} BtnFind");
+
+            SAPbouiCOM.DataTable found = GridData(app, TxTranslationCustomizationForm.UID_Grid);
+            Assert.Contains("customized text", Enumerable.Range(0, found.Rows.Count).Select(r => found.GetValue("Value", r)));
         }
 
         /// <summary>A report of one type with one row of data.</summary>
