@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace Backend.Tests
@@ -41,7 +42,14 @@ namespace Backend.Tests
                     var printed = addOn.StandardOutput.ReadToEndAsync();
                     addOn.StandardInput.Write(commands);
                     addOn.StandardInput.Close();
-                    Assert.True(addOn.WaitForExit(300000));
+                    if (!addOn.WaitForExit(300000))
+                    {
+                        // Mono prints its threads' stacks on SIGQUIT: what the add-on waits on
+                        Process.Start("kill", "-QUIT " + addOn.Id).WaitForExit();
+                        Thread.Sleep(3000);
+                        addOn.Kill();
+                        Assert.True(false, "The add-on did not end:\n" + printed.Result);
+                    }
                     Assert.Equal(0, addOn.ExitCode);
                     return printed.Result + File.ReadAllText(log);
                 }

@@ -137,12 +137,14 @@ namespace Fensanix.Foundation.SboGui
             if (eventType == BoAppEventTypes.aet_ShutDown || eventType == BoAppEventTypes.aet_ServerTerminition)
             {
                 s_log.Debug("The client shuts down; '" + m_addOnName + "' ends.");
-                System.Windows.Forms.Application.Exit();
+                // Only this thread's loop and forms end: a form of another thread (a progress bar
+                // that is still closing) is left to its own thread, which ends with this one.
+                System.Windows.Forms.Application.ExitThread();
                 // Under Mono a modal box that is open at that moment (an error shown while the add-on
                 // starts) takes the quit message with it; posted once more, the exit reaches the loop.
                 if (m_invoker != null)
                 {
-                    m_invoker.BeginInvoke(new Action(System.Windows.Forms.Application.Exit));
+                    m_invoker.BeginInvoke(new Action(System.Windows.Forms.Application.ExitThread));
                 }
             }
         }
