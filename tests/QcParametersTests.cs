@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 namespace Backend.Tests
@@ -26,30 +26,10 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Colour", "8", red, blue }, Read(code));
         }
 
-        private static List<string> Read(string code)
+        private static string[] Read(string code)
         {
-            SAPbobsCOM.Company company = CompanyDatabase.Connect();
-            try
-            {
-                var result = new List<string>();
-                var recordset = (SAPbobsCOM.Recordset)company.GetBusinessObject(SAPbobsCOM.BoObjectTypes.BoRecordset);
-                recordset.DoQuery("SELECT \"Name\", \"U_TORDENIAVTypE\" FROM \"@PMXQCPARAM\" WHERE \"Code\" = '" + code + "'");
-                if (recordset.RecordCount == 1)
-                {
-                    result.Add((string)recordset.Fields.Item("Name").Value);
-                    result.Add((string)recordset.Fields.Item("U_TORDENIAVTypE").Value);
-                }
-                recordset.DoQuery("SELECT \"U_TORDENIAVVal\" FROM \"@PMXQCPARMVV\" WHERE \"Code\" = '" + code + "' ORDER BY \"LineId\"");
-                for (; !recordset.EoF; recordset.MoveNext())
-                {
-                    result.Add((string)recordset.Fields.Item("U_TORDENIAVVal").Value);
-                }
-                return result;
-            }
-            finally
-            {
-                company.Disconnect();
-            }
+            return CompanyDatabase.Query("SELECT \"Name\", \"U_TORDENIAVTypE\" FROM \"@PMXQCPARAM\" WHERE \"Code\" = '" + code + "'")
+                .Concat(CompanyDatabase.Query("SELECT \"U_TORDENIAVVal\" FROM \"@PMXQCPARMVV\" WHERE \"Code\" = '" + code + "' ORDER BY \"LineId\"")).ToArray();
         }
     }
 }

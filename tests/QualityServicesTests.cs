@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Odbc;
 using System.Linq;
 using BxDALInterfaces;
 using BxServiceCommon.Data;
@@ -59,58 +58,15 @@ namespace Backend.Tests
             return services;
         }
 
-        /// <summary>Runs SQL on the company database, each ? taking the next value.</summary>
-        private static void Run(BxDBConnectionParams pars, string sql, params object[] values)
-        {
-            using (var c = (OdbcConnection)pars.GetConnection())
-            using (var command = new OdbcCommand(sql, c))
-            {
-                c.Open();
-                foreach (object value in values) command.Parameters.AddWithValue("p" + command.Parameters.Count, value);
-                command.ExecuteNonQuery();
-            }
-        }
-
-        /// <summary>The rows of a query on the company database, each ? taking the next value.</summary>
-        private static List<object[]> Rows(BxDBConnectionParams pars, string sql, params object[] values)
-        {
-            var rows = new List<object[]>();
-            using (var c = (OdbcConnection)pars.GetConnection())
-            using (var command = new OdbcCommand(sql, c))
-            {
-                c.Open();
-                foreach (object value in values) command.Parameters.AddWithValue("p" + command.Parameters.Count, value);
-                using (OdbcDataReader reader = command.ExecuteReader())
-                    while (reader.Read())
-                    {
-                        var row = new object[reader.FieldCount];
-                        reader.GetValues(row);
-                        rows.Add(row);
-                    }
-            }
-            return rows;
-        }
-
-        /// <summary>Adds a row of the data set's table, as its form leaves it: the values given (column, value, ...), the other flags N.</summary>
-        private static void Add(BxDBConnectionParams pars, System.Data.DataTable table, params object[] columnsAndValues)
-        {
-            var values = new Dictionary<string, object>();
-            for (int i = 0; i < columnsAndValues.Length; i += 2) values[(string)columnsAndValues[i]] = columnsAndValues[i + 1];
-            foreach (System.Data.DataColumn column in table.Columns)
-                if (!column.AllowDBNull && column.DataType == typeof(string) && !values.ContainsKey(column.ColumnName)) values[column.ColumnName] = "N";
-            Run(pars, "INSERT INTO \"" + BelvoTor.BxCoreUtility.DBTableName(table) + "\" (\"" + string.Join("\", \"", values.Keys) + "\") VALUES ("
-                + string.Join(", ", values.Keys.Select(k => "?")) + ")", values.Values.ToArray());
-        }
-
         /// <summary>A QC parameter and a template for the item on goods receipts (59) when received, holding the parameter.</summary>
         private static void AddTemplate(BxDBConnectionParams pars, string template, string item, string parameter)
         {
             RennoVo.SoldaRen data = RennoVo.SoldaRen.Me;
-            Add(pars, data.Parameters, "Code", parameter, "Name", parameter,
+            CompanyDatabase.Add(pars, data.Parameters, "Code", parameter, "Name", parameter,
                 "U_TORDENIAVTypE", RennoVo.SoldaRen.QCParameterValueTypes.ToString(RennoVo.SoldaRen.QCParameterValueTypesEnum.Float));
-            Add(pars, data.TestTemplate, "Code", template, "Name", template, "U_TORDENIADocTy", 59,
+            CompanyDatabase.Add(pars, data.TestTemplate, "Code", template, "Name", template, "U_TORDENIADocTy", 59,
                 "U_TORDENIAWMSWfEv", ((int)TordeniaQCEntryActionType.Received).ToString(), "U_TORDENIAItmCd", item, "U_TORDENIAIsActive", "Y");
-            Add(pars, data.TestTemplateParameter, "Code", template, "LineId", 1, "U_TORDENIAParamCd", parameter, "U_TORDENIADecPl", 2, "U_TORDENIAIsMand", "Y");
+            CompanyDatabase.Add(pars, data.TestTemplateParameter, "Code", template, "LineId", 1, "U_TORDENIAParamCd", parameter, "U_TORDENIADecPl", 2, "U_TORDENIAIsMand", "Y");
         }
 
         [Fact]
@@ -123,7 +79,7 @@ namespace Backend.Tests
             for (int line = 0; line < 2; line++)
             {
                 AddTemplate(pars, "T" + line + run, "I" + line + run, "P" + line + run);
-                Run(pars, "INSERT INTO \"IGN1\" (\"DocEntry\", \"LineNum\", \"ItemCode\", \"WhsCode\") VALUES (?, ?, ?, '01')", receipt, line, "I" + line + run);
+                CompanyDatabase.Run(pars, "INSERT INTO \"IGN1\" (\"DocEntry\", \"LineNum\", \"ItemCode\", \"WhsCode\") VALUES (?, ?, ?, '01')", receipt, line, "I" + line + run);
             }
 
             TordeniaQCAskedReply reply = services.GetQCDataToCapture(pars.CompanyDB, "59", receipt, null, null, null, null, TordeniaQCEntryActionType.Received);
@@ -152,7 +108,7 @@ namespace Backend.Tests
 
             DateTime after = DateTime.Now;
             Assert.True(reply.CanProceed);
-            List<object[]> saved = Rows(pars, "SELECT e.\"U_TORDENIAItmCd\", e.\"U_TORDENIADocTy\", e.\"U_TORDENIACpUsr\", r.\"U_TORDENIAParamCd\","
+            List<object[]> saved = CompanyDatabase.Rows(pars, "SELECT e.\"U_TORDENIAItmCd\", e.\"U_TORDENIADocTy\", e.\"U_TORDENIACpUsr\", r.\"U_TORDENIAParamCd\","
                 + " r.\"U_TORDENIANumVal\", r.\"U_TORDENIATmCapt\" FROM \"@PMXQCTESTEVENTS\" e JOIN \"@PMXQCTESTRESULTS\" r ON r.\"DocEntry\" = e.\"DocEntry\""
                 + " WHERE e.\"U_TORDENIADocEn\" = ? ORDER BY r.\"LineId\"", receipt);
             Assert.Equal(new[] { 6.5m, 6.7m, 6.9m }, saved.Select(row => Convert.ToDecimal(row[4])));
@@ -171,8 +127,8 @@ namespace Backend.Tests
             string run = Guid.NewGuid().ToString("N").Substring(0, 8);
             int receipt = new Random().Next(1000000, int.MaxValue);
             for (int line = 0; line < 2; line++)
-                Run(pars, "INSERT INTO \"IGN1\" (\"DocEntry\", \"LineNum\", \"ItemCode\") VALUES (?, ?, ?)", receipt, line, "I" + line + run);
-            Run(pars, "INSERT INTO \"OUQR\" (\"IntrnalKey\", \"QCategory\", \"QName\", \"QString\") VALUES (?, -1, ?, ?)", receipt, "Q" + run,
+                CompanyDatabase.Run(pars, "INSERT INTO \"IGN1\" (\"DocEntry\", \"LineNum\", \"ItemCode\") VALUES (?, ?, ?)", receipt, line, "I" + line + run);
+            CompanyDatabase.Run(pars, "INSERT INTO \"OUQR\" (\"IntrnalKey\", \"QCategory\", \"QName\", \"QString\") VALUES (?, -1, ?, ?)", receipt, "Q" + run,
                 "SELECT T0.\"ItemCode\", CASE WHEN T0.\"LineNum\" = 0 THEN 'first' ELSE 'next' END AS \"Place\" FROM IGN1 T0"
                 + " WHERE T0.\"DocEntry\" = $[receipt] ORDER BY T0.\"LineNum\"");
             List<string> names, types;

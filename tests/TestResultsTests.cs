@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.Odbc;
 using System.Linq;
 using BelvoTor;
 using BxDALInterfaces;
@@ -19,32 +16,6 @@ namespace Backend.Tests
     public class TestResultsTests : IDisposable
     {
         public void Dispose() { BxCoreUtility.DBTYPE_HANA = false; }
-
-        /// <summary>Runs SQL on the company database, each ? taking the next value; returns the first column of its rows.</summary>
-        private static List<object> Sql(BxDBConnectionParams pars, string sql, params object[] values)
-        {
-            var rows = new List<object>();
-            using (var c = (OdbcConnection)pars.GetConnection())
-            using (var command = new OdbcCommand(sql, c))
-            {
-                c.Open();
-                foreach (object value in values) command.Parameters.AddWithValue("p" + command.Parameters.Count, value);
-                using (OdbcDataReader reader = command.ExecuteReader())
-                    while (reader.FieldCount > 0 && reader.Read()) rows.Add(reader.GetValue(0));
-            }
-            return rows;
-        }
-
-        /// <summary>Adds a row of the data set's table, as its form leaves it: the values given (column, value, ...), the other flags N.</summary>
-        private static void Add(BxDBConnectionParams pars, DataTable table, params object[] columnsAndValues)
-        {
-            var values = new Dictionary<string, object>();
-            for (int i = 0; i < columnsAndValues.Length; i += 2) values[(string)columnsAndValues[i]] = columnsAndValues[i + 1];
-            foreach (DataColumn column in table.Columns)
-                if (!column.AllowDBNull && column.DataType == typeof(string) && !values.ContainsKey(column.ColumnName)) values[column.ColumnName] = "N";
-            Sql(pars, "INSERT INTO \"" + BxCoreUtility.DBTableName(table) + "\" (\"" + string.Join("\", \"", values.Keys) + "\") VALUES ("
-                + string.Join(", ", values.Keys.Select(k => "?")) + ")", values.Values.ToArray());
-        }
 
         /// <summary>
         /// A template with two float parameters (as their forms leave them) and the item's test event
@@ -68,8 +39,8 @@ namespace Backend.Tests
             var results = new SoldaRen.TestResultsDataTable();
             foreach (var value in new[] { Tuple.Create("A" + run, 6.5m), Tuple.Create("B" + run, 7.25m) })
             {
-                Add(pars, SoldaRen.Me.Parameters, "Code", value.Item1, "Name", value.Item1, "U_TORDENIAVTypE", floatType);
-                Add(pars, SoldaRen.Me.TestTemplateParameter, "Code", template, "LineId", results.Count + 1, "U_TORDENIAParamCd", value.Item1, "U_TORDENIADecPl", 2);
+                CompanyDatabase.Add(pars, SoldaRen.Me.Parameters, "Code", value.Item1, "Name", value.Item1, "U_TORDENIAVTypE", floatType);
+                CompanyDatabase.Add(pars, SoldaRen.Me.TestTemplateParameter, "Code", template, "LineId", results.Count + 1, "U_TORDENIAParamCd", value.Item1, "U_TORDENIADecPl", 2);
                 SoldaRen.TestResultsRow row = results.NewTestResultsRow();
                 row.ItemCode = item;
                 row.BatchNumber = "B1";
@@ -82,7 +53,7 @@ namespace Backend.Tests
                 row.Passed = true;
                 results.AddTestResultsRow(row);
             }
-            Add(pars, SoldaRen.Me.TestTemplate, "Code", template, "Name", template, "U_TORDENIAItmCd", item, "U_TORDENIAIsActive", "Y");
+            CompanyDatabase.Add(pars, SoldaRen.Me.TestTemplate, "Code", template, "Name", template, "U_TORDENIAItmCd", item, "U_TORDENIAIsActive", "Y");
 
             BxDALforADONET.BxADONETTransaction.AuditSequenceServiceInitialize(pars);
             var bll = new TordeniaQualityBusinessTransactions();
@@ -127,10 +98,10 @@ namespace Backend.Tests
             BxDBConnectionParams pars;
             string item = SaveTwoResults(out pars);
             // the warehouse add-on's quality status and reason, and the base add-on's supervisor group, which manager is in
-            Sql(pars, "INSERT INTO \"TORDENIA_QYST\" SELECT 'BLOCKED', 'Blocked', 'N' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"TORDENIA_QYST\" WHERE \"Code\" = 'BLOCKED')");
-            Sql(pars, "INSERT INTO \"TORDENIA_REAS\" SELECT 'DAMAGED', 'Damaged', 'N', 'Y' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"TORDENIA_REAS\" WHERE \"Code\" = 'DAMAGED')");
-            Sql(pars, "INSERT INTO \"@TORDENIA_UGAU\" SELECT 'QCS', 'QCS', 'QC_SUPERVISOR', 'E' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"@TORDENIA_UGAU\" WHERE \"U_UserAuthCode\" = 'QC_SUPERVISOR')");
-            Sql(pars, "UPDATE \"OUSR\" SET \"U_TORDENIA_USGR\" = 'QC_SUPERVISOR' WHERE \"USER_CODE\" = 'manager'");
+            CompanyDatabase.Run(pars, "INSERT INTO \"TORDENIA_QYST\" SELECT 'BLOCKED', 'Blocked', 'N' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"TORDENIA_QYST\" WHERE \"Code\" = 'BLOCKED')");
+            CompanyDatabase.Run(pars, "INSERT INTO \"TORDENIA_REAS\" SELECT 'DAMAGED', 'Damaged', 'N', 'Y' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"TORDENIA_REAS\" WHERE \"Code\" = 'DAMAGED')");
+            CompanyDatabase.Run(pars, "INSERT INTO \"@TORDENIA_UGAU\" SELECT 'QCS', 'QCS', 'QC_SUPERVISOR', 'E' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"@TORDENIA_UGAU\" WHERE \"U_UserAuthCode\" = 'QC_SUPERVISOR')");
+            CompanyDatabase.Run(pars, "UPDATE \"OUSR\" SET \"U_TORDENIA_USGR\" = 'QC_SUPERVISOR' WHERE \"USER_CODE\" = 'manager'");
 
             string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\n"
                 + "select PMXQCTRS0 PQCTRGRD 1\ncombo PMXQCTRS0 PQBTCHTQ Rows\ncombo PMXQCMTR0 PQCQUALST BLOCKED\ncombo PMXQCMTR0 PQCRESULT 2\n"
@@ -139,10 +110,10 @@ namespace Backend.Tests
                 + "combo PMXQCMTR0 PQCREASON DAMAGED\nset PMXQCMTR0 PQCREMRK lot checked\npress PMXQCMTR0 PQCCHQUAL\n");
 
             Assert.Equal(2, printed.Split(new[] { "status: InfoQualificationChanged" }, StringSplitOptions.None).Length - 1);
-            Assert.Equal(new object[] { "N BLOCKED DAMAGED row checked" }, Sql(pars, "SELECT \"U_TORDENIAPassFail\" || ' ' || \"U_TORDENIAQualStCd\" || ' ' || \"U_TORDENIARsnCd\" || ' ' || \"U_TORDENIARemrk\""
-                + " FROM \"@PMXQCTESTRESULTS\" WHERE \"U_TORDENIAItmCd\" = ? AND \"U_TORDENIAParamCd\" LIKE 'B%'", item));
-            Assert.Equal(new object[] { "Y DAMAGED lot checked" }, Sql(pars, "SELECT \"U_TORDENIAPasFl\" || ' ' || \"U_TORDENIARsnCd\" || ' ' || \"U_TORDENIARmrks\""
-                + " FROM \"@PMXQCTESTEVENTS\" WHERE \"U_TORDENIAItmCd\" = ?", item));
+            Assert.Equal(new object[] { "N BLOCKED DAMAGED row checked" }, CompanyDatabase.Rows(pars, "SELECT \"U_TORDENIAPassFail\" || ' ' || \"U_TORDENIAQualStCd\" || ' ' || \"U_TORDENIARsnCd\" || ' ' || \"U_TORDENIARemrk\""
+                + " FROM \"@PMXQCTESTRESULTS\" WHERE \"U_TORDENIAItmCd\" = ? AND \"U_TORDENIAParamCd\" LIKE 'B%'", item).Select(row => row[0]));
+            Assert.Equal(new object[] { "Y DAMAGED lot checked" }, CompanyDatabase.Rows(pars, "SELECT \"U_TORDENIAPasFl\" || ' ' || \"U_TORDENIARsnCd\" || ' ' || \"U_TORDENIARmrks\""
+                + " FROM \"@PMXQCTESTEVENTS\" WHERE \"U_TORDENIAItmCd\" = ?", item).Select(row => row[0]));
         }
     }
 }

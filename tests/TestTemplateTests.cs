@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using BelvoTor;
 using RennoVo;
 using Xunit;
@@ -20,7 +19,7 @@ namespace Backend.Tests
             string template = "TT" + id, item = "IT" + id, colour = "PC" + id, madeOn = "PD" + id;
             SoldaRen.ParametersDataTable parameters = SoldaRen.Me.Parameters;
             AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes the parameters table on a new company database
-            Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\", \"InvntItem\", \"Phantom\", \"ManBtchNum\", \"ManSerNum\", \"ManOutOnly\", \"ByWh\", "
+            CompanyDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\", \"InvntItem\", \"Phantom\", \"ManBtchNum\", \"ManSerNum\", \"ManOutOnly\", \"ByWh\", "
                 + "\"frozenFor\", \"PrchseItem\", \"SellItem\") VALUES ('" + item + "', 'Bolt', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'Y')",
                 "INSERT INTO \"" + BxCoreUtility.DBTableName(parameters) + "\" (\"Code\", \"Name\", \"Canceled\", \"" + parameters.ValueTypeColumn.ColumnName
                 + "\") VALUES ('" + colour + "', 'Colour', 'N', '" + SoldaRen.QCParameterValueTypes.VSTR_String + "'), ('" + madeOn + "', 'Made on', 'N', '"
@@ -35,9 +34,9 @@ namespace Backend.Tests
             Assert.Contains("\n    1:  | " + colour + " | Colour | String |", printed);
             Assert.Contains("\n    2:  | " + madeOn + " | Made on | Date |", printed);
             SoldaRen.TestTemplateDataTable templates = SoldaRen.Me.TestTemplate;
-            Assert.Equal(new[] { "Y", item, "Checked twice" }, Query("SELECT \"" + templates.IncludeItemsColumn.ColumnName + "\", \"" + templates.ItemCodeColumn.ColumnName
+            Assert.Equal(new[] { "Y", item, "Checked twice" }, CompanyDatabase.Query("SELECT \"" + templates.IncludeItemsColumn.ColumnName + "\", \"" + templates.ItemCodeColumn.ColumnName
                 + "\", \"" + templates.RemarkColumn.ColumnName + "\" FROM \"" + BxCoreUtility.DBTableName(templates) + "\" WHERE \"Code\" = '" + template + "'"));
-            Assert.Equal(new[] { colour, madeOn }, Query("SELECT \"" + SoldaRen.Me.TestTemplateParameter.ParamCodeColumn.ColumnName + "\" FROM \""
+            Assert.Equal(new[] { colour, madeOn }, CompanyDatabase.Query("SELECT \"" + SoldaRen.Me.TestTemplateParameter.ParamCodeColumn.ColumnName + "\" FROM \""
                 + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplateParameter) + "\" WHERE \"Code\" = '" + template + "' ORDER BY \"LineId\""));
         }
 
@@ -46,41 +45,12 @@ namespace Backend.Tests
         public void ResourceLinkOpensResourceMasterData()
         {
             string resource = "RS" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Execute("INSERT INTO \"ORSC\" (\"ResCode\", \"ResName\") VALUES ('" + resource + "', 'Press one')");
+            CompanyDatabase.Execute("INSERT INTO \"ORSC\" (\"ResCode\", \"ResName\") VALUES ('" + resource + "', 'Press one')");
 
             string printed = AddOnProcess.RunBehindTheLicence(
                 "menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 PXQCTTRS " + resource + "\npress QCTTFR10 LBPXQCTTRS\nquit\n").Replace("\r", "");
 
             Assert.Contains("\"Resource Master Data\" type 90000, fm_OK_MODE\n  1470000013 edit = " + resource + "\n", printed);
-        }
-
-        private static void Execute(params string[] statements)
-        {
-            Query(statements);
-        }
-
-        /// <summary>Runs the statements; the values of the last one's rows, row by row.</summary>
-        private static string[] Query(params string[] statements)
-        {
-            SAPbobsCOM.Company company = CompanyDatabase.Connect();
-            try
-            {
-                var recordset = (SAPbobsCOM.Recordset)company.GetBusinessObject(SAPbobsCOM.BoObjectTypes.BoRecordset);
-                var values = new List<string>();
-                foreach (string statement in statements)
-                {
-                    recordset.DoQuery(statement);
-                }
-                for (; !recordset.EoF; recordset.MoveNext())
-                {
-                    for (int i = 0; i < recordset.Fields.Count; i++) values.Add(Convert.ToString(recordset.Fields.Item(i).Value));
-                }
-                return values.ToArray();
-            }
-            finally
-            {
-                company.Disconnect();
-            }
         }
     }
 }

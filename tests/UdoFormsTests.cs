@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace Backend.Tests
@@ -36,17 +37,7 @@ namespace Backend.Tests
 
         private static string ReadName(string table, string code)
         {
-            SAPbobsCOM.Company company = CompanyDatabase.Connect();
-            try
-            {
-                var recordset = (SAPbobsCOM.Recordset)company.GetBusinessObject(SAPbobsCOM.BoObjectTypes.BoRecordset);
-                recordset.DoQuery("SELECT \"Name\" FROM \"" + table + "\" WHERE \"Code\" = '" + code + "'");
-                return recordset.RecordCount == 0 ? null : (string)recordset.Fields.Item("Name").Value;
-            }
-            finally
-            {
-                company.Disconnect();
-            }
+            return CompanyDatabase.Query("SELECT \"Name\" FROM \"" + table + "\" WHERE \"Code\" = '" + code + "'").FirstOrDefault();
         }
     }
 }
