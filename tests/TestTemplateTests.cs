@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using BelvoTor;
 using RennoVo;
 using Xunit;
@@ -51,6 +52,60 @@ namespace Backend.Tests
                 "menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 PXQCTTRS " + resource + "\npress QCTTFR10 LBPXQCTTRS\nquit\n").Replace("\r", "");
 
             Assert.Contains("\"Resource Master Data\" type 90000, fm_OK_MODE\n  1470000013 edit = " + resource + "\n", printed);
+        }
+
+        /// <summary>A float parameter's limits typed into the found template's pane are saved with the default left empty.</summary>
+        [Fact]
+        public void FloatLimitsAreSavedWithAnEmptyDefault()
+        {
+            string template = "TF" + Guid.NewGuid().ToString("N").Substring(0, 8), parameter = "P" + template;
+            AddParameters(parameter, SoldaRen.QCParameterValueTypes.VSTR_Float);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + AddedAndFound(template, parameter) + TypedLimits + "press QCTTFR10 1\nquit\n");
+
+            Assert.DoesNotContain("status (error)", printed);
+            SoldaRen.TestTemplateParameterDataTable lines = SoldaRen.Me.TestTemplateParameter;
+            Assert.Equal(new[] { "30", "38", "39.5", "40", "40.5", "42", "50" }, CompanyDatabase.Query("SELECT \"" + string.Join("\", \"",
+                new[] { lines.MinEntryValueColumn, lines.MinFailValueColumn, lines.MinOKValueColumn, lines.NominalValueColumn, lines.MaxOKValueColumn,
+                    lines.MaxFailValueColumn, lines.MaxEntryValueColumn }.Select(c => c.ColumnName))
+                + "\" FROM \"" + BxCoreUtility.DBTableName(lines) + "\" WHERE \"Code\" = '" + template + "'"));
+        }
+
+        /// <summary>The pane's rules on saving a found template: a float default outside the entry interval is refused, and a boolean parameter needs its default.</summary>
+        [Fact]
+        public void DefaultOutsideTheIntervalAndMissingBooleanDefaultAreRefused()
+        {
+            string floats = "TG" + Guid.NewGuid().ToString("N").Substring(0, 8), booleans = "TB" + floats.Substring(2);
+            AddParameters("P" + floats, SoldaRen.QCParameterValueTypes.VSTR_Float, "P" + booleans, SoldaRen.QCParameterValueTypes.VSTR_Boolean);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + AddedAndFound(booleans, "P" + booleans) + "set QCTTFR10 QCTTBFR 1\npress QCTTFR10 1\n"
+                + AddedAndFound(floats, "P" + floats) + TypedLimits + "set QCTTFR10 QCTTFDF 55\npress QCTTFR10 1\nquit\n").Replace("\r", "");
+
+            Assert.Contains("status (error): DefaultValueisMandatory\n", printed);
+            Assert.Contains("status (error): DefaultValueMustBeInInterval\n", printed);
+            Assert.Equal(new[] { "0" }, CompanyDatabase.Query("SELECT \"" + SoldaRen.Me.TestTemplateParameter.MinEntryValueColumn.ColumnName + "\" FROM \""
+                + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplateParameter) + "\" WHERE \"Code\" = '" + floats + "'"));
+        }
+
+        /// <summary>The float pane's limits 30 / 38 / 39.5 / 40 / 40.5 / 42 / 50, typed in.</summary>
+        private const string TypedLimits = "set QCTTFR10 QCTTFME 30\nset QCTTFR10 QCTTFMF 38\nset QCTTFR10 QCTTFMT 39.5\nset QCTTFR10 QCTTFNV 40\n"
+            + "set QCTTFR10 QCTTFXT 40.5\nset QCTTFR10 QCTTFXF 42\nset QCTTFR10 QCTTFXE 50\n";
+
+        /// <summary>On the open form: a template with the parameter in its first row, added and found again, which shows that row's pane.</summary>
+        private static string AddedAndFound(string template, string parameter)
+        {
+            return "menu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name " + template + "\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + parameter
+                + "\npress QCTTFR10 1\nmenu 1281\nset QCTTFR10 Code " + template + "\npress QCTTFR10 1\n";
+        }
+
+        /// <summary>Parameters named by their codes, given as code, value type, ...</summary>
+        private static void AddParameters(params string[] codesAndTypes)
+        {
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes the parameters table on a new company database
+            SoldaRen.ParametersDataTable parameters = SoldaRen.Me.Parameters;
+            CompanyDatabase.Execute("INSERT INTO \"" + BxCoreUtility.DBTableName(parameters) + "\" (\"Code\", \"Name\", \"Canceled\", \"" + parameters.ValueTypeColumn.ColumnName
+                + "\") VALUES " + string.Join(", ", Enumerable.Range(0, codesAndTypes.Length / 2).Select(i => "('" + codesAndTypes[2 * i] + "', '" + codesAndTypes[2 * i]
+                + "', 'N', '" + codesAndTypes[2 * i + 1] + "')")));
         }
     }
 }

@@ -740,6 +740,14 @@ namespace AlbeTix
             }
         }
 
+        /// <summary>
+        /// True when the item's value is empty; a combo box with nothing selected counts as empty.
+        /// </summary>
+        public bool IsEmpty()
+        {
+            return BxCoreUtility.IsEmpty(ValueAsString);
+        }
+
         public bool ValueAsOptionButton
         {
             get { return ValueAsString == DataEntryAsOptionButton.ValOn; }
