@@ -9,8 +9,9 @@ using Xunit;
 namespace Backend.Tests
 {
     /// <summary>
-    /// The test results form (menu PMXQCTERE), its status manager and its multiple test results,
-    /// behind the licence check, on test results saved as the quality business layer saves them.
+    /// The test results form (menu PMXQCTERE), its status manager, its multiple test results and its
+    /// template link, behind the licence check, on test results saved as the quality business layer
+    /// saves them.
     /// </summary>
     [Collection("HANA path")]
     public class TestResultsTests : IDisposable
@@ -75,6 +76,20 @@ namespace Backend.Tests
             Assert.Contains(" | 6.500000 | ", shown);
             Assert.Contains(" | 7.250000 | ", shown);
             Assert.DoesNotContain("    2: ", shown);
+        }
+
+        [Fact]
+        public void TheTemplateLinkArrowOpensTheTemplateDisplayForm()
+        {
+            BxDBConnectionParams pars;
+            string item = SaveTwoResults(out pars), run = item.Substring(1);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\npress PMXQCTRS0 LBTemplCod\n").Replace("\r", "");
+
+            string shown = printed.Substring(printed.LastIndexOf("form QCTTFR1"));
+            Assert.Contains("\n  Code edit = T" + run + "\n", shown);
+            Assert.Contains("\n    1:  | A" + run + " | A" + run + " | Float |", shown);
+            Assert.Contains("\n    2:  | B" + run + " | B" + run + " | Float |", shown);
         }
 
         [Fact]

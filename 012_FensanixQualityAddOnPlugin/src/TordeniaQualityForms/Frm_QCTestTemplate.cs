@@ -24,7 +24,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         {
         }
         public Frm_QCTestTemplate(BxApplication app, string itemToFind)
-            : base(app, Frm_QCTestTemplate.FORM_TYPE_CODE, L.TestTemplate, 800, 600, 2,
+            : base(app, Frm_QCTestTemplate.FORM_TYPE_CODE, L.TestTemplate, 800, 600, 3,
             "PMXUTETE", itemToFind)
         {
         }
