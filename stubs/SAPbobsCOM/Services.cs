@@ -183,8 +183,8 @@ namespace SAPbobsCOM
     }
 
     /// <summary>
-    /// Adds, reads and updates the rows of a user-defined object: master data are keyed by Code,
-    /// documents by DocEntry; both take their DocEntry from ONNM, lines are numbered by LineId.
+    /// Adds, reads, updates and deletes the rows of a user-defined object: master data are keyed by
+    /// Code, documents by DocEntry; both take their DocEntry from ONNM, lines are numbered by LineId.
     /// </summary>
     public class GeneralService
     {
@@ -287,6 +287,23 @@ namespace SAPbobsCOM
                 foreach (string child in Data.Children.Keys)
                     myCompany.Execute("DELETE FROM " + Company.Quote("@" + child) + " WHERE " + Company.Quote(KeyColumn) + " = ?", values[values.Count - 1]);
                 SaveLines(Data, values[values.Count - 1]);
+                return myCompany.Ok();
+            });
+            if (result != 0) throw new COMException(myCompany.GetLastErrorDescription(), result);
+        }
+
+        /// <summary>Deletes the row of the key and its lines.</summary>
+        public void Delete(GeneralDataParams Params)
+        {
+            object key;
+            if (!Params.Properties.TryGetValue(KeyColumn, out key)) throw new COMException("No key for object " + Code);
+            int result = myCompany.Run(() =>
+            {
+                object typedKey = ToColumnValue(key, TypeOf(ColumnTypes(myTable), KeyColumn));
+                if (myCompany.Execute("DELETE FROM " + Company.Quote("@" + myTable) + " WHERE " + Company.Quote(KeyColumn) + " = ?", typedKey) == 0)
+                    return myCompany.Fail(Company.ErrNotFound, "No row " + key + " of object " + Code);
+                foreach (string child in ChildTables)
+                    myCompany.Execute("DELETE FROM " + Company.Quote("@" + child) + " WHERE " + Company.Quote(KeyColumn) + " = ?", typedKey);
                 return myCompany.Ok();
             });
             if (result != 0) throw new COMException(myCompany.GetLastErrorDescription(), result);

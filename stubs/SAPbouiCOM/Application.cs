@@ -241,6 +241,14 @@ namespace SAPbouiCOM
             {
                 active.Mode = BoFormMode.fm_ADD_MODE;
             }
+            else if (active != null && active.Object != null && (menu.UID == Menus.RemoveMenuUID || menu.UID == Menus.DuplicateMenuUID))
+            {
+                // the record shown on a form of a user-defined object is removed or duplicated, else the menu does nothing
+                if (!(menu.UID == Menus.RemoveMenuUID ? active.Object.Remove() : active.Object.Duplicate()))
+                {
+                    return;
+                }
+            }
             else if (active != null && (menu.UID == Menus.AddRowMenuUID || menu.UID == Menus.DeleteRowMenuUID))
             {
                 ChangeRows(active, menu.UID == Menus.AddRowMenuUID);

@@ -12,6 +12,8 @@ namespace SAPbouiCOM
     {
         internal const string FindMenuUID = "1281";
         internal const string AddMenuUID = "1282";
+        internal const string RemoveMenuUID = "1283";
+        internal const string DuplicateMenuUID = "1287";
         internal const string NextRecordMenuUID = "1288";
         internal const string PreviousRecordMenuUID = "1289";
         internal const string FirstRecordMenuUID = "1290";
@@ -42,6 +44,8 @@ namespace SAPbouiCOM
             new object[] { "1280", null, "Data", true },
             new object[] { FindMenuUID, "1280", "Find", false },
             new object[] { AddMenuUID, "1280", "Add", false },
+            new object[] { RemoveMenuUID, "1280", "Remove", false },
+            new object[] { DuplicateMenuUID, "1280", "Duplicate", false },
             new object[] { NextRecordMenuUID, "1280", "Next Record", false },
             new object[] { PreviousRecordMenuUID, "1280", "Previous Record", false },
             new object[] { FirstRecordMenuUID, "1280", "First Data Record", false },

@@ -2,8 +2,9 @@
 // part for a form made for a user-defined object (the form's ObjectType): the DB data sources of
 // the object's main and child tables (as OUDO and UDO1 register them in the company database), and
 // the OK button's add, find and update of the record in those data sources through the DI API
-// (the general service of the object). The client browses records (menus 1288-1291) only for a
-// form with a data browser, which these forms do not set: those menus only raise their events.
+// (the general service of the object), and the Remove (1283) and Duplicate (1287) menus' removal
+// of the record shown and its copy into add mode. The client browses records (menus 1288-1291) only
+// for a form with a data browser, which these forms do not set: those menus only raise their events.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -163,6 +164,51 @@ namespace SAPbouiCOM
             {
                 myForm.Mode = BoFormMode.fm_OK_MODE;
             }
+            return true;
+        }
+
+        /// <summary>
+        /// The client's Remove: once the person confirms, the record shown is deleted through the
+        /// object, telling the add-ons before and after; with no data browser to move on, the form
+        /// then starts a new record in find mode. False when nothing was removed.
+        /// </summary>
+        internal bool Remove()
+        {
+            string key = myLoadedKey;
+            if (myForm.Mode != BoFormMode.fm_OK_MODE || key == null
+                || myForm.App.MessageBox("Removal of this record cannot be undone. Continue?", 1, "Yes", "No") != 1
+                || !Raise(BoEventTypes.et_FORM_DATA_DELETE, true, true, key))
+            {
+                return false;
+            }
+            try
+            {
+                var service = ((SAPbobsCOM.Company)myForm.App.Company.GetDICompany()).GetCompanyService().GetGeneralService(Code);
+                var keyParams = (SAPbobsCOM.GeneralDataParams)service.GetDataInterface(SAPbobsCOM.GeneralServiceDataInterfaces.gsGeneralDataParams);
+                keyParams.SetProperty(KeyColumn, key);
+                service.Delete(keyParams);
+            }
+            catch (COMException e)
+            {
+                myForm.App.SetStatusBarMessage(e.Message);
+                Raise(BoEventTypes.et_FORM_DATA_DELETE, false, false, key);
+                return false;
+            }
+            Raise(BoEventTypes.et_FORM_DATA_DELETE, false, true, key);
+            myForm.Mode = BoFormMode.fm_FIND_MODE;
+            return true;
+        }
+
+        /// <summary>The client's Duplicate: the record shown, with its lines, stays on the form in add mode as a new record, to be added with OK.</summary>
+        internal bool Duplicate()
+        {
+            if (myForm.Mode != BoFormMode.fm_OK_MODE)
+            {
+                return false;
+            }
+            FlushMatrices();
+            myLoadedKey = null;
+            myForm.KeepRecordIn(BoFormMode.fm_ADD_MODE);
             return true;
         }
 
