@@ -26,6 +26,27 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Colour", "8", red, blue }, Read(code));
         }
 
+        /// <summary>The Remove menu removes a found parameter with its valid values; one that a template uses stays, as the plug-in refuses it.</summary>
+        [Fact]
+        public void ParameterIsRemovedUnlessATemplateUsesIt()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string free = "P" + id, used = "U" + id;
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes its tables on a new company database
+            CompanyDatabase.Execute("INSERT INTO \"@PMXQCPARAM\" (\"Code\", \"Name\", \"Canceled\", \"U_TORDENIAVTypE\") VALUES ('" + free + "', 'Colour', 'N', '8'), ('"
+                + used + "', 'Length', 'N', '1')", "INSERT INTO \"@PMXQCVVLIB\" (\"Code\", \"Name\", \"Canceled\") VALUES ('R" + id + "', 'Red', 'N')",
+                "INSERT INTO \"@PMXQCPARMVV\" (\"Code\", \"LineId\", \"U_TORDENIAVVal\") VALUES ('" + free + "', 1, 'R" + id + "')",
+                // the template line with its Y/N flags, which the plug-in's data set reads as not null
+                "INSERT INTO \"@PMXQCTESTTEMPLPRM\" (\"Code\", \"LineId\", \"U_TORDENIAParamCd\", \"U_TORDENIADefBoolVal\", \"U_TORDENIAHasDefVal\", "
+                + "\"U_TORDENIAIgnoreDefVal\", \"U_TORDENIAIsWeight\", \"U_TORDENIAIsMand\") VALUES ('T" + id + "', 1, '" + used + "', 'N', 'N', 'N', 'N', 'N')");
+
+            AddOnProcess.RunBehindTheLicence("menu PMXQCPARS\nset PMXQCPARS0 Code " + used + "\npress PMXQCPARS0 1\nmenu 1283\n"
+                + "menu 1281\nset PMXQCPARS0 Code " + free + "\npress PMXQCPARS0 1\nmenu 1283\nquit\n");
+
+            Assert.Empty(Read(free));
+            Assert.Equal(new[] { "Length", "1" }, Read(used));
+        }
+
         private static string[] Read(string code)
         {
             return CompanyDatabase.Query("SELECT \"Name\", \"U_TORDENIAVTypE\" FROM \"@PMXQCPARAM\" WHERE \"Code\" = '" + code + "'")

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using BelvoTor;
 using RennoVo;
 using Xunit;
@@ -17,13 +18,7 @@ namespace Backend.Tests
         {
             string id = Guid.NewGuid().ToString("N").Substring(0, 8);
             string template = "TT" + id, item = "IT" + id, colour = "PC" + id, madeOn = "PD" + id;
-            SoldaRen.ParametersDataTable parameters = SoldaRen.Me.Parameters;
-            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes the parameters table on a new company database
-            CompanyDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\", \"InvntItem\", \"Phantom\", \"ManBtchNum\", \"ManSerNum\", \"ManOutOnly\", \"ByWh\", "
-                + "\"frozenFor\", \"PrchseItem\", \"SellItem\") VALUES ('" + item + "', 'Bolt', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'Y')",
-                "INSERT INTO \"" + BxCoreUtility.DBTableName(parameters) + "\" (\"Code\", \"Name\", \"Canceled\", \"" + parameters.ValueTypeColumn.ColumnName
-                + "\") VALUES ('" + colour + "', 'Colour', 'N', '" + SoldaRen.QCParameterValueTypes.VSTR_String + "'), ('" + madeOn + "', 'Made on', 'N', '"
-                + SoldaRen.QCParameterValueTypes.VSTR_Date + "')");
+            AddItemAndParameters(item, colour, madeOn);
 
             string printed = AddOnProcess.RunBehindTheLicence(
                 "menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name For bolts\nset QCTTFR10 PXQCTTC1 Y\n"
@@ -40,6 +35,27 @@ namespace Backend.Tests
                 + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplateParameter) + "\" WHERE \"Code\" = '" + template + "' ORDER BY \"LineId\""));
         }
 
+        /// <summary>
+        /// A found template is duplicated, with its header and lines, into a new one that takes
+        /// another code (and a parameter in the copy's empty first row), then removed.
+        /// </summary>
+        [Fact]
+        public void TemplateIsDuplicatedAndRemoved()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string template = "TT" + id, copy = "TC" + id, colour = "PC" + id, madeOn = "PD" + id;
+            AddItemAndParameters("IT" + id, colour, madeOn);
+            // after Find, a change saved with OK leaves the template shown in OK mode, where Duplicate and Remove work
+            string found = "menu 1281\nset QCTTFR10 Code " + template + "\npress QCTTFR10 1\nset QCTTFR10 PXQCTTRM Original\npress QCTTFR10 1\n";
+
+            AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name For bolts\n"
+                + "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + colour + "\npress QCTTFR10 1\n" + found + "menu 1287\nset QCTTFR10 Code " + copy
+                + "\nset QCTTFR10 Name Copy\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + madeOn + "\npress QCTTFR10 1\n" + found + "menu 1283\nquit\n");
+
+            Assert.Equal(new[] { "Copy", "Original", madeOn, colour }, ReadTemplate(copy));
+            Assert.Empty(ReadTemplate(template));
+        }
+
         /// <summary>A resource's link arrow on the form opens the client's resource master data form, which finds that resource.</summary>
         [Fact]
         public void ResourceLinkOpensResourceMasterData()
@@ -51,6 +67,26 @@ namespace Backend.Tests
                 "menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 PXQCTTRS " + resource + "\npress QCTTFR10 LBPXQCTTRS\nquit\n").Replace("\r", "");
 
             Assert.Contains("\"Resource Master Data\" type 90000, fm_OK_MODE\n  1470000013 edit = " + resource + "\n", printed);
+        }
+
+        /// <summary>An item and two parameters (a string and a date) in the company database, once the plug-in's DB setup has made its tables.</summary>
+        private static void AddItemAndParameters(string item, string colour, string madeOn)
+        {
+            SoldaRen.ParametersDataTable parameters = SoldaRen.Me.Parameters;
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes the parameters table on a new company database
+            CompanyDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\", \"InvntItem\", \"Phantom\", \"ManBtchNum\", \"ManSerNum\", \"ManOutOnly\", \"ByWh\", "
+                + "\"frozenFor\", \"PrchseItem\", \"SellItem\") VALUES ('" + item + "', 'Bolt', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'Y')",
+                "INSERT INTO \"" + BxCoreUtility.DBTableName(parameters) + "\" (\"Code\", \"Name\", \"Canceled\", \"" + parameters.ValueTypeColumn.ColumnName
+                + "\") VALUES ('" + colour + "', 'Colour', 'N', '" + SoldaRen.QCParameterValueTypes.VSTR_String + "'), ('" + madeOn + "', 'Made on', 'N', '"
+                + SoldaRen.QCParameterValueTypes.VSTR_Date + "')");
+        }
+
+        /// <summary>The template's name and remark, then its parameter codes by line.</summary>
+        private static string[] ReadTemplate(string code)
+        {
+            return CompanyDatabase.Query("SELECT \"Name\", \"" + SoldaRen.Me.TestTemplate.RemarkColumn.ColumnName + "\" FROM \"" + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate)
+                + "\" WHERE \"Code\" = '" + code + "'").Concat(CompanyDatabase.Query("SELECT \"" + SoldaRen.Me.TestTemplateParameter.ParamCodeColumn.ColumnName
+                + "\" FROM \"" + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplateParameter) + "\" WHERE \"Code\" = '" + code + "' ORDER BY \"LineId\"")).ToArray();
         }
     }
 }
