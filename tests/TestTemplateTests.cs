@@ -18,13 +18,7 @@ namespace Backend.Tests
         {
             string id = Guid.NewGuid().ToString("N").Substring(0, 8);
             string template = "TT" + id, item = "IT" + id, colour = "PC" + id, madeOn = "PD" + id;
-            SoldaRen.ParametersDataTable parameters = SoldaRen.Me.Parameters;
-            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes the parameters table on a new company database
-            CompanyDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\", \"InvntItem\", \"Phantom\", \"ManBtchNum\", \"ManSerNum\", \"ManOutOnly\", \"ByWh\", "
-                + "\"frozenFor\", \"PrchseItem\", \"SellItem\") VALUES ('" + item + "', 'Bolt', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'Y')",
-                "INSERT INTO \"" + BxCoreUtility.DBTableName(parameters) + "\" (\"Code\", \"Name\", \"Canceled\", \"" + parameters.ValueTypeColumn.ColumnName
-                + "\") VALUES ('" + colour + "', 'Colour', 'N', '" + SoldaRen.QCParameterValueTypes.VSTR_String + "'), ('" + madeOn + "', 'Made on', 'N', '"
-                + SoldaRen.QCParameterValueTypes.VSTR_Date + "')");
+            AddItemAndParameters(item, colour, madeOn);
 
             string printed = AddOnProcess.RunBehindTheLicence(
                 "menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name For bolts\nset QCTTFR10 PXQCTTC1 Y\n"
@@ -39,6 +33,27 @@ namespace Backend.Tests
                 + "\", \"" + templates.RemarkColumn.ColumnName + "\" FROM \"" + BxCoreUtility.DBTableName(templates) + "\" WHERE \"Code\" = '" + template + "'"));
             Assert.Equal(new[] { colour, madeOn }, CompanyDatabase.Query("SELECT \"" + SoldaRen.Me.TestTemplateParameter.ParamCodeColumn.ColumnName + "\" FROM \""
                 + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplateParameter) + "\" WHERE \"Code\" = '" + template + "' ORDER BY \"LineId\""));
+        }
+
+        /// <summary>
+        /// A found template is duplicated, with its header and lines, into a new one that takes
+        /// another code (and a parameter in the copy's empty first row), then removed.
+        /// </summary>
+        [Fact]
+        public void TemplateIsDuplicatedAndRemoved()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string template = "TT" + id, copy = "TC" + id, colour = "PC" + id, madeOn = "PD" + id;
+            AddItemAndParameters("IT" + id, colour, madeOn);
+            // after Find, a change saved with OK leaves the template shown in OK mode, where Duplicate and Remove work
+            string found = "menu 1281\nset QCTTFR10 Code " + template + "\npress QCTTFR10 1\nset QCTTFR10 PXQCTTRM Original\npress QCTTFR10 1\n";
+
+            AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name For bolts\n"
+                + "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + colour + "\npress QCTTFR10 1\n" + found + "menu 1287\nset QCTTFR10 Code " + copy
+                + "\nset QCTTFR10 Name Copy\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + madeOn + "\npress QCTTFR10 1\n" + found + "menu 1283\nquit\n");
+
+            Assert.Equal(new[] { "Copy", "Original", madeOn, colour }, ReadTemplate(copy));
+            Assert.Empty(ReadTemplate(template));
         }
 
         /// <summary>A resource's link arrow on the form opens the client's resource master data form, which finds that resource.</summary>
@@ -59,7 +74,7 @@ namespace Backend.Tests
         public void FloatLimitsAreSavedWithAnEmptyDefault()
         {
             string template = "TF" + Guid.NewGuid().ToString("N").Substring(0, 8), parameter = "P" + template;
-            AddParameters(parameter, SoldaRen.QCParameterValueTypes.VSTR_Float);
+            AddParameters(parameter, parameter, SoldaRen.QCParameterValueTypes.VSTR_Float);
 
             string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + AddedAndFound(template, parameter) + TypedLimits + "press QCTTFR10 1\nquit\n");
 
@@ -76,7 +91,7 @@ namespace Backend.Tests
         public void DefaultOutsideTheIntervalAndMissingBooleanDefaultAreRefused()
         {
             string floats = "TG" + Guid.NewGuid().ToString("N").Substring(0, 8), booleans = "TB" + floats.Substring(2);
-            AddParameters("P" + floats, SoldaRen.QCParameterValueTypes.VSTR_Float, "P" + booleans, SoldaRen.QCParameterValueTypes.VSTR_Boolean);
+            AddParameters("P" + floats, "P" + floats, SoldaRen.QCParameterValueTypes.VSTR_Float, "P" + booleans, "P" + booleans, SoldaRen.QCParameterValueTypes.VSTR_Boolean);
 
             string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + AddedAndFound(booleans, "P" + booleans) + "set QCTTFR10 QCTTBFR 1\npress QCTTFR10 1\n"
                 + AddedAndFound(floats, "P" + floats) + TypedLimits + "set QCTTFR10 QCTTFDF 55\npress QCTTFR10 1\nquit\n").Replace("\r", "");
@@ -98,14 +113,30 @@ namespace Backend.Tests
                 + "\npress QCTTFR10 1\nmenu 1281\nset QCTTFR10 Code " + template + "\npress QCTTFR10 1\n";
         }
 
-        /// <summary>Parameters named by their codes, given as code, value type, ...</summary>
-        private static void AddParameters(params string[] codesAndTypes)
+        /// <summary>Parameters, given as code, name, value type, ...</summary>
+        private static void AddParameters(params string[] codesNamesAndTypes)
         {
             AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes the parameters table on a new company database
             SoldaRen.ParametersDataTable parameters = SoldaRen.Me.Parameters;
             CompanyDatabase.Execute("INSERT INTO \"" + BxCoreUtility.DBTableName(parameters) + "\" (\"Code\", \"Name\", \"Canceled\", \"" + parameters.ValueTypeColumn.ColumnName
-                + "\") VALUES " + string.Join(", ", Enumerable.Range(0, codesAndTypes.Length / 2).Select(i => "('" + codesAndTypes[2 * i] + "', '" + codesAndTypes[2 * i]
-                + "', 'N', '" + codesAndTypes[2 * i + 1] + "')")));
+                + "\") VALUES " + string.Join(", ", Enumerable.Range(0, codesNamesAndTypes.Length / 3).Select(i => "('" + codesNamesAndTypes[3 * i] + "', '"
+                + codesNamesAndTypes[3 * i + 1] + "', 'N', '" + codesNamesAndTypes[3 * i + 2] + "')")));
+        }
+
+        /// <summary>An item and two parameters (a string and a date) in the company database, once the plug-in's DB setup has made its tables.</summary>
+        private static void AddItemAndParameters(string item, string colour, string madeOn)
+        {
+            AddParameters(colour, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String, madeOn, "Made on", SoldaRen.QCParameterValueTypes.VSTR_Date);
+            CompanyDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\", \"InvntItem\", \"Phantom\", \"ManBtchNum\", \"ManSerNum\", \"ManOutOnly\", \"ByWh\", "
+                + "\"frozenFor\", \"PrchseItem\", \"SellItem\") VALUES ('" + item + "', 'Bolt', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'Y')");
+        }
+
+        /// <summary>The template's name and remark, then its parameter codes by line.</summary>
+        private static string[] ReadTemplate(string code)
+        {
+            return CompanyDatabase.Query("SELECT \"Name\", \"" + SoldaRen.Me.TestTemplate.RemarkColumn.ColumnName + "\" FROM \"" + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate)
+                + "\" WHERE \"Code\" = '" + code + "'").Concat(CompanyDatabase.Query("SELECT \"" + SoldaRen.Me.TestTemplateParameter.ParamCodeColumn.ColumnName
+                + "\" FROM \"" + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplateParameter) + "\" WHERE \"Code\" = '" + code + "' ORDER BY \"LineId\"")).ToArray();
         }
     }
 }
