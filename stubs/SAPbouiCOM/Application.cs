@@ -241,10 +241,10 @@ namespace SAPbouiCOM
             {
                 active.Mode = BoFormMode.fm_ADD_MODE;
             }
-            else if (active != null && active.Object != null && (menu.UID == Menus.RemoveMenuUID || menu.UID == Menus.DuplicateMenuUID))
+            else if (active != null && active.Object != null && menu.UID == Menus.RemoveMenuUID)
             {
-                // the record shown on a form of a user-defined object is removed or duplicated, else the menu does nothing
-                if (!(menu.UID == Menus.RemoveMenuUID ? active.Object.Remove() : active.Object.Duplicate()))
+                // the record shown on a form of a user-defined object is removed, else the menu does nothing
+                if (!active.Object.Remove())
                 {
                     return;
                 }

@@ -172,12 +172,6 @@ namespace SAPbouiCOM
             }
         }
 
-        /// <summary>Turns the form to the mode with the record it shows kept (the client's Duplicate).</summary>
-        internal void KeepRecordIn(BoFormMode mode)
-        {
-            myMode = mode;
-        }
-
         public int SupportedModes { get; set; }
         public bool AutoManaged { get; set; }
         public BoFormStateEnum State { get; set; }

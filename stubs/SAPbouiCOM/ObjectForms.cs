@@ -2,9 +2,9 @@
 // part for a form made for a user-defined object (the form's ObjectType): the DB data sources of
 // the object's main and child tables (as OUDO and UDO1 register them in the company database), and
 // the OK button's add, find and update of the record in those data sources through the DI API
-// (the general service of the object), and the Remove (1283) and Duplicate (1287) menus' removal
-// of the record shown and its copy into add mode. The client browses records (menus 1288-1291) only
-// for a form with a data browser, which these forms do not set: those menus only raise their events.
+// (the general service of the object), and the Remove menu's (1283) removal of the record shown.
+// The client browses records (menus 1288-1291) only for a form with a data browser, which these
+// forms do not set: those menus only raise their events.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -196,19 +196,6 @@ namespace SAPbouiCOM
             }
             Raise(BoEventTypes.et_FORM_DATA_DELETE, false, true, key);
             myForm.Mode = BoFormMode.fm_FIND_MODE;
-            return true;
-        }
-
-        /// <summary>The client's Duplicate: the record shown, with its lines, stays on the form in add mode as a new record, to be added with OK.</summary>
-        internal bool Duplicate()
-        {
-            if (myForm.Mode != BoFormMode.fm_OK_MODE)
-            {
-                return false;
-            }
-            FlushMatrices();
-            myLoadedKey = null;
-            myForm.KeepRecordIn(BoFormMode.fm_ADD_MODE);
             return true;
         }
 
