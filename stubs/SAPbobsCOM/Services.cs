@@ -1,7 +1,8 @@
 // Plain stand-in for the host's DI API (SAPbobsCOM), not the real one: the company service and
 // the services the add-on reaches through it: the administration settings (OADM), the general
 // service of a user-defined object (its tables, as OUDO and UDO1 register them, numbered from
-// ONNM), the messages service (OALR, OAIB) and blobs saved to files.
+// ONNM; user fields left unset on an added row take their defaults, and the main table's system
+// columns are filled), the messages service (OALR, OAIB) and blobs saved to files.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -235,6 +236,7 @@ namespace SAPbobsCOM
                 if (myIsDocument) values["DocNum"] = docEntry;
                 key = myIsDocument ? docEntry : values.ContainsKey("Code") ? values["Code"] : null;
                 if (key == null) return myCompany.Fail(Company.ErrInvalid, "No Code for object " + Code);
+                Stamp(values, true);
                 Insert(myTable, values);
                 SaveLines(Data, key);
                 return myCompany.Ok(Convert.ToString(key, CultureInfo.InvariantCulture));
@@ -274,7 +276,9 @@ namespace SAPbobsCOM
                 Dictionary<string, string> types = ColumnTypes(myTable);
                 var assignments = new List<string>();
                 var values = new List<object>();
-                foreach (KeyValuePair<string, object> property in Data.Properties)
+                var properties = new Dictionary<string, object>(Data.Properties);
+                Stamp(properties, false);
+                foreach (KeyValuePair<string, object> property in properties)
                 {
                     if (property.Key == KeyColumn) continue;
                     assignments.Add(Company.Quote(property.Key) + " = ?");
@@ -315,8 +319,27 @@ namespace SAPbobsCOM
             }
         }
 
+        /// <summary>
+        /// The system columns of the main table that the DI fills: CreateDate, CreateTime and
+        /// UserSign on an add, UpdateDate and UpdateTime on an update (those the table has).
+        /// </summary>
+        private void Stamp(Dictionary<string, object> values, bool adding)
+        {
+            Dictionary<string, string> types = ColumnTypes(myTable);
+            DateTime now = DateTime.Now;
+            var stamps = adding ? new Dictionary<string, object> { { "CreateDate", now.Date }, { "CreateTime", now }, { "UserSign", myCompany.UserSignature } }
+                : new Dictionary<string, object> { { "UpdateDate", now.Date }, { "UpdateTime", now } };
+            foreach (KeyValuePair<string, object> stamp in stamps)
+                if (types.ContainsKey(stamp.Key)) values[stamp.Key] = stamp.Value;
+        }
+
+        /// <summary>
+        /// Inserts the row; a user field left unset takes its default value (CUFD), as the DI gives it.
+        /// </summary>
         private void Insert(string table, Dictionary<string, object> values)
         {
+            foreach (DataRow field in myCompany.Query("SELECT \"AliasID\", \"Dflt\" FROM \"CUFD\" WHERE \"TableID\" = ? AND \"Dflt\" <> ''", "@" + table).Rows)
+                if (!values.ContainsKey("U_" + field[0])) values["U_" + field[0]] = field[1];
             Dictionary<string, string> types = ColumnTypes(table);
             var columns = new List<string>();
             var args = new List<object>();
