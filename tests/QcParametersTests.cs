@@ -9,7 +9,8 @@ namespace Backend.Tests
     {
         /// <summary>
         /// A parameter whose value type (from the combo box) is a list gets two valid values of the
-        /// library in its matrix, is added, and is found again by its Code with its rows.
+        /// library in its matrix, is added, and is found again by its Code with its rows; the library
+        /// then finds a value that the parameter uses (and so checks its lines) without an error.
         /// </summary>
         [Fact]
         public void ParameterWithValidValuesIsAddedAndFound()
@@ -21,8 +22,11 @@ namespace Backend.Tests
                 + "set PMXQCVVL0 Code " + blue + "\nset PMXQCVVL0 Name Blue\npress PMXQCVVL0 1\nclose PMXQCVVL0\n"
                 + "menu PMXQCPARS\nmenu 1282\nset PMXQCPARS0 Code " + code + "\nset PMXQCPARS0 Name Colour\ncombo PMXQCPARS0 VTypE 8\n"
                 + "cell PMXQCPARS0 PQCPVVMTXV PQCPVVVVCD 1 " + red + "\nmenu 1292\ncell PMXQCPARS0 PQCPVVMTXV PQCPVVVVCD 2 " + blue + "\n"
-                + "press PMXQCPARS0 1\nmenu 1281\nset PMXQCPARS0 Code " + code + "\npress PMXQCPARS0 1\nshow PMXQCPARS0\nquit\n");
-            Assert.Contains("1:  | " + red + " | Red |  |  |\n    2:  | " + blue + " | Blue |", printed.Replace("\r", ""));
+                + "press PMXQCPARS0 1\nmenu 1281\nset PMXQCPARS0 Code " + code + "\npress PMXQCPARS0 1\nshow PMXQCPARS0\nclose PMXQCPARS0\n"
+                + "menu PMXQCVAVL\nmenu 1281\nset PMXQCVVL0 Code " + blue + "\npress PMXQCVVL0 1\nshow PMXQCVVL0\nquit\n").Replace("\r", "");
+            Assert.Contains("1:  | " + red + " | Red | N |  |\n    2:  | " + blue + " | Blue | N |", printed); // the Default box left unticked: its default
+            Assert.Contains("fm_OK_MODE\n  Code edit = " + blue + "\n", printed);
+            Assert.DoesNotContain("BXPERROR", printed);
             Assert.Equal(new[] { "Colour", "8", red, blue }, Read(code));
         }
 

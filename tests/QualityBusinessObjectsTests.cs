@@ -24,7 +24,7 @@ namespace Backend.Tests
         }
 
         /// <summary>
-        /// Creates a user table of the data set with its user fields, as the DI API metadata objects do, unless it is there.
+        /// Creates a user table of the data set with its user fields (mandatory ones with their defaults, as the add-on's DB setup declares them), as the DI API metadata objects do, unless it is there.
         /// </summary>
         internal static void EnsureUserTable(Company company, DataTable table)
         {
@@ -40,6 +40,8 @@ namespace Backend.Tests
                 field.Type = BxUtility.GetSBODITypeForDataColumnType(column);
                 field.SubType = BxUtility.GetSBODISubTypeForDataColumnType(column);
                 field.EditSize = Math.Max(column.MaxLength, 0);
+                field.Mandatory = column.AllowDBNull ? BoYesNoEnum.tNO : BoYesNoEnum.tYES;
+                field.DefaultValue = BxUtility.GetDefaultValue(column);
                 BxUtility.ThrowExceptionOnDIAPIError(company, field.Add(), name + "." + column.ColumnName);
             }
         }

@@ -10,7 +10,8 @@ namespace Backend.Tests
 {
     /// <summary>
     /// The test results form (menu PMXQCTERE), its status manager and its multiple test results,
-    /// behind the licence check, on test results saved as the quality business layer saves them.
+    /// behind the licence check, on test results saved as the quality business layer saves them, with their template
+    /// saved from the test template form.
     /// </summary>
     [Collection("HANA path")]
     public class TestResultsTests : IDisposable
@@ -18,18 +19,17 @@ namespace Backend.Tests
         public void Dispose() { BxCoreUtility.DBTYPE_HANA = false; }
 
         /// <summary>
-        /// A template with two float parameters (as their forms leave them) and the item's test event
-        /// with one result for each, saved by the quality business layer; returns the item code.
+        /// Two float parameters (as their forms leave them) and the item's test event with one result for each, saved
+        /// by the quality business layer; returns the item code, and the commands that add the results' template for the
+        /// item with the two parameters from the test template form, its lines left at their defaults.
         /// </summary>
-        private static string SaveTwoResults(out BxDBConnectionParams pars)
+        private static string SaveTwoResults(out BxDBConnectionParams pars, out string addTemplate)
         {
             SAPbobsCOM.Company company = CompanyDatabase.Connect();
             try
             {
                 QualityBusinessObjectsTests.EnsureTestEventObject(company);
                 QualityBusinessObjectsTests.EnsureUserTable(company, SoldaRen.Me.Parameters);
-                QualityBusinessObjectsTests.EnsureUserTable(company, SoldaRen.Me.TestTemplate);
-                QualityBusinessObjectsTests.EnsureUserTable(company, SoldaRen.Me.TestTemplateParameter);
             }
             finally { company.Disconnect(); }
             pars = QualityBusinessObjectsTests.CompanyDatabaseParams();
@@ -37,10 +37,12 @@ namespace Backend.Tests
             string template = "T" + run, item = "I" + run;
             string floatType = SoldaRen.QCParameterValueTypes.ToString(SoldaRen.QCParameterValueTypesEnum.Float);
             var results = new SoldaRen.TestResultsDataTable();
+            addTemplate = "menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name " + template
+                + "\nset QCTTFR10 PXQCTTC1 Y\nset QCTTFR10 PXQCTTI " + item + "\n";
             foreach (var value in new[] { Tuple.Create("A" + run, 6.5m), Tuple.Create("B" + run, 7.25m) })
             {
                 CompanyDatabase.Add(pars, SoldaRen.Me.Parameters, "Code", value.Item1, "Name", value.Item1, "U_TORDENIAVTypE", floatType);
-                CompanyDatabase.Add(pars, SoldaRen.Me.TestTemplateParameter, "Code", template, "LineId", results.Count + 1, "U_TORDENIAParamCd", value.Item1, "U_TORDENIADecPl", 2);
+                addTemplate += "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD " + (results.Count + 1) + " " + value.Item1 + "\n";
                 SoldaRen.TestResultsRow row = results.NewTestResultsRow();
                 row.ItemCode = item;
                 row.BatchNumber = "B1";
@@ -53,7 +55,7 @@ namespace Backend.Tests
                 row.Passed = true;
                 results.AddTestResultsRow(row);
             }
-            CompanyDatabase.Add(pars, SoldaRen.Me.TestTemplate, "Code", template, "Name", template, "U_TORDENIAItmCd", item, "U_TORDENIAIsActive", "Y");
+            addTemplate += "press QCTTFR10 1\nclose QCTTFR10\n";
 
             BxDALforADONET.BxADONETTransaction.AuditSequenceServiceInitialize(pars);
             var bll = new TordeniaQualityBusinessTransactions();
@@ -66,14 +68,16 @@ namespace Backend.Tests
         public void TheFormFindsTheSavedResultsOfAnItem()
         {
             BxDBConnectionParams pars;
-            string item = SaveTwoResults(out pars);
+            string addTemplate;
+            string item = SaveTwoResults(out pars, out addTemplate);
 
-            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\nshow PMXQCTRS0\n");
+            string printed = AddOnProcess.RunBehindTheLicence(addTemplate + "menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\nshow PMXQCTRS0\n");
 
             string shown = printed.Substring(printed.LastIndexOf("form PMXQCTRS0 \"QCTestResults\" type PMXQCTRS, fm_OK_MODE"));
             Assert.Contains("    0: ", shown);
             Assert.Contains(" | 6.500000 | ", shown);
             Assert.Contains(" | 7.250000 | ", shown);
+            Assert.Matches(@"\n    1: [^\n]* \| \d\d\.\d\d\.\d{4} \d\d:\d\d \|", shown); // the test event's transaction date and time
             Assert.DoesNotContain("    2: ", shown);
         }
 
@@ -81,9 +85,10 @@ namespace Backend.Tests
         public void MultipleTestResultsOpenForTheSelectedRowWithItsValues()
         {
             BxDBConnectionParams pars;
-            string item = SaveTwoResults(out pars);
+            string addTemplate;
+            string item = SaveTwoResults(out pars, out addTemplate);
 
-            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\n"
+            string printed = AddOnProcess.RunBehindTheLicence(addTemplate + "menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\n"
                 + "select PMXQCTRS0 PQCTRGRD 1\npress PMXQCTRS0 PQBTMURE\nshow PMXQCMTR0\n");
 
             string shown = printed.Substring(printed.LastIndexOf("form PMXQCMTR0 \"MultipleResults\""));
@@ -96,14 +101,15 @@ namespace Backend.Tests
         public void StatusManagerChangesTheQualificationOfARowAndOfTheHeader()
         {
             BxDBConnectionParams pars;
-            string item = SaveTwoResults(out pars);
+            string addTemplate;
+            string item = SaveTwoResults(out pars, out addTemplate);
             // the warehouse add-on's quality status and reason, and the base add-on's supervisor group, which manager is in
             CompanyDatabase.Run(pars, "INSERT INTO \"TORDENIA_QYST\" SELECT 'BLOCKED', 'Blocked', 'N' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"TORDENIA_QYST\" WHERE \"Code\" = 'BLOCKED')");
             CompanyDatabase.Run(pars, "INSERT INTO \"TORDENIA_REAS\" SELECT 'DAMAGED', 'Damaged', 'N', 'Y' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"TORDENIA_REAS\" WHERE \"Code\" = 'DAMAGED')");
             CompanyDatabase.Run(pars, "INSERT INTO \"@TORDENIA_UGAU\" SELECT 'QCS', 'QCS', 'QC_SUPERVISOR', 'E' FROM DUMMY WHERE NOT EXISTS (SELECT 1 FROM \"@TORDENIA_UGAU\" WHERE \"U_UserAuthCode\" = 'QC_SUPERVISOR')");
             CompanyDatabase.Run(pars, "UPDATE \"OUSR\" SET \"U_TORDENIA_USGR\" = 'QC_SUPERVISOR' WHERE \"USER_CODE\" = 'manager'");
 
-            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\n"
+            string printed = AddOnProcess.RunBehindTheLicence(addTemplate + "menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\n"
                 + "select PMXQCTRS0 PQCTRGRD 1\ncombo PMXQCTRS0 PQBTCHTQ Rows\ncombo PMXQCMTR0 PQCQUALST BLOCKED\ncombo PMXQCMTR0 PQCRESULT 2\n"
                 + "combo PMXQCMTR0 PQCREASON DAMAGED\nset PMXQCMTR0 PQCREMRK row checked\npress PMXQCMTR0 PQCCHQUAL\n"
                 + "select PMXQCTRS0 PQCTRGRD 0\ncombo PMXQCTRS0 PQBTCHTQ Document\ncombo PMXQCMTR0 PQCRESULT 1\n"
