@@ -40,6 +40,29 @@ namespace Backend.Tests
                 + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplateParameter) + "\" WHERE \"Code\" = '" + template + "' ORDER BY \"LineId\""));
         }
 
+        /// <summary>Row 2 of a template's matrix, a float parameter, is selected by its row header and its limits typed into the Float pane are saved.</summary>
+        [Fact]
+        public void SecondMatrixRowIsSelectedAndItsFloatLimitsSaved()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string template = "TF" + id, colour = "PC" + id, length = "PL" + id;
+            SoldaRen.ParametersDataTable parameters = SoldaRen.Me.Parameters;
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes the parameters table on a new company database
+            CompanyDatabase.Execute("INSERT INTO \"" + BxCoreUtility.DBTableName(parameters) + "\" (\"Code\", \"Name\", \"Canceled\", \"" + parameters.ValueTypeColumn.ColumnName
+                + "\") VALUES ('" + colour + "', 'Colour', 'N', '" + SoldaRen.QCParameterValueTypes.VSTR_String + "'), ('" + length + "', 'Length', 'N', '"
+                + SoldaRen.QCParameterValueTypes.VSTR_Float + "')");
+
+            AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name Lengths\n"
+                + "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + colour + "\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 2 " + length + "\nselect QCTTFR10 PQCTTPMTXV 2\n"
+                + "set QCTTFR10 QCTTFME 0\nset QCTTFR10 QCTTFMF 1.5\nset QCTTFR10 QCTTFMT 2\nset QCTTFR10 QCTTFNV 5.25\nset QCTTFR10 QCTTFXT 8\n"
+                + "set QCTTFR10 QCTTFXF 9\nset QCTTFR10 QCTTFXE 10\npress QCTTFR10 1\nquit\n");
+
+            SoldaRen.TestTemplateParameterDataTable lines = SoldaRen.Me.TestTemplateParameter;
+            Assert.Equal(new[] { "1.5 5.25 9" }, CompanyDatabase.Query("SELECT CAST(\"" + lines.MinFailValueColumn.ColumnName + "\" AS REAL) || ' ' || CAST(\""
+                + lines.NominalValueColumn.ColumnName + "\" AS REAL) || ' ' || CAST(\"" + lines.MaxFailValueColumn.ColumnName + "\" AS REAL) FROM \""
+                + BxCoreUtility.DBTableName(lines) + "\" WHERE \"Code\" = '" + template + "' AND \"" + lines.ParamCodeColumn.ColumnName + "\" = '" + length + "'"));
+        }
+
         /// <summary>A resource's link arrow on the form opens the client's resource master data form, which finds that resource.</summary>
         [Fact]
         public void ResourceLinkOpensResourceMasterData()

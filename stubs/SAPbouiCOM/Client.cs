@@ -9,7 +9,8 @@
 //   cell <formUID> <matrixUID> <columnUID> <row> <value>   type a value into a cell of a matrix
 //                                                    (rows from 1) or grid (rows from 0)
 //   press <formUID> <itemUID>                        press an item (button, check box, option, folder)
-//   select <formUID> <gridUID> <row>                 select a row of a grid (rows from 0) by its row header
+//   select <formUID> <gridUID> <row>                 select a row of a grid (rows from 0) or matrix (rows
+//                                                    from 1) by its row header
 //   rightclick <formUID> <itemUID>                   right-click an item
 //   show <formUID>                                   show a form, item by item with its value
 //   close <formUID>                                  close a form

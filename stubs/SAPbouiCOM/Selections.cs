@@ -1,5 +1,5 @@
 // Plain stand-in for the host client's UI API (SAPbouiCOM), not the real one: a person choosing an
-// option of a button combo, and selecting a row of a grid by clicking its row header.
+// option of a button combo, and selecting a row of a grid or matrix by clicking its row header.
 namespace SAPbouiCOM
 {
     public partial class ApplicationClass
@@ -16,17 +16,29 @@ namespace SAPbouiCOM
             RaiseItemEvent(item.Form, BoEventTypes.et_COMBO_SELECT, false, item.UniqueID);
         }
 
-        /// <summary>A click on the row header of a grid row: the row becomes the one selected, unless a handler stops it.</summary>
+        /// <summary>
+        /// A click on the row header of a grid or matrix row: the row becomes the one selected, unless a handler
+        /// stops it. A matrix's row header is its first column, whose UID the click carries.
+        /// </summary>
         private void SelectRow(Item item, int row)
         {
-            if (!RaiseItemEvent(item.Form, BoEventTypes.et_CLICK, true, item.UniqueID, "RowsHeader", row))
+            var matrix = item.Specific as Matrix;
+            string colUID = matrix != null ? matrix.Columns.Item(0).UniqueID : "RowsHeader";
+            if (!RaiseItemEvent(item.Form, BoEventTypes.et_CLICK, true, item.UniqueID, colUID, row))
             {
                 return;
             }
-            SelectedRows selected = ((Grid)item.Specific).Rows.SelectedRows;
-            selected.Clear();
-            selected.Add(row);
-            RaiseItemEvent(item.Form, BoEventTypes.et_CLICK, false, item.UniqueID, "RowsHeader", row);
+            if (matrix != null)
+            {
+                matrix.SelectRow(row, true, false);
+            }
+            else
+            {
+                SelectedRows selected = ((Grid)item.Specific).Rows.SelectedRows;
+                selected.Clear();
+                selected.Add(row);
+            }
+            RaiseItemEvent(item.Form, BoEventTypes.et_CLICK, false, item.UniqueID, colUID, row);
         }
     }
 }
