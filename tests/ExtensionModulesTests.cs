@@ -258,19 +258,26 @@ namespace Backend.Tests
             Assert.Equal(1, module.CustomizedTranslationsQueryForFilters(row.Key, null, null, null, TxDataSet.VVBoolFilterEnum.Yes, null, false, 10).Count);
         }
 
+        /// <summary>The form finds a translation; its text edited in the grid is saved with OK.</summary>
         [Fact]
-        public void TranslationCustomizationFormFindsACustomizedTranslation()
+        public void TranslationCustomizationFormFindsATranslationAndSavesItsEdit()
         {
             var app = ClientApplication.Start();
             var module = new TxTranslationCustomizationModule(app);
             // as the form's filters start: the current user's, in the current language, not customized
-            AddTranslation(module, app.GetCurrentCultureString(), app.DIApplication.GetCurrentUserNew().UserCodeSBO, false);
+            TxDataSet.TranslationCustomizationRow added = AddTranslation(module, app.GetCurrentCultureString(), app.DIApplication.GetCurrentUserNew().UserCodeSBO, false);
 
             new TxTranslationCustomizationForm(app, module);
             app.Do("press {0} BtnFind");
 
             SAPbouiCOM.DataTable found = GridData(app, TxTranslationCustomizationForm.UID_Grid);
-            Assert.Contains("customized text", Enumerable.Range(0, found.Rows.Count).Select(r => found.GetValue("Value", r)));
+            int row = Enumerable.Range(0, found.Rows.Count).Single(r => (string)found.GetValue("Key", r) == added.Key);
+            Assert.Equal("customized text", found.GetValue("Value", row));
+            app.Do("cell {0} " + TxTranslationCustomizationForm.UID_Grid + " Value " + row + " edited text", "press {0} 1");
+
+            Assert.Equal(new object[] { "edited text", "Y" }, CompanyDatabase.Rows(app.DBConnectionParams, "SELECT \"" + TxDataSet.Me.TranslationCustomization.ValueColumn.ColumnName
+                + "\", \"" + TxDataSet.Me.TranslationCustomization.CustomizedColumn.ColumnName + "\" FROM \"" + BxCoreUtility.DBTableName(TxDataSet.Me.TranslationCustomization)
+                + "\" WHERE \"Code\" = ?", added.Code).Single());
         }
 
         /// <summary>A report of one type with one row of data.</summary>

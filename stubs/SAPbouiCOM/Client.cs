@@ -316,6 +316,10 @@ namespace SAPbouiCOM
                 Grid grid = (Grid)item.Specific;
                 string old = CompanyDb.ToClientValue(grid.DataTable.GetValue(colUID, row));
                 grid.DataTable.SetValue(colUID, row, value);
+                if (grid.Columns.Item(colUID).AffectsFormMode)
+                {
+                    Changed(item);
+                }
                 if (RaiseItemEvent(item.Form, BoEventTypes.et_VALIDATE, true, item.UniqueID, colUID, row, old != value))
                 {
                     RaiseItemEvent(item.Form, BoEventTypes.et_VALIDATE, false, item.UniqueID, colUID, row, old != value);
