@@ -650,7 +650,7 @@ namespace SAPbouiCOM
         internal GridRows(Grid grid)
         {
             myGrid = grid;
-            SelectedRows = new SelectedRows();
+            SelectedRows = new SelectedRows(grid);
         }
 
         public int Count
@@ -661,9 +661,16 @@ namespace SAPbouiCOM
         public SelectedRows SelectedRows { get; private set; }
     }
 
+    /// <summary>The selected rows of a grid; a grid in single selection mode holds one.</summary>
     public class SelectedRows
     {
+        private readonly Grid myGrid;
         private readonly List<int> myRows = new List<int>();
+
+        internal SelectedRows(Grid grid)
+        {
+            myGrid = grid;
+        }
 
         public int Count
         {
@@ -672,6 +679,10 @@ namespace SAPbouiCOM
 
         public void Add(int RowIndex)
         {
+            if (myGrid.SelectionMode == BoMatrixSelect.ms_Single)
+            {
+                myRows.Clear();
+            }
             if (!myRows.Contains(RowIndex))
             {
                 myRows.Add(RowIndex);
