@@ -69,48 +69,53 @@ namespace Backend.Tests
             Assert.Contains("\"Resource Master Data\" type 90000, fm_OK_MODE\n  1470000013 edit = " + resource + "\n", printed);
         }
 
-        /// <summary>A float parameter's limits typed into the found template's pane are saved with the default left empty.</summary>
+        /// <summary>
+        /// Row 2 of a new template's matrix, a float parameter, is selected by its row header, and the limits typed into
+        /// its Float pane are saved with the default left empty.
+        /// </summary>
         [Fact]
-        public void FloatLimitsAreSavedWithAnEmptyDefault()
+        public void SecondMatrixRowIsSelectedAndItsFloatLimitsSavedWithAnEmptyDefault()
         {
-            string template = "TF" + Guid.NewGuid().ToString("N").Substring(0, 8), parameter = "P" + template;
-            AddParameters(parameter, parameter, SoldaRen.QCParameterValueTypes.VSTR_Float);
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string template = "TF" + id, colour = "PC" + id, length = "PL" + id;
+            AddParameters(colour, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String, length, "Length", SoldaRen.QCParameterValueTypes.VSTR_Float);
 
-            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + AddedAndFound(template, parameter) + TypedLimits + "press QCTTFR10 1\nquit\n");
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added(template, colour, length) + "select QCTTFR10 PQCTTPMTXV 2\n" + TypedLimits
+                + "press QCTTFR10 1\nquit\n");
 
             Assert.DoesNotContain("status (error)", printed);
             SoldaRen.TestTemplateParameterDataTable lines = SoldaRen.Me.TestTemplateParameter;
             Assert.Equal(new[] { "30", "38", "39.5", "40", "40.5", "42", "50" }, CompanyDatabase.Query("SELECT \"" + string.Join("\", \"",
                 new[] { lines.MinEntryValueColumn, lines.MinFailValueColumn, lines.MinOKValueColumn, lines.NominalValueColumn, lines.MaxOKValueColumn,
                     lines.MaxFailValueColumn, lines.MaxEntryValueColumn }.Select(c => c.ColumnName))
-                + "\" FROM \"" + BxCoreUtility.DBTableName(lines) + "\" WHERE \"Code\" = '" + template + "'"));
+                + "\" FROM \"" + BxCoreUtility.DBTableName(lines) + "\" WHERE \"Code\" = '" + template + "' AND \"" + lines.ParamCodeColumn.ColumnName + "\" = '" + length + "'"));
         }
 
-        /// <summary>The pane's rules on saving a found template: a float default outside the entry interval is refused, and a boolean parameter needs its default.</summary>
+        /// <summary>The pane's rules on adding a template with a selected row: a new boolean line needs its default, and a float default outside the entry interval is refused.</summary>
         [Fact]
         public void DefaultOutsideTheIntervalAndMissingBooleanDefaultAreRefused()
         {
             string floats = "TG" + Guid.NewGuid().ToString("N").Substring(0, 8), booleans = "TB" + floats.Substring(2);
             AddParameters("P" + floats, "P" + floats, SoldaRen.QCParameterValueTypes.VSTR_Float, "P" + booleans, "P" + booleans, SoldaRen.QCParameterValueTypes.VSTR_Boolean);
 
-            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + AddedAndFound(booleans, "P" + booleans) + "set QCTTFR10 QCTTBFR 1\npress QCTTFR10 1\n"
-                + AddedAndFound(floats, "P" + floats) + TypedLimits + "set QCTTFR10 QCTTFDF 55\npress QCTTFR10 1\nquit\n").Replace("\r", "");
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added(booleans, "P" + booleans) + "select QCTTFR10 PQCTTPMTXV 1\n"
+                + "set QCTTFR10 QCTTBFR 1\npress QCTTFR10 1\nclose QCTTFR10\nmenu PMXQCTESTT\n" + Added(floats, "P" + floats) + "select QCTTFR10 PQCTTPMTXV 1\n"
+                + TypedLimits + "set QCTTFR10 QCTTFDF 55\npress QCTTFR10 1\nquit\n").Replace("\r", "");
 
             Assert.Contains("status (error): DefaultValueisMandatory\n", printed);
             Assert.Contains("status (error): DefaultValueMustBeInInterval\n", printed);
-            Assert.Equal(new[] { "0" }, CompanyDatabase.Query("SELECT \"" + SoldaRen.Me.TestTemplateParameter.MinEntryValueColumn.ColumnName + "\" FROM \""
-                + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplateParameter) + "\" WHERE \"Code\" = '" + floats + "'"));
+            Assert.Empty(CompanyDatabase.Query("SELECT \"Code\" FROM \"" + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate) + "\" WHERE \"Code\" IN ('" + floats + "', '" + booleans + "')"));
         }
 
         /// <summary>The float pane's limits 30 / 38 / 39.5 / 40 / 40.5 / 42 / 50, typed in.</summary>
         private const string TypedLimits = "set QCTTFR10 QCTTFME 30\nset QCTTFR10 QCTTFMF 38\nset QCTTFR10 QCTTFMT 39.5\nset QCTTFR10 QCTTFNV 40\n"
             + "set QCTTFR10 QCTTFXT 40.5\nset QCTTFR10 QCTTFXF 42\nset QCTTFR10 QCTTFXE 50\n";
 
-        /// <summary>On the open form: a template with the parameter in its first row, added and found again, which shows that row's pane.</summary>
-        private static string AddedAndFound(string template, string parameter)
+        /// <summary>On the open form: a new template with the parameters in its matrix rows, not yet added.</summary>
+        private static string Added(string template, params string[] parameters)
         {
-            return "menu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name " + template + "\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + parameter
-                + "\npress QCTTFR10 1\nmenu 1281\nset QCTTFR10 Code " + template + "\npress QCTTFR10 1\n";
+            return "menu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name " + template + "\n"
+                + string.Concat(parameters.Select((parameter, i) => "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD " + (i + 1) + " " + parameter + "\n"));
         }
 
         /// <summary>Parameters, given as code, name, value type, ...</summary>
