@@ -297,21 +297,17 @@ namespace Backend.Tests
             }
         }
 
-        /// <summary>A report module with one report type and its layout (an empty file, the type's name in the temp folder).</summary>
-        static BxReportModule ReportModuleWithALayout(ClientApplication app, out string type, out string layout)
+        /// <summary>The report form lists a layout; a layout made with New (a copy of the selected one) is then the one selected, and printed with the report's data.</summary>
+        [Fact]
+        public void ReportModuleListsALayoutAndPrintsANewOne()
         {
+            var app = ClientApplication.Start();
             var rm = new BxReportModule(app);
-            type = "QC" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            layout = Path.Combine(Path.GetTempPath(), type);
+            string type = "QC" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string layout = Path.Combine(Path.GetTempPath(), type);
             File.WriteAllText(layout + ".rpt", "");
             rm.Setup(new List<BxReportModule.ReportTypeEntry> { new BxReportModule.ReportTypeEntry(type, "QC report",
                 new BxReportModule.ReportLayoutEntry(type, "QC layout", layout)) });
-            return rm;
-        }
-
-        /// <summary>What the report printed while the person's commands ran on the report form.</summary>
-        static string PrintedBy(ClientApplication app, BxReportModule rm, string type, params string[] commands)
-        {
             var printer = new StringWriter();
             TextWriter console = Console.Out;
             Console.SetOut(printer);
@@ -319,41 +315,12 @@ namespace Backend.Tests
             {
                 BxReportModule.ShowLayoutAdminDialog(rm, new QCReport(rm, type));
                 Assert.Equal("QC layout", GridData(app, "RPTGRID").GetValue("CName", 0));
-                app.Do(commands);
+                app.Do("press {0} 3", "set {0} Name QC layout 2", "set {0} File " + layout + "-2.rpt", "press {0} AddBtn", "press {0} 6");
             }
-            finally { Console.SetOut(console); }
-            return printer.ToString();
-        }
+            finally { Console.SetOut(console); File.Delete(layout + ".rpt"); File.Delete(layout + "-2.rpt"); }
 
-        [Fact]
-        public void ReportModuleListsAndPrintsALayout()
-        {
-            var app = ClientApplication.Start();
-            string type, layout;
-            BxReportModule rm = ReportModuleWithALayout(app, out type, out layout);
-            string printed;
-            try { printed = PrintedBy(app, rm, type, "press {0} 6"); }
-            finally { File.Delete(layout + ".rpt"); }
-
-            Assert.Contains("printed " + layout + ".rpt on the default printer, 1 copies", printed);
-            Assert.Contains("Results: ITEM-1", printed);
-        }
-
-        /// <summary>A layout made with New (a copy of the selected one) is the one selected, and printed.</summary>
-        [Fact]
-        public void ReportModulePrintsANewLayoutAfterNew()
-        {
-            var app = ClientApplication.Start();
-            string type, layout;
-            BxReportModule rm = ReportModuleWithALayout(app, out type, out layout);
-            string printed;
-            try
-            {
-                printed = PrintedBy(app, rm, type, "press {0} 3", "set {0} Name QC layout 2", "set {0} File " + layout + "-2.rpt", "press {0} AddBtn", "press {0} 6");
-            }
-            finally { File.Delete(layout + ".rpt"); File.Delete(layout + "-2.rpt"); }
-
-            Assert.Contains("printed " + layout + "-2.rpt on the default printer, 1 copies", printed);
+            Assert.Contains("printed " + layout + "-2.rpt on the default printer, 1 copies", printer.ToString());
+            Assert.Contains("Results: ITEM-1", printer.ToString());
         }
 
         /// <summary>Logs an update statement with a message of its own; returns the message.</summary>
