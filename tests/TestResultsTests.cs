@@ -82,6 +82,22 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AnItemChosenFromTheClientsListFindsItsResults()
+        {
+            BxDBConnectionParams pars;
+            string addTemplate;
+            string item = SaveTwoResults(out pars, out addTemplate);
+            TestTemplateTests.AddItem(item);
+
+            string printed = AddOnProcess.RunBehindTheLicence(addTemplate + "menu PMXQCTERE\nchoose PMXQCTRS0 CBPQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\nshow PMXQCTRS0\n");
+
+            string shown = printed.Substring(printed.LastIndexOf("form PMXQCTRS0 \"QCTestResults\" type PMXQCTRS, fm_OK_MODE"));
+            Assert.Contains("\n  PQFLDITM edit = " + item + "\n", shown);
+            Assert.Contains(" | 6.500000 | ", shown);
+            Assert.Contains(" | 7.250000 | ", shown);
+        }
+
+        [Fact]
         public void TheTemplateLinkArrowOpensTheTemplateDisplayForm()
         {
             BxDBConnectionParams pars;

@@ -69,6 +69,22 @@ namespace Backend.Tests
             Assert.Contains("\"Resource Master Data\" type 90000, fm_OK_MODE\n  1470000013 edit = " + resource + "\n", printed);
         }
 
+        /// <summary>A supplier is chosen for a new template from the client's list of business partners, which offers no customer, and saved with it.</summary>
+        [Fact]
+        public void SupplierIsChosenFromTheClientsListOfSuppliersOnly()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string template = "TS" + id, supplier = "S" + id, customer = "C" + id;
+            AddParameters("PS" + id, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String);
+            CompanyDatabase.Execute("INSERT INTO \"OCRD\" (\"CardCode\", \"CardName\", \"CardType\") VALUES ('" + supplier + "', 'Steel works', 'S'), ('" + customer + "', 'Bolt buyer', 'C')");
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added(template, "PS" + id) + "set QCTTFR10 PXQCTTC4 Y\nchoose QCTTFR10 CBPXQCTTSP " + supplier + "\npress QCTTFR10 1\nquit\n");
+
+            Assert.DoesNotContain(customer, printed);
+            Assert.Equal(new[] { supplier }, CompanyDatabase.Query("SELECT \"" + SoldaRen.Me.TestTemplate.BPCodeColumn.ColumnName + "\" FROM \""
+                + BxCoreUtility.DBTableName(SoldaRen.Me.TestTemplate) + "\" WHERE \"Code\" = '" + template + "'"));
+        }
+
         /// <summary>
         /// Row 2 of a new template's matrix, a float parameter, is selected by its row header, and the limits typed into
         /// its Float pane are saved with the default left empty.
@@ -132,6 +148,12 @@ namespace Backend.Tests
         private static void AddItemAndParameters(string item, string colour, string madeOn)
         {
             AddParameters(colour, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String, madeOn, "Made on", SoldaRen.QCParameterValueTypes.VSTR_Date);
+            AddItem(item);
+        }
+
+        /// <summary>An item (a bolt) in the company database, with the columns the quality business layer reads.</summary>
+        internal static void AddItem(string item)
+        {
             CompanyDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\", \"InvntItem\", \"Phantom\", \"ManBtchNum\", \"ManSerNum\", \"ManOutOnly\", \"ByWh\", "
                 + "\"frozenFor\", \"PrchseItem\", \"SellItem\") VALUES ('" + item + "', 'Bolt', 'Y', 'N', 'N', 'N', 'N', 'N', 'N', 'Y', 'Y')");
         }

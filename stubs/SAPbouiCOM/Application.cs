@@ -303,6 +303,13 @@ namespace SAPbouiCOM
             return Raise(ItemEvent, (_IApplicationEvents_ItemEventEventHandler h, out bool b) => h(form.UniqueID, ref ev, out b));
         }
 
+        /// <summary>The choose from list event: before the list opens, or after it closes with the rows chosen (null for none).</summary>
+        internal bool RaiseChooseFromListEvent(Form form, bool before, string itemUID, string colUID, int row, DataTable chosen = null)
+        {
+            ItemEvent ev = new ChooseFromListEvent(form, before, itemUID, colUID, row) { SelectedObjects = chosen };
+            return Raise(ItemEvent, (_IApplicationEvents_ItemEventEventHandler h, out bool b) => h(form.UniqueID, ref ev, out b));
+        }
+
         /// <summary>The form data event of a form of a user-defined object (ObjectForms.cs): before the action, or after it with its success.</summary>
         internal bool RaiseFormDataEvent(Form form, BoEventTypes type, bool before, bool success, string objectType, string objectKey)
         {
@@ -473,11 +480,11 @@ namespace SAPbouiCOM
     {
     }
 
-    /// <summary>The item event of a choose from list; the stand-in has no lists to choose from, so it raises none.</summary>
+    /// <summary>The item event of a choose from list (of an item, or of a matrix cell with its column and row), before the list opens and after it closes.</summary>
     public class ChooseFromListEvent : ItemEvent
     {
-        internal ChooseFromListEvent(Form form, bool before, string itemUID)
-            : base(form, BoEventTypes.et_CHOOSE_FROM_LIST, before, itemUID, "", -1, false)
+        internal ChooseFromListEvent(Form form, bool before, string itemUID, string colUID, int row)
+            : base(form, BoEventTypes.et_CHOOSE_FROM_LIST, before, itemUID, colUID, row, false)
         {
         }
 

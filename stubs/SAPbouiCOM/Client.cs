@@ -8,7 +8,10 @@
 //   combo <formUID> <itemUID> <value>                choose a value of a combo box (or an option of a button combo)
 //   cell <formUID> <matrixUID> <columnUID> <row> <value>   type a value into a cell of a matrix
 //                                                    (rows from 1) or grid (rows from 0)
-//   press <formUID> <itemUID>                        press an item (button, check box, option, folder)
+//   press <formUID> <itemUID>                        press an item (button, check box, option, folder); a
+//                                                    button with a choose from list opens it, closed unchosen
+//   choose <formUID> <itemUID> [<key>|#<position>]                   open an item's choose-from-list and pick a row
+//   choose <formUID> <matrixUID> <colUID> <row> [<key>|#<position>]  the same for a matrix cell
 //   select <formUID> <gridUID> <row>                 select a row of a grid (rows from 0) or matrix (rows
 //                                                    from 1) by its row header
 //   rightclick <formUID> <itemUID>                   right-click an item
@@ -22,6 +25,7 @@
 // through its message loop, one after the other, as the client's events reach an add-on.
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 
@@ -98,6 +102,17 @@ namespace SAPbouiCOM
                     words = Split(line, 3);
                     Press(FindItem(words));
                     break;
+                case "choose":
+                    words = Split(line, 4);
+                    Item listed = FindItem(words);
+                    if (listed.Specific is Matrix || listed.Specific is Grid)
+                    {
+                        words = Split(line, 6);
+                        ChooseFromCell(listed, Argument(words, 3), int.Parse(Argument(words, 4)), words.Length > 5 ? words[5].Trim() : null);
+                        break;
+                    }
+                    ChooseFromItem(listed, words.Length > 3 ? words[3].Trim() : null);
+                    break;
                 case "rightclick":
                     words = Split(line, 3);
                     Item clicked = FindItem(words);
@@ -138,8 +153,11 @@ namespace SAPbouiCOM
             }
         }
 
-        /// <summary>Presses the item: clicks it, then the client's own action between the item pressed events.</summary>
-        internal void Press(Item item)
+        /// <summary>
+        /// Presses the item: clicks it, then the client's own action between the item pressed events; a button
+        /// with a choose from list then opens it, and the row of the pick is chosen (none without a pick).
+        /// </summary>
+        internal void Press(Item item, string pick = null)
         {
             Form form = item.Form;
             if (!RaiseItemEvent(form, BoEventTypes.et_CLICK, true, item.UniqueID))
@@ -174,11 +192,72 @@ namespace SAPbouiCOM
                 success = ResourceMasterData.Find(form);
             }
             RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, false, item.UniqueID, success: success);
+            var button = item.Specific as Button;
+            if (button != null && !string.IsNullOrEmpty(button.ChooseFromListUID) && RaiseChooseFromListEvent(form, true, item.UniqueID, "", -1))
+            {
+                ChooseFromList(form, item.UniqueID, "", -1, button.ChooseFromListUID, pick);
+            }
             // the client's own buttons: Cancel, and OK while nothing is changed, close the form
             if (item.Specific is Button && (item.UniqueID == "2" || item.UniqueID == "1" && mode == BoFormMode.fm_OK_MODE))
             {
                 CloseForm(form);
             }
+        }
+
+        /// <summary>An edit text's choose from list opens unless a handler stops it; a button's opens when it is pressed.</summary>
+        private void ChooseFromItem(Item item, string pick)
+        {
+            var edit = item.Specific as EditText;
+            if (edit == null)
+            {
+                Press(item, pick);
+            }
+            else if (RaiseChooseFromListEvent(item.Form, true, item.UniqueID, "", -1))
+            {
+                ChooseFromList(item.Form, item.UniqueID, "", -1, edit.ChooseFromListUID, pick);
+            }
+        }
+
+        /// <summary>A matrix column's choose from list opens for the cell unless a handler stops it.</summary>
+        private void ChooseFromCell(Item item, string colUID, int row, string pick)
+        {
+            if (RaiseChooseFromListEvent(item.Form, true, item.UniqueID, colUID, row))
+            {
+                ChooseFromList(item.Form, item.UniqueID, colUID, row, ((Matrix)item.Specific).Columns.Item(colUID).ChooseFromListUID, pick);
+            }
+        }
+
+        /// <summary>
+        /// The open list: prints the records of its object that its conditions let through (key and name), the
+        /// person chooses the one of the key or #position (from 1), and the list closes, telling the add-ons after
+        /// with the record chosen (none when nothing is picked or the pick is not in the list).
+        /// </summary>
+        private void ChooseFromList(Form form, string itemUID, string colUID, int row, string cflUID, string pick)
+        {
+            System.Data.DataTable offered = form.ChooseFromLists.Item(cflUID).Offered();
+            var text = new StringBuilder("list " + cflUID + ":");
+            foreach (System.Data.DataRow record in offered.Rows)
+            {
+                text.Append("\n  " + CompanyDb.ToClientValue(record[0]) + " | " + CompanyDb.ToClientValue(record[1]));
+            }
+            Show(text.ToString());
+            int position;
+            System.Data.DataRow picked = pick == null ? null : pick.StartsWith("#") && int.TryParse(pick.Substring(1), out position)
+                ? offered.Rows.Cast<System.Data.DataRow>().ElementAtOrDefault(position - 1)
+                : offered.Rows.Cast<System.Data.DataRow>().FirstOrDefault(record => CompanyDb.ToClientValue(record[0]) == pick);
+            DataTable chosen = null;
+            if (picked != null)
+            {
+                System.Data.DataTable one = offered.Clone();
+                one.ImportRow(picked);
+                chosen = new DataTable("SelectedObjects");
+                chosen.Fill(one);
+            }
+            else if (pick != null)
+            {
+                Show("error: " + pick + " is not in the list " + cflUID);
+            }
+            RaiseChooseFromListEvent(form, false, itemUID, colUID, row, chosen);
         }
 
         /// <summary>Closes the form unless a handler stops it, telling the add-ons before and after.</summary>

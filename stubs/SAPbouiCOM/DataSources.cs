@@ -1,9 +1,10 @@
 // Plain stand-in for the host client's UI API (SAPbouiCOM), not the real one: the data sources of
 // a form (user data sources, DB data sources, data tables), conditions and choose from lists, kept
-// in memory. DBDataSource.Query and DataTable.ExecuteQuery read their rows from the company
-// database: PostgreSQL reached through ODBC with the driver the code's HANA path names (HDBODBC,
-// registered for psqlODBC), at the settings PGHOST, PGPORT, PGDATABASE, PGUSER and PGPASSWORD
-// (else 127.0.0.1, 5432, sbodemo, postgres, postgres), as the DI API stand-in does.
+// in memory. DBDataSource.Query, DataTable.ExecuteQuery and a choose from list (the records it offers)
+// read their rows from the company database: PostgreSQL reached through ODBC with the driver the
+// code's HANA path names (HDBODBC, registered for psqlODBC), at the settings PGHOST, PGPORT,
+// PGDATABASE, PGUSER and PGPASSWORD (else 127.0.0.1, 5432, sbodemo, postgres, postgres), as the DI
+// API stand-in does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -169,8 +170,14 @@ namespace SAPbouiCOM
         /// <summary>Reads the table's records that meet the conditions (all without conditions) from the company database.</summary>
         public void Query(Conditions Conditions = null)
         {
-            var sql = new StringBuilder("SELECT * FROM \"" + TableName + "\"");
             var values = new List<object>();
+            Fill(CompanyDb.Read("SELECT * FROM \"" + TableName + "\"" + Where(Conditions, values), values));
+        }
+
+        /// <summary>The WHERE clause of the conditions on the table (none without conditions), adding their values.</summary>
+        internal string Where(Conditions Conditions, List<object> values)
+        {
+            var sql = new StringBuilder();
             if (Conditions != null && Conditions.Count > 0)
             {
                 sql.Append(" WHERE ");
@@ -185,7 +192,7 @@ namespace SAPbouiCOM
                     values.Add(CompanyDb.FromClientValue(c.CondVal, ColumnType(c.Alias)));
                 }
             }
-            Fill(CompanyDb.Read(sql.ToString(), values));
+            return sql.ToString();
         }
 
         /// <summary>The records read from the company database, from the first on.</summary>
@@ -351,7 +358,12 @@ namespace SAPbouiCOM
         /// <summary>The columns and rows that the query gives back from the company database.</summary>
         public void ExecuteQuery(string Query)
         {
-            System.Data.DataTable read = CompanyDb.Read(Query, new object[0]);
+            Fill(CompanyDb.Read(Query, new object[0]));
+        }
+
+        /// <summary>The columns and rows read from the company database.</summary>
+        internal void Fill(System.Data.DataTable read)
+        {
             Clear();
             foreach (System.Data.DataColumn c in read.Columns)
             {
@@ -652,6 +664,8 @@ namespace SAPbouiCOM
     /// <summary>A list of a business object's records to choose from, with the conditions that limit it.</summary>
     public class ChooseFromList
     {
+        // the tables of the objects whose lists the add-on's forms open (business partners, items, warehouses, resources)
+        private static readonly Dictionary<string, string> theTables = new Dictionary<string, string> { { "2", "OCRD" }, { "4", "OITM" }, { "64", "OWHS" }, { "290", "ORSC" } };
         private Conditions myConditions = new ConditionsClass();
 
         internal ChooseFromList(ChooseFromListCreationParams p)
@@ -673,6 +687,18 @@ namespace SAPbouiCOM
         public void SetConditions(Conditions Conditions)
         {
             myConditions = Conditions ?? new ConditionsClass();
+        }
+
+        /// <summary>The records of the object's table that the conditions let through, by key (the first column).</summary>
+        internal System.Data.DataTable Offered()
+        {
+            string table;
+            if (!theTables.TryGetValue(ObjectType, out table))
+            {
+                throw new COMException("The stand-in has no list of object type " + ObjectType + ".");
+            }
+            var values = new List<object>();
+            return CompanyDb.Read("SELECT * FROM \"" + table + "\"" + new DBDataSource(table).Where(myConditions, values) + " ORDER BY 1", values);
         }
     }
 

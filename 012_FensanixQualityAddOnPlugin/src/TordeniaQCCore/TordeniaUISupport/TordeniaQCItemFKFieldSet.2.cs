@@ -6,7 +6,8 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
   /// <summary>
   /// The constructors the other half of the class chains to: the item code on the left, bound to
   /// the given data source or table (to a user data source named after the left uid when bindToUDS
-  /// is set and none is given), its name on the right, with an optional choose from list button.
+  /// is set and none is given), its name on the right, with an optional choose from list button
+  /// and its lists.
   /// </summary>
   public partial class TordeniaQCItemFKFieldSet
   {
@@ -33,6 +34,11 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
       myContainerForm = containerForm;
       myIsBoundToUDS = bindToUDS;
       myIsMandatory = isMandatory;
+      if (withCFLButton)
+      {
+        // the client's lists of the object for the edit text and the button, whose conditions TordeniaQCFormCommon sets
+        AddChooseFromList(ContainerForm, (int)BxLinkedObject.lf_Items, BelvoTor.BxCoreUtility.DBColumnName(SoldaRen.Me.ItemsOITM.ItemCodeSBOColumn), null);
+      }
     }
   }
 }
