@@ -30,6 +30,28 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Colour", "8", red, blue }, Read(code));
         }
 
+        /// <summary>
+        /// A parameter row's value is chosen from the plug-in's library list (its row, as the list shows the active values),
+        /// fills the row's name, and its link arrow opens the library value; the parameter is added with it.
+        /// </summary>
+        [Fact]
+        public void ValidValueIsChosenFromTheLibraryListAndItsLinkArrowOpensIt()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string red = "R" + id, code = "P" + id;
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes its tables on a new company database
+            CompanyDatabase.Execute("INSERT INTO \"@PMXQCVVLIB\" (\"Code\", \"Name\", \"Canceled\") VALUES ('" + red + "', 'Red', 'N')");
+            int position = Array.IndexOf(CompanyDatabase.Query("SELECT \"Code\" FROM \"@PMXQCVVLIB\" WHERE \"Canceled\" <> 'Y'"), red);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCPARS\nmenu 1282\nset PMXQCPARS0 Code " + code + "\nset PMXQCPARS0 Name Colour\ncombo PMXQCPARS0 VTypE 8\n"
+                + "choose PMXQCPARS0 PQCPVVMTXV PQCPVVVVCD 1\nselect PMXQCCFLVV0 CFLGRID1 " + position + "\npress PMXQCCFLVV0 1\nshow PMXQCPARS0\n"
+                + "link PMXQCPARS0 PQCPVVMTXV PQCPVVVVCD 1\npress PMXQCPARS0 1\nquit\n").Replace("\r", "");
+
+            Assert.Contains("\n    1:  | " + red + " | Red |", printed);
+            Assert.Contains("\"ValidValueLibrary\" type PMXQCVVL, fm_OK_MODE\n  Code edit = " + red + "\n", printed);
+            Assert.Equal(new[] { "Colour", "8", red }, Read(code));
+        }
+
         /// <summary>The Remove menu removes a found parameter with its valid values; one that a template uses stays, as the plug-in refuses it.</summary>
         [Fact]
         public void ParameterIsRemovedUnlessATemplateUsesIt()

@@ -70,6 +70,40 @@ namespace Backend.Tests
         }
 
         /// <summary>
+        /// A row's parameter is chosen from the plug-in's parameter list (its row, as the list shows the active parameters),
+        /// fills the row's name and type, and its link arrow opens the parameter; the template is added with it.
+        /// </summary>
+        [Fact]
+        public void ParameterIsChosenFromTheListAndItsLinkArrowOpensIt()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string template = "TL" + id, colour = "PC" + id;
+            AddParameters(colour, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String);
+            int position = Array.IndexOf(CompanyDatabase.Query("SELECT \"Code\" FROM \"" + BxCoreUtility.DBTableName(SoldaRen.Me.Parameters) + "\" WHERE \"Canceled\" <> 'Y'"), colour);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added(template) + "choose QCTTFR10 PQCTTPMTXV PQCTTPPCD 1\nselect PMXQCCFLTP0 CFLGRID1 " + position
+                + "\npress PMXQCCFLTP0 1\nshow QCTTFR10\nlink QCTTFR10 PQCTTPMTXV PQCTTPPCD 1\npress QCTTFR10 1\nquit\n").Replace("\r", "");
+
+            Assert.Contains("\n    1:  | " + colour + " | Colour | String |", printed);
+            Assert.Contains("\"QCParameters\" type PMXQCPARS, fm_OK_MODE\n  Code edit = " + colour + "\n", printed);
+            Assert.Equal(new[] { colour }, ReadTemplate(template).Skip(2)); // after its name and remark
+        }
+
+        /// <summary>A parameter made with the parameter list's New, on the QC parameters form it opens, lands in the row it was chosen for.</summary>
+        [Fact]
+        public void ParameterMadeWithTheListsNewLandsInTheRow()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string template = "TN" + id, hardness = "PH" + id;
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added(template) + "choose QCTTFR10 PQCTTPMTXV PQCTTPPCD 1\npress PMXQCCFLTP0 BtNew\n"
+                + "set PMXQCPARS0 Code " + hardness + "\nset PMXQCPARS0 Name Hardness\npress PMXQCPARS0 1\nshow QCTTFR10\npress QCTTFR10 1\nquit\n").Replace("\r", "");
+
+            Assert.Contains("\n    1:  | " + hardness + " | Hardness | String |", printed);
+            Assert.Equal(new[] { hardness }, ReadTemplate(template).Skip(2));
+        }
+
+        /// <summary>
         /// Row 2 of a new template's matrix, a float parameter, is selected by its row header, and the limits typed into
         /// its Float pane are saved with the default left empty.
         /// </summary>

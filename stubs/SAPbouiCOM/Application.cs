@@ -298,7 +298,8 @@ namespace SAPbouiCOM
 
         internal bool RaiseItemEvent(Form form, BoEventTypes type, bool before, string itemUID, string colUID = "", int row = -1, bool itemChanged = false, bool success = true)
         {
-            var ev = new ItemEvent(form, type, before, itemUID, colUID, row, itemChanged);
+            var ev = type == BoEventTypes.et_CHOOSE_FROM_LIST ? new ChooseFromListEvent(form, before, itemUID, colUID, row)
+                : new ItemEvent(form, type, before, itemUID, colUID, row, itemChanged);
             ev.ActionSuccess = !before && success;
             return Raise(ItemEvent, (_IApplicationEvents_ItemEventEventHandler h, out bool b) => h(form.UniqueID, ref ev, out b));
         }
@@ -473,11 +474,11 @@ namespace SAPbouiCOM
     {
     }
 
-    /// <summary>The item event of a choose from list; the stand-in has no lists to choose from, so it raises none.</summary>
+    /// <summary>The item event of a choose from list (of an item, or of a matrix cell: its column and row).</summary>
     public class ChooseFromListEvent : ItemEvent
     {
-        internal ChooseFromListEvent(Form form, bool before, string itemUID)
-            : base(form, BoEventTypes.et_CHOOSE_FROM_LIST, before, itemUID, "", -1, false)
+        internal ChooseFromListEvent(Form form, bool before, string itemUID, string colUID = "", int row = -1)
+            : base(form, BoEventTypes.et_CHOOSE_FROM_LIST, before, itemUID, colUID, row, false)
         {
         }
 

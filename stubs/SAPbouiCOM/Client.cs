@@ -12,6 +12,9 @@
 //   select <formUID> <gridUID> <row>                 select a row of a grid (rows from 0) or matrix (rows
 //                                                    from 1) by its row header
 //   rightclick <formUID> <itemUID>                   right-click an item
+//   choose <formUID> <itemUID> [<key>|#<position>]   open an item's choose-from-list and pick a row
+//   choose <formUID> <matrixUID> <colUID> <row> [<key>|#<position>]   the same for a matrix cell
+//   link <formUID> <matrixUID> <colUID> <row>        press a matrix cell's link arrow
 //   show <formUID>                                   show a form, item by item with its value
 //   close <formUID>                                  close a form
 //   answer <button>                                  the next message box takes the button (1-3)
@@ -98,6 +101,21 @@ namespace SAPbouiCOM
                     words = Split(line, 3);
                     Press(FindItem(words));
                     break;
+                case "choose":
+                    words = Split(line, 4);
+                    Item chooser = FindItem(words);
+                    if (chooser.Specific is Matrix)
+                    {
+                        words = Split(line, 6);
+                        ChooseFromCell(chooser, Argument(words, 3), int.Parse(Argument(words, 4)), words.Length > 5 ? words[5].Trim() : "");
+                        break;
+                    }
+                    Show("the client's list is not opened here");
+                    break;
+                case "link":
+                    words = Split(line, 5);
+                    PressLink(FindItem(words), Argument(words, 3), int.Parse(Argument(words, 4)));
+                    break;
                 case "rightclick":
                     words = Split(line, 3);
                     Item clicked = FindItem(words);
@@ -148,7 +166,8 @@ namespace SAPbouiCOM
             }
             RaiseItemEvent(form, BoEventTypes.et_CLICK, false, item.UniqueID);
             BoFormMode mode = form.Mode;
-            if (!RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, true, item.UniqueID))
+            // a handler may close the form (a list form on its Choose button), which ends the press
+            if (!RaiseItemEvent(form, BoEventTypes.et_ITEM_PRESSED, true, item.UniqueID) || myForms.Find(form.UniqueID) != form)
             {
                 return;
             }
@@ -341,6 +360,40 @@ namespace SAPbouiCOM
             if (col.AffectsFormMode)
             {
                 Changed(item);
+            }
+        }
+
+        /// <summary>
+        /// A matrix cell's choose from list: the add-ons are asked before the client opens the column's list; one that
+        /// stops it opens a list form of its own, in which the person goes on with the commands above.
+        /// </summary>
+        private void ChooseFromCell(Item item, string colUID, int row, string pick)
+        {
+            if (string.IsNullOrEmpty(((Matrix)item.Specific).Columns.Item(colUID).ChooseFromListUID))
+            {
+                throw new ArgumentException("the column " + colUID + " has no list to choose from");
+            }
+            if (!RaiseItemEvent(item.Form, BoEventTypes.et_CHOOSE_FROM_LIST, true, item.UniqueID, colUID, row))
+            {
+                return;
+            }
+            // not stopped: the client opens the column's own list and picks the row given (the header items' part)
+            Show("the client's list is not opened here");
+        }
+
+        /// <summary>A matrix cell's link arrow: the add-ons are told before and after, unless a handler stops it (and opens a form of its own).</summary>
+        private void PressLink(Item item, string colUID, int row)
+        {
+            Column col = ((Matrix)item.Specific).Columns.Item(colUID);
+            if (col.Type != BoFormItemTypes.it_LINKED_BUTTON)
+            {
+                throw new ArgumentException("the column " + colUID + " has no link arrow");
+            }
+            col.Cells.Item(row); // only a row of the matrix has a cell with the arrow
+            if (RaiseItemEvent(item.Form, BoEventTypes.et_MATRIX_LINK_PRESSED, true, item.UniqueID, colUID, row))
+            {
+                // the client would open the linked object's own form, which the stand-in does not have
+                RaiseItemEvent(item.Form, BoEventTypes.et_MATRIX_LINK_PRESSED, false, item.UniqueID, colUID, row);
             }
         }
 
