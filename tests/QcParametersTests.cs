@@ -25,7 +25,7 @@ namespace Backend.Tests
                 + "press PMXQCPARS0 1\nmenu 1281\nset PMXQCPARS0 Code " + code + "\npress PMXQCPARS0 1\nshow PMXQCPARS0\nclose PMXQCPARS0\n"
                 + "menu PMXQCVAVL\nmenu 1281\nset PMXQCVVL0 Code " + blue + "\npress PMXQCVVL0 1\nshow PMXQCVVL0\nquit\n").Replace("\r", "");
             Assert.Contains("1:  | " + red + " | Red | N |  |\n    2:  | " + blue + " | Blue | N |", printed); // the Default box left unticked: its default
-            Assert.Contains("fm_OK_MODE\n  Code edit = " + blue + "\n", printed);
+            Assert.Contains("fm_OK_MODE\n  Code edit read-only = " + blue + "\n", printed); // a value in use keeps its code
             Assert.DoesNotContain("BXPERROR", printed);
             Assert.Equal(new[] { "Colour", "8", red, blue }, Read(code));
         }
@@ -49,6 +49,49 @@ namespace Backend.Tests
 
             Assert.Empty(Read(free));
             Assert.Equal(new[] { "Length", "1" }, Read(used));
+        }
+
+        /// <summary>
+        /// Cancel marks a found parameter cancelled once confirmed, and the form shows it again read-only; Restore makes it live
+        /// again, with its valid value kept.
+        /// </summary>
+        [Fact]
+        public void ParameterIsCancelledAndRestored()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            AddParameterWithValue("P" + id, "R" + id);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCPARS\nset PMXQCPARS0 Code P" + id + "\npress PMXQCPARS0 1\nmenu 1284\nshow PMXQCPARS0\n"
+                + "menu 1285\nshow PMXQCPARS0\nquit\n").Replace("\r", "");
+
+            Assert.Contains("fm_OK_MODE\n  Code edit read-only = P" + id + "\n  STCode static \"Code\"\n  Name edit read-only = Colour\n  STName static \"Name\"\n"
+                + "  Canceled check_box read-only = Y\n", printed);
+            Assert.Contains("fm_OK_MODE\n  Code edit = P" + id + "\n  STCode static \"Code\"\n  Name edit = Colour\n  STName static \"Name\"\n"
+                + "  Canceled check_box read-only = N\n", printed);
+            Assert.Equal(new[] { "Colour", "8", "R" + id, "N" }, Read("P" + id).Concat(CompanyDatabase.Query("SELECT \"Canceled\" FROM \"@PMXQCPARAM\" WHERE \"Code\" = 'P" + id + "'")));
+        }
+
+        /// <summary>Cancel of a library value that a parameter uses is refused by the plug-in before the client asks.</summary>
+        [Fact]
+        public void UsedValidValueIsNotCancelled()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            AddParameterWithValue("P" + id, "R" + id);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCVAVL\nmenu 1281\nset PMXQCVVL0 Code R" + id + "\npress PMXQCVVL0 1\nmenu 1284\nquit\n");
+
+            Assert.Contains("status: CannotCancelOrRemoveObject", printed);
+            Assert.DoesNotContain("message:", printed);
+            Assert.Equal(new[] { "N" }, CompanyDatabase.Query("SELECT \"Canceled\" FROM \"@PMXQCVVLIB\" WHERE \"Code\" = 'R" + id + "'"));
+        }
+
+        /// <summary>A parameter named Colour whose value type is a list, with one valid value of the library.</summary>
+        private static void AddParameterWithValue(string code, string value)
+        {
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes its tables on a new company database
+            CompanyDatabase.Execute("INSERT INTO \"@PMXQCPARAM\" (\"Code\", \"Name\", \"Canceled\", \"U_TORDENIAVTypE\") VALUES ('" + code + "', 'Colour', 'N', '8')",
+                "INSERT INTO \"@PMXQCVVLIB\" (\"Code\", \"Name\", \"Canceled\") VALUES ('" + value + "', 'Red', 'N')",
+                "INSERT INTO \"@PMXQCPARMVV\" (\"Code\", \"LineId\", \"U_TORDENIAIsDefVal\", \"U_TORDENIAVVal\") VALUES ('" + code + "', 1, 'N', '" + value + "')");
         }
 
         private static string[] Read(string code)

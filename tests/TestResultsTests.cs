@@ -91,7 +91,7 @@ namespace Backend.Tests
             string printed = AddOnProcess.RunBehindTheLicence(addTemplate + "menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\npress PMXQCTRS0 LBTemplCod\n").Replace("\r", "");
 
             string shown = printed.Substring(printed.LastIndexOf("form QCTTFR1"));
-            Assert.Contains("\n  Code edit = T" + run + "\n", shown);
+            Assert.Contains("\n  Code edit read-only = T" + run + "\n", shown); // opened for its code, the template shows read-only
             Assert.Contains("\n    1:  | A" + run + " | A" + run + " | Float |", shown);
             Assert.Contains("\n    2:  | B" + run + " | B" + run + " | Float |", shown);
         }
@@ -107,7 +107,7 @@ namespace Backend.Tests
                 + "select PMXQCTRS0 PQCTRGRD 1\npress PMXQCTRS0 PQBTMURE\nshow PMXQCMTR0\n");
 
             string shown = printed.Substring(printed.LastIndexOf("form PMXQCMTR0 \"MultipleResults\""));
-            Assert.Contains("NoOfReads edit = 1", shown);
+            Assert.Contains("NoOfReads edit read-only = 1", shown);
             Assert.Contains(" | 7.250000 | RELEASED | ", shown);
             Assert.DoesNotContain("6.500000", shown);
         }

@@ -249,6 +249,14 @@ namespace SAPbouiCOM
                     return;
                 }
             }
+            else if (active != null && active.Object != null && (menu.UID == Menus.CancelMenuUID || menu.UID == Menus.RestoreMenuUID))
+            {
+                // the record shown on a form of a user-defined object is cancelled or restored, else the menu does nothing
+                if (!active.Object.Cancel(menu.UID == Menus.CancelMenuUID))
+                {
+                    return;
+                }
+            }
             else if (active != null && (menu.UID == Menus.AddRowMenuUID || menu.UID == Menus.DeleteRowMenuUID))
             {
                 ChangeRows(active, menu.UID == Menus.AddRowMenuUID);

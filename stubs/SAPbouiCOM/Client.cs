@@ -12,7 +12,8 @@
 //   select <formUID> <gridUID> <row>                 select a row of a grid (rows from 0) or matrix (rows
 //                                                    from 1) by its row header
 //   rightclick <formUID> <itemUID>                   right-click an item
-//   show <formUID>                                   show a form, item by item with its value
+//   show <formUID>                                   show a form, item by item with its value (read-only
+//                                                    where a person cannot edit it)
 //   close <formUID>                                  close a form
 //   answer <button>                                  the next message box takes the button (1-3)
 //                                                    instead of its default
@@ -215,6 +216,10 @@ namespace SAPbouiCOM
                 string type = item.Type.ToString().Substring(3).ToLowerInvariant();
                 text.Append("  " + item.UniqueID + " " + type + (string.IsNullOrEmpty(item.Caption) ? "" : " \"" + item.Caption + "\""));
                 object specific = item.Specific;
+                if (!item.Editable && (specific is EditText || specific is ComboBox || specific is CheckBox || specific is OptionBtn))
+                {
+                    text.Append(" read-only");
+                }
                 if (specific is EditText)
                 {
                     text.Append(" = " + item.Value);

@@ -1,7 +1,8 @@
 // Plain stand-in for the host client's UI API (SAPbouiCOM), not the real one: the items of a form
-// and what they hold, kept in memory. An item bound to a data source (DataBind) shows and sets the
-// data source's value, as in the client: a user data source's value, or a DB data source's value
-// at its offset.
+// and what they hold, kept in memory, and whether a person can edit them (enabled, and on an
+// auto-managed form editable in the form's mode). An item bound to a data source (DataBind) shows
+// and sets the data source's value, as in the client: a user data source's value, or a DB data
+// source's value at its offset.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -61,6 +62,7 @@ namespace SAPbouiCOM
         private readonly object mySpecific;
         private readonly DataBind myDataBind;
         private string myValue = "";
+        private int myReadOnlyModes;
 
         internal Item(Form form, string uid, BoFormItemTypes type)
         {
@@ -125,8 +127,24 @@ namespace SAPbouiCOM
             Form.App.Press(this);
         }
 
+        /// <summary>Whether the client keeps the item editable on an auto-managed form in the modes (bits: OK 1, add 2, find 4, view 8).</summary>
         public void SetAutoManagedAttribute(BoAutoManagedAttr Attribute, int AffectedModes, BoModeVisualBehavior Value)
         {
+            if (Attribute == BoAutoManagedAttr.ama_Editable)
+            {
+                myReadOnlyModes = Value == BoModeVisualBehavior.mvb_False ? myReadOnlyModes | AffectedModes : myReadOnlyModes & ~AffectedModes;
+            }
+        }
+
+        /// <summary>Whether a person can edit the item in the form's mode (update mode is OK mode's).</summary>
+        internal bool Editable
+        {
+            get
+            {
+                BoFormMode mode = Form.Mode;
+                int bit = mode == BoFormMode.fm_ADD_MODE ? 2 : mode == BoFormMode.fm_FIND_MODE ? 4 : mode == BoFormMode.fm_VIEW_MODE ? 8 : 1;
+                return Enabled && !(Form.AutoManaged && (myReadOnlyModes & bit) != 0);
+            }
         }
 
         public void Update()

@@ -13,6 +13,8 @@ namespace SAPbouiCOM
         internal const string FindMenuUID = "1281";
         internal const string AddMenuUID = "1282";
         internal const string RemoveMenuUID = "1283";
+        internal const string CancelMenuUID = "1284";
+        internal const string RestoreMenuUID = "1285";
         internal const string DuplicateMenuUID = "1287";
         internal const string NextRecordMenuUID = "1288";
         internal const string PreviousRecordMenuUID = "1289";
@@ -45,6 +47,8 @@ namespace SAPbouiCOM
             new object[] { FindMenuUID, "1280", "Find", false },
             new object[] { AddMenuUID, "1280", "Add", false },
             new object[] { RemoveMenuUID, "1280", "Remove", false },
+            new object[] { CancelMenuUID, "1280", "Cancel", false },
+            new object[] { RestoreMenuUID, "1280", "Restore", false },
             new object[] { DuplicateMenuUID, "1280", "Duplicate", false },
             new object[] { NextRecordMenuUID, "1280", "Next Record", false },
             new object[] { PreviousRecordMenuUID, "1280", "Previous Record", false },

@@ -2,7 +2,8 @@
 // part for a form made for a user-defined object (the form's ObjectType): the DB data sources of
 // the object's main and child tables (as OUDO and UDO1 register them in the company database), and
 // the OK button's add, find and update of the record in those data sources through the DI API
-// (the general service of the object), and the Remove menu's (1283) removal of the record shown.
+// (the general service of the object), the Remove menu's (1283) removal of the record shown, and
+// the Cancel (1284) and Restore (1285) menus' marking it cancelled or live again.
 // The client browses records (menus 1288-1291) only for a form with a data browser, which these
 // forms do not set: those menus only raise their events.
 using System;
@@ -196,6 +197,50 @@ namespace SAPbouiCOM
             }
             Raise(BoEventTypes.et_FORM_DATA_DELETE, false, true, key);
             myForm.Mode = BoFormMode.fm_FIND_MODE;
+            return true;
+        }
+
+        /// <summary>
+        /// The client's Cancel (once the person confirms) and Restore: the record shown is marked
+        /// cancelled (Canceled Y) through the object's Cancel, or live again (N) through its update,
+        /// telling the add-ons before and after as of an update; the form then turns to find mode
+        /// with the record's key, to be found again. False when nothing was changed.
+        /// </summary>
+        internal bool Cancel(bool cancel)
+        {
+            string key = myLoadedKey;
+            if (myForm.Mode != BoFormMode.fm_OK_MODE || key == null
+                || cancel && myForm.App.MessageBox("Cancelling this record cannot be undone. Continue?", 1, "Yes", "No") != 1
+                || !Raise(BoEventTypes.et_FORM_DATA_UPDATE, true, true, key))
+            {
+                return false;
+            }
+            try
+            {
+                var service = ((SAPbobsCOM.Company)myForm.App.Company.GetDICompany()).GetCompanyService().GetGeneralService(Code);
+                if (cancel)
+                {
+                    var keyParams = (SAPbobsCOM.GeneralDataParams)service.GetDataInterface(SAPbobsCOM.GeneralServiceDataInterfaces.gsGeneralDataParams);
+                    keyParams.SetProperty(KeyColumn, key);
+                    service.Cancel(keyParams);
+                }
+                else
+                {
+                    var data = (SAPbobsCOM.GeneralData)service.GetDataInterface(SAPbobsCOM.GeneralServiceDataInterfaces.gsGeneralData);
+                    data.SetProperty(KeyColumn, key);
+                    data.SetProperty("Canceled", "N");
+                    service.Update(data);
+                }
+            }
+            catch (COMException e)
+            {
+                myForm.App.SetStatusBarMessage(e.Message);
+                Raise(BoEventTypes.et_FORM_DATA_UPDATE, false, false, key);
+                return false;
+            }
+            Raise(BoEventTypes.et_FORM_DATA_UPDATE, false, true, key);
+            myForm.Mode = BoFormMode.fm_FIND_MODE;
+            Main.SetValue(KeyColumn, Main.Offset, key);
             return true;
         }
 
