@@ -195,6 +195,7 @@ namespace Backend.Tests
 
             app.ServiceManager.ConfigService.InvalidateCache();
             Assert.Equal(days, app.ServiceManager.ConfigService.KeepAuditLogsInDays);
+            Assert.Equal(SAPbouiCOM.BoFormMode.fm_OK_MODE, app.UI.Forms.ActiveForm.Mode);
         }
 
         [Fact]
@@ -258,7 +259,7 @@ namespace Backend.Tests
             Assert.Equal(1, module.CustomizedTranslationsQueryForFilters(row.Key, null, null, null, TxDataSet.VVBoolFilterEnum.Yes, null, false, 10).Count);
         }
 
-        /// <summary>The form finds a translation; its text edited in the grid is saved with OK.</summary>
+        /// <summary>The form finds a translation; its text edited in the grid is saved with OK, which leaves the form in OK mode without asking to requery.</summary>
         [Fact]
         public void TranslationCustomizationFormFindsATranslationAndSavesItsEdit()
         {
@@ -273,11 +274,12 @@ namespace Backend.Tests
             SAPbouiCOM.DataTable found = GridData(app, TxTranslationCustomizationForm.UID_Grid);
             int row = Enumerable.Range(0, found.Rows.Count).Single(r => (string)found.GetValue("Key", r) == added.Key);
             Assert.Equal("customized text", found.GetValue("Value", row));
-            app.Do("cell {0} " + TxTranslationCustomizationForm.UID_Grid + " Value " + row + " edited text", "press {0} 1");
+            app.Do("cell {0} " + TxTranslationCustomizationForm.UID_Grid + " Value " + row + " edited text", "answer 2", "press {0} 1");
 
             Assert.Equal(new object[] { "edited text", "Y" }, CompanyDatabase.Rows(app.DBConnectionParams, "SELECT \"" + TxDataSet.Me.TranslationCustomization.ValueColumn.ColumnName
                 + "\", \"" + TxDataSet.Me.TranslationCustomization.CustomizedColumn.ColumnName + "\" FROM \"" + BxCoreUtility.DBTableName(TxDataSet.Me.TranslationCustomization)
                 + "\" WHERE \"Code\" = ?", added.Code).Single());
+            Assert.Equal(SAPbouiCOM.BoFormMode.fm_OK_MODE, app.UI.Forms.ActiveForm.Mode);
         }
 
         /// <summary>A report of one type with one row of data.</summary>

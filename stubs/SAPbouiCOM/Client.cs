@@ -169,6 +169,11 @@ namespace SAPbouiCOM
                 // the OK button of a form of a user-defined object adds, finds or updates its record
                 success = form.Object.PressOk(mode);
             }
+            else if (item.Specific is Button && item.UniqueID == "1" && (form.Mode == BoFormMode.fm_UPDATE_MODE || form.Mode == BoFormMode.fm_FIND_MODE))
+            {
+                // the OK button of any other form, in update or find mode, leaves it in OK mode
+                form.Mode = BoFormMode.fm_OK_MODE;
+            }
             else if (item.UniqueID == ResourceMasterData.FindButtonUID && form.TypeEx == ResourceMasterData.FormType)
             {
                 success = ResourceMasterData.Find(form);
