@@ -184,9 +184,8 @@ namespace SAPbobsCOM
     }
 
     /// <summary>
-    /// Adds, reads, updates, cancels and deletes the rows of a user-defined object: master data are
-    /// keyed by Code, documents by DocEntry; both take their DocEntry from ONNM, lines are numbered
-    /// by LineId.
+    /// Adds, reads, updates and deletes the rows of a user-defined object: master data are keyed by
+    /// Code, documents by DocEntry; both take their DocEntry from ONNM, lines are numbered by LineId.
     /// </summary>
     public class GeneralService
     {
@@ -295,17 +294,6 @@ namespace SAPbobsCOM
                 return myCompany.Ok();
             });
             if (result != 0) throw new COMException(myCompany.GetLastErrorDescription(), result);
-        }
-
-        /// <summary>Marks the row of the key cancelled (Canceled Y), as an update of the row.</summary>
-        public void Cancel(GeneralDataParams Params)
-        {
-            object key;
-            if (!Params.Properties.TryGetValue(KeyColumn, out key)) throw new COMException("No key for object " + Code);
-            var data = new GeneralData(this);
-            data.SetProperty(KeyColumn, key);
-            data.SetProperty("Canceled", "Y");
-            Update(data);
         }
 
         /// <summary>Deletes the row of the key and its lines.</summary>

@@ -175,72 +175,63 @@ namespace SAPbouiCOM
         /// </summary>
         internal bool Remove()
         {
-            string key = myLoadedKey;
-            if (myForm.Mode != BoFormMode.fm_OK_MODE || key == null
-                || myForm.App.MessageBox("Removal of this record cannot be undone. Continue?", 1, "Yes", "No") != 1
-                || !Raise(BoEventTypes.et_FORM_DATA_DELETE, true, true, key))
+            return ChangeThroughObject(BoEventTypes.et_FORM_DATA_DELETE, "Removal of this record cannot be undone. Continue?", (service, key) =>
             {
-                return false;
-            }
-            try
-            {
-                var service = ((SAPbobsCOM.Company)myForm.App.Company.GetDICompany()).GetCompanyService().GetGeneralService(Code);
                 var keyParams = (SAPbobsCOM.GeneralDataParams)service.GetDataInterface(SAPbobsCOM.GeneralServiceDataInterfaces.gsGeneralDataParams);
                 keyParams.SetProperty(KeyColumn, key);
                 service.Delete(keyParams);
-            }
-            catch (COMException e)
-            {
-                myForm.App.SetStatusBarMessage(e.Message);
-                Raise(BoEventTypes.et_FORM_DATA_DELETE, false, false, key);
-                return false;
-            }
-            Raise(BoEventTypes.et_FORM_DATA_DELETE, false, true, key);
-            myForm.Mode = BoFormMode.fm_FIND_MODE;
-            return true;
+            });
         }
 
         /// <summary>
         /// The client's Cancel (once the person confirms) and Restore: the record shown is marked
-        /// cancelled (Canceled Y) through the object's Cancel, or live again (N) through its update,
-        /// telling the add-ons before and after as of an update; the form then turns to find mode
-        /// with the record's key, to be found again. False when nothing was changed.
+        /// cancelled (Canceled Y) or live again (N) through the object's update, telling the add-ons
+        /// before and after as of an update; the form then turns to find mode with the record's key,
+        /// to be found again. False when nothing was changed.
         /// </summary>
         internal bool Cancel(bool cancel)
         {
             string key = myLoadedKey;
+            if (!ChangeThroughObject(BoEventTypes.et_FORM_DATA_UPDATE, cancel ? "Cancelling this record cannot be undone. Continue?" : null, (service, shown) =>
+            {
+                var data = (SAPbobsCOM.GeneralData)service.GetDataInterface(SAPbobsCOM.GeneralServiceDataInterfaces.gsGeneralData);
+                data.SetProperty(KeyColumn, shown);
+                data.SetProperty("Canceled", cancel ? "Y" : "N");
+                service.Update(data);
+            }))
+            {
+                return false;
+            }
+            Main.SetValue(KeyColumn, Main.Offset, key);
+            return true;
+        }
+
+        /// <summary>
+        /// Changes the record shown in OK mode through the object, once the person answers the
+        /// question (if any) with Yes, between the form data events of the type; the form then
+        /// turns to find mode. False when nothing was changed.
+        /// </summary>
+        private bool ChangeThroughObject(BoEventTypes type, string question, Action<SAPbobsCOM.GeneralService, string> change)
+        {
+            string key = myLoadedKey;
             if (myForm.Mode != BoFormMode.fm_OK_MODE || key == null
-                || cancel && myForm.App.MessageBox("Cancelling this record cannot be undone. Continue?", 1, "Yes", "No") != 1
-                || !Raise(BoEventTypes.et_FORM_DATA_UPDATE, true, true, key))
+                || question != null && myForm.App.MessageBox(question, 1, "Yes", "No") != 1
+                || !Raise(type, true, true, key))
             {
                 return false;
             }
             try
             {
-                var service = ((SAPbobsCOM.Company)myForm.App.Company.GetDICompany()).GetCompanyService().GetGeneralService(Code);
-                if (cancel)
-                {
-                    var keyParams = (SAPbobsCOM.GeneralDataParams)service.GetDataInterface(SAPbobsCOM.GeneralServiceDataInterfaces.gsGeneralDataParams);
-                    keyParams.SetProperty(KeyColumn, key);
-                    service.Cancel(keyParams);
-                }
-                else
-                {
-                    var data = (SAPbobsCOM.GeneralData)service.GetDataInterface(SAPbobsCOM.GeneralServiceDataInterfaces.gsGeneralData);
-                    data.SetProperty(KeyColumn, key);
-                    data.SetProperty("Canceled", "N");
-                    service.Update(data);
-                }
+                change(((SAPbobsCOM.Company)myForm.App.Company.GetDICompany()).GetCompanyService().GetGeneralService(Code), key);
             }
             catch (COMException e)
             {
                 myForm.App.SetStatusBarMessage(e.Message);
-                Raise(BoEventTypes.et_FORM_DATA_UPDATE, false, false, key);
+                Raise(type, false, false, key);
                 return false;
             }
-            Raise(BoEventTypes.et_FORM_DATA_UPDATE, false, true, key);
+            Raise(type, false, true, key);
             myForm.Mode = BoFormMode.fm_FIND_MODE;
-            Main.SetValue(KeyColumn, Main.Offset, key);
             return true;
         }
 
