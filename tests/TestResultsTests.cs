@@ -64,25 +64,9 @@ namespace Backend.Tests
             return item;
         }
 
+        /// <summary>An item chosen from the client's list of items, then Find: the form shows the item's saved results.</summary>
         [Fact]
-        public void TheFormFindsTheSavedResultsOfAnItem()
-        {
-            BxDBConnectionParams pars;
-            string addTemplate;
-            string item = SaveTwoResults(out pars, out addTemplate);
-
-            string printed = AddOnProcess.RunBehindTheLicence(addTemplate + "menu PMXQCTERE\nset PMXQCTRS0 PQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\nshow PMXQCTRS0\n");
-
-            string shown = printed.Substring(printed.LastIndexOf("form PMXQCTRS0 \"QCTestResults\" type PMXQCTRS, fm_OK_MODE"));
-            Assert.Contains("    0: ", shown);
-            Assert.Contains(" | 6.500000 | ", shown);
-            Assert.Contains(" | 7.250000 | ", shown);
-            Assert.Matches(@"\n    1: [^\n]* \| \d\d\.\d\d\.\d{4} \d\d:\d\d \|", shown); // the test event's transaction date and time
-            Assert.DoesNotContain("    2: ", shown);
-        }
-
-        [Fact]
-        public void AnItemChosenFromTheClientsListFindsItsResults()
+        public void TheFormFindsTheSavedResultsOfAnItemChosenFromTheClientsList()
         {
             BxDBConnectionParams pars;
             string addTemplate;
@@ -93,8 +77,11 @@ namespace Backend.Tests
 
             string shown = printed.Substring(printed.LastIndexOf("form PMXQCTRS0 \"QCTestResults\" type PMXQCTRS, fm_OK_MODE"));
             Assert.Contains("\n  PQFLDITM edit = " + item + "\n", shown);
+            Assert.Contains("    0: ", shown);
             Assert.Contains(" | 6.500000 | ", shown);
             Assert.Contains(" | 7.250000 | ", shown);
+            Assert.Matches(@"\n    1: [^\n]* \| \d\d\.\d\d\.\d{4} \d\d:\d\d \|", shown); // the test event's transaction date and time
+            Assert.DoesNotContain("    2: ", shown);
         }
 
         [Fact]
