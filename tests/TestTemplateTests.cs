@@ -105,6 +105,24 @@ namespace Backend.Tests
             Assert.Equal(new[] { colour }, ReadTemplate(template).Skip(2)); // after its name and remark
         }
 
+        /// <summary>
+        /// Typed into the parameter list's Find box, a parameter's code (in lower case) selects its row in place of the row selected
+        /// before, and Choose puts it into the template's row.
+        /// </summary>
+        [Fact]
+        public void ParameterTypedIntoTheListsFindBoxIsChosen()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string colour = "PC" + id, leak = "PK" + id;
+            AddParameters(colour, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String, leak, "Leak rate", SoldaRen.QCParameterValueTypes.VSTR_Float);
+            int position = Array.IndexOf(CompanyDatabase.Query("SELECT \"Code\" FROM \"" + BxCoreUtility.DBTableName(SoldaRen.Me.Parameters) + "\" WHERE \"Canceled\" <> 'Y'"), colour);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added("TK" + id) + "choose QCTTFR10 PQCTTPMTXV PQCTTPPCD 1\nselect PMXQCCFLTP0 CFLGRID1 " + position
+                + "\nset PMXQCCFLTP0 FindID " + leak.ToLowerInvariant() + "\npress PMXQCCFLTP0 1\nshow QCTTFR10\nquit\n").Replace("\r", "");
+
+            Assert.Contains("\n    1:  | " + leak + " | Leak rate | Float |", printed);
+        }
+
         /// <summary>A parameter made with the parameter list's New, on the QC parameters form it opens, lands in the row it was chosen for.</summary>
         [Fact]
         public void ParameterMadeWithTheListsNewLandsInTheRow()

@@ -478,7 +478,8 @@ namespace SAPbouiCOM
         public string ColUID { get; private set; }
         public int Row { get; private set; }
         public bool ItemChanged { get; private set; }
-        public int CharPressed { get { return 0; } }
+        /// <summary>The character of a key down event (Client.cs TypeKeys); 0 for the other events.</summary>
+        public int CharPressed { get; internal set; }
         public BoModifiersEnum Modifiers { get { return 0; } }
         public int PopUpIndicator { get { return 0; } }
     }

@@ -458,12 +458,37 @@ namespace SAPbouiCOM
         /// <summary>A value typed in: it is in the item when the client asks the add-ons to validate it.</summary>
         private void TypeValue(Form form, string itemUID, string colUID, int row, IValueHolder holder, string value)
         {
-            bool changed = holder.Value != value;
-            holder.Value = value;
+            string old = holder.Value;
+            TypeKeys(form, itemUID, colUID, row, holder, value);
+            bool changed = holder.Value != old;
             if (RaiseItemEvent(form, BoEventTypes.et_VALIDATE, true, itemUID, colUID, row, changed))
             {
                 RaiseItemEvent(form, BoEventTypes.et_VALIDATE, false, itemUID, colUID, row, changed);
             }
+        }
+
+        /// <summary>
+        /// The value typed key by key into the emptied field: each character raises the key down event before,
+        /// goes into the field unless a handler stops it, and raises the event after (with the character in the
+        /// field). Only the characters are typed: no Tab, Esc or Ctrl.
+        /// </summary>
+        private void TypeKeys(Form form, string itemUID, string colUID, int row, IValueHolder holder, string value)
+        {
+            holder.Value = "";
+            foreach (char key in value)
+            {
+                if (RaiseKeyDownEvent(form, true, itemUID, colUID, row, key))
+                {
+                    holder.Value += key;
+                    RaiseKeyDownEvent(form, false, itemUID, colUID, row, key);
+                }
+            }
+        }
+
+        private bool RaiseKeyDownEvent(Form form, bool before, string itemUID, string colUID, int row, char key)
+        {
+            var ev = new ItemEvent(form, BoEventTypes.et_KEY_DOWN, before, itemUID, colUID, row, false) { CharPressed = key };
+            return Raise(ItemEvent, (_IApplicationEvents_ItemEventEventHandler h, out bool b) => h(form.UniqueID, ref ev, out b));
         }
 
         /// <summary>A value chosen in a combo box (by its value, else its description), unless a handler stops it.</summary>
