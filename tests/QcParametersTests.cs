@@ -74,7 +74,7 @@ namespace Backend.Tests
         }
 
         /// <summary>
-        /// Cancel marks a found parameter cancelled once confirmed, and the form shows it again read-only; Restore makes it live
+        /// Cancel marks a found parameter cancelled once confirmed, and the form shows it again read-only and refuses typing; Restore makes it live
         /// again, with its valid value kept.
         /// </summary>
         [Fact]
@@ -83,9 +83,10 @@ namespace Backend.Tests
             string id = Guid.NewGuid().ToString("N").Substring(0, 8);
             AddParameterWithValue("P" + id, "R" + id);
 
-            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCPARS\nset PMXQCPARS0 Code P" + id + "\npress PMXQCPARS0 1\nmenu 1284\nshow PMXQCPARS0\n"
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCPARS\nset PMXQCPARS0 Code P" + id + "\npress PMXQCPARS0 1\nmenu 1284\nset PMXQCPARS0 Name Scratch\nshow PMXQCPARS0\n"
                 + "menu 1285\nshow PMXQCPARS0\nquit\n").Replace("\r", "");
 
+            Assert.Contains("error: Name on form PMXQCPARS0 cannot be edited", printed);
             Assert.Contains("fm_OK_MODE\n  Code edit read-only = P" + id + "\n  STCode static \"Code\"\n  Name edit read-only = Colour\n  STName static \"Name\"\n"
                 + "  Canceled check_box read-only = Y\n", printed);
             Assert.Contains("fm_OK_MODE\n  Code edit = P" + id + "\n  STCode static \"Code\"\n  Name edit = Colour\n  STName static \"Name\"\n"

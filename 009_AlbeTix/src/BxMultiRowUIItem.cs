@@ -270,11 +270,11 @@ namespace AlbeTix
                 myItem = mySBOForm.Items.Add(uid, type);
                 myItem.ToPane = myItem.FromPane = this.PaneLevel;
                 ReSetHeight();
-                // On auto-managed forms editability is left to the form mode instead of forcing
-                // Enabled.
+                // On auto-managed forms the item is made editable in every mode through its
+                // auto-managed attribute (the form may lock it in a mode) instead of Enabled.
                 if (mySBOForm.AutoManaged)
                     myItem.SetAutoManagedAttribute( BoAutoManagedAttr.ama_Editable,
-                        -1, BoModeVisualBehavior.mvb_False );
+                        -1, BoModeVisualBehavior.mvb_True );
                 else
                     myItem.Enabled = true;
                 OnMultirowItemCreated();

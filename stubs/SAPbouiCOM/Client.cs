@@ -85,6 +85,7 @@ namespace SAPbouiCOM
                 case "combo":
                     words = Split(line, 4);
                     Item combo = FindItem(words);
+                    RefuseUnlessEditable(combo, null, 0);
                     if (combo.Specific is ButtonCombo)
                     {
                         ChooseOption(combo, Argument(words, 3));
@@ -102,7 +103,12 @@ namespace SAPbouiCOM
                     break;
                 case "press":
                     words = Split(line, 3);
-                    Press(FindItem(words));
+                    Item pressed = FindItem(words);
+                    if (pressed.Specific is CheckBox || pressed.Specific is OptionBtn)
+                    {
+                        RefuseUnlessEditable(pressed, null, 0);
+                    }
+                    Press(pressed);
                     break;
                 case "choose":
                     words = Split(line, 4);
@@ -233,6 +239,7 @@ namespace SAPbouiCOM
         /// <summary>A matrix column's choose from list opens for the cell unless a handler stops it.</summary>
         private void ChooseFromCell(Item item, string colUID, int row, string pick)
         {
+            ((Matrix)item.Specific).Columns.Item(colUID).Cells.Item(row); // only a row of the matrix has a cell with the list
             if (RaiseChooseFromListEvent(item.Form, true, item.UniqueID, colUID, row))
             {
                 ChooseFromList(item.Form, item.UniqueID, colUID, row, ((Matrix)item.Specific).Columns.Item(colUID).ChooseFromListUID, pick);
@@ -381,6 +388,7 @@ namespace SAPbouiCOM
 
         private void SetValue(Item item, string value)
         {
+            RefuseUnlessEditable(item, null, 0);
             object specific = item.Specific;
             if (specific is ComboBox)
             {
@@ -406,6 +414,7 @@ namespace SAPbouiCOM
 
         private void SetCell(Item item, string colUID, int row, string value)
         {
+            RefuseUnlessEditable(item, colUID, row);
             if (item.Specific is Grid)
             {
                 Grid grid = (Grid)item.Specific;
@@ -436,6 +445,20 @@ namespace SAPbouiCOM
             if (col.AffectsFormMode)
             {
                 Changed(item);
+            }
+        }
+
+        /// <summary>
+        /// A person types, chooses or ticks only where the client lets them edit: an editable item, and for a cell of
+        /// a matrix or grid also an editable column; else nothing happens (no event, no change) and the client says so.
+        /// </summary>
+        private static void RefuseUnlessEditable(Item item, string colUID, int row)
+        {
+            bool editable = item.Editable && (colUID == null
+                || (item.Specific is Grid ? ((Grid)item.Specific).Columns.Item(colUID).Editable : ((Matrix)item.Specific).Columns.Item(colUID).Editable));
+            if (!editable)
+            {
+                throw new InvalidOperationException((colUID == null ? item.UniqueID : item.UniqueID + " " + colUID + " " + row) + " on form " + item.Form.UniqueID + " cannot be edited");
             }
         }
 
