@@ -21,7 +21,7 @@ namespace Backend.Tests
         /// <summary>
         /// Two float parameters (as their forms leave them) and the item's test event with one result for each, saved
         /// by the quality business layer; returns the item code, and the commands that add the results' template for the
-        /// item with the two parameters from the test template form, its lines left at their defaults.
+        /// item with the two parameters from the test template form, the float limits typed into each line's pane.
         /// </summary>
         private static string SaveTwoResults(out BxDBConnectionParams pars, out string addTemplate)
         {
@@ -35,6 +35,7 @@ namespace Backend.Tests
             pars = QualityBusinessObjectsTests.CompanyDatabaseParams();
             string run = Guid.NewGuid().ToString("N").Substring(0, 8);
             string template = "T" + run, item = "I" + run;
+            TestTemplateTests.AddItem(item);
             string floatType = SoldaRen.QCParameterValueTypes.ToString(SoldaRen.QCParameterValueTypesEnum.Float);
             var results = new SoldaRen.TestResultsDataTable();
             addTemplate = "menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name " + template
@@ -42,7 +43,8 @@ namespace Backend.Tests
             foreach (var value in new[] { Tuple.Create("A" + run, 6.5m), Tuple.Create("B" + run, 7.25m) })
             {
                 CompanyDatabase.Add(pars, SoldaRen.Me.Parameters, "Code", value.Item1, "Name", value.Item1, "U_TORDENIAVTypE", floatType);
-                addTemplate += "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD " + (results.Count + 1) + " " + value.Item1 + "\n";
+                addTemplate += (results.Count > 0 ? "menu 1292\n" : "") + "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD " + (results.Count + 1) + " " + value.Item1 + "\n"
+                    + TestTemplateTests.TypedLimits;
                 SoldaRen.TestResultsRow row = results.NewTestResultsRow();
                 row.ItemCode = item;
                 row.BatchNumber = "B1";
@@ -71,7 +73,6 @@ namespace Backend.Tests
             BxDBConnectionParams pars;
             string addTemplate;
             string item = SaveTwoResults(out pars, out addTemplate);
-            TestTemplateTests.AddItem(item);
 
             string printed = AddOnProcess.RunBehindTheLicence(addTemplate + "menu PMXQCTERE\nchoose PMXQCTRS0 CBPQFLDITM " + item + "\npress PMXQCTRS0 PQBTFIND\nshow PMXQCTRS0\n");
 

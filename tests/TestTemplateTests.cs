@@ -22,7 +22,7 @@ namespace Backend.Tests
 
             string printed = AddOnProcess.RunBehindTheLicence(
                 "menu PMXQCTESTT\nmenu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name For bolts\nset QCTTFR10 PXQCTTC1 Y\n"
-                + "set QCTTFR10 PXQCTTI " + item + "\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + colour + "\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 2 " + madeOn + "\n"
+                + "set QCTTFR10 PXQCTTI " + item + "\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + colour + "\nmenu 1292\ncell QCTTFR10 PQCTTPMTXV PQCTTPPCD 2 " + madeOn + "\n"
                 + "press QCTTFR10 1\nmenu 1281\nset QCTTFR10 Code " + template + "\npress QCTTFR10 1\nshow QCTTFR10\n"
                 + "set QCTTFR10 PXQCTTRM Checked twice\npress QCTTFR10 1\nquit\n").Replace("\r", "");
 
@@ -105,6 +105,24 @@ namespace Backend.Tests
             Assert.Equal(new[] { colour }, ReadTemplate(template).Skip(2)); // after its name and remark
         }
 
+        /// <summary>
+        /// A parameter code typed in part into a row opens the plug-in's list on it, which takes the one parameter that starts with it
+        /// (name and type in the row); an unknown code typed there opens the list empty, with no error report.
+        /// </summary>
+        [Fact]
+        public void TypedPartOfAParameterCodeLandsAndAnUnknownOneOpensTheListEmpty()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            AddParameters("PK" + id + "RATE", "Leak rate", SoldaRen.QCParameterValueTypes.VSTR_Float);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added("TK" + id, "PK" + id) + "show QCTTFR10\n"
+                + "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 PN" + id + "\nshow PMXQCCFLTP0\nquit\n").Replace("\r", "");
+
+            Assert.Contains("\n    1:  | PK" + id + "RATE | Leak rate | Float |", printed);
+            Assert.Contains("_TORDENIAPNameTK\" |\n  1 button \"Choose\"", printed);
+            Assert.DoesNotContain("BXPERROR", printed);
+        }
+
         /// <summary>A parameter made with the parameter list's New, on the QC parameters form it opens, lands in the row it was chosen for.</summary>
         [Fact]
         public void ParameterMadeWithTheListsNewLandsInTheRow()
@@ -120,7 +138,7 @@ namespace Backend.Tests
         }
 
         /// <summary>
-        /// Row 2 of a new template's matrix, a float parameter, is selected by its row header, and the limits typed into
+        /// Row 2 of a new template's matrix, a float parameter, is selected by the code typed into it, and the limits typed into
         /// its Float pane are saved with the default left empty.
         /// </summary>
         [Fact]
@@ -130,7 +148,7 @@ namespace Backend.Tests
             string template = "TF" + id, colour = "PC" + id, length = "PL" + id;
             AddParameters(colour, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String, length, "Length", SoldaRen.QCParameterValueTypes.VSTR_Float);
 
-            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added(template, colour, length) + "select QCTTFR10 PQCTTPMTXV 2\n" + TypedLimits
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added(template, colour, length) + TypedLimits
                 + "press QCTTFR10 1\nquit\n");
 
             Assert.DoesNotContain("status (error)", printed);
@@ -158,14 +176,14 @@ namespace Backend.Tests
         }
 
         /// <summary>The float pane's limits 30 / 38 / 39.5 / 40 / 40.5 / 42 / 50, typed in.</summary>
-        private const string TypedLimits = "set QCTTFR10 QCTTFME 30\nset QCTTFR10 QCTTFMF 38\nset QCTTFR10 QCTTFMT 39.5\nset QCTTFR10 QCTTFNV 40\n"
+        internal const string TypedLimits = "set QCTTFR10 QCTTFME 30\nset QCTTFR10 QCTTFMF 38\nset QCTTFR10 QCTTFMT 39.5\nset QCTTFR10 QCTTFNV 40\n"
             + "set QCTTFR10 QCTTFXT 40.5\nset QCTTFR10 QCTTFXF 42\nset QCTTFR10 QCTTFXE 50\n";
 
         /// <summary>On the open form: a new template with the parameters in its matrix rows, not yet added.</summary>
         private static string Added(string template, params string[] parameters)
         {
             return "menu 1282\nset QCTTFR10 Code " + template + "\nset QCTTFR10 Name " + template + "\n"
-                + string.Concat(parameters.Select((parameter, i) => "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD " + (i + 1) + " " + parameter + "\n"));
+                + string.Concat(parameters.Select((parameter, i) => (i > 0 ? "menu 1292\n" : "") + "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD " + (i + 1) + " " + parameter + "\n"));
         }
 
         /// <summary>Parameters, given as code, name, value type, ...</summary>

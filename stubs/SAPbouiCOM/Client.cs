@@ -458,12 +458,48 @@ namespace SAPbouiCOM
         /// <summary>A value typed in: it is in the item when the client asks the add-ons to validate it.</summary>
         private void TypeValue(Form form, string itemUID, string colUID, int row, IValueHolder holder, string value)
         {
+            string before = holder.Value;
             bool changed = holder.Value != value;
             holder.Value = value;
+            if (ChoosesForText(form, itemUID, colUID, row, holder, before))
+            {
+                return;
+            }
             if (RaiseItemEvent(form, BoEventTypes.et_VALIDATE, true, itemUID, colUID, row, changed))
             {
                 RaiseItemEvent(form, BoEventTypes.et_VALIDATE, false, itemUID, colUID, row, changed);
             }
+        }
+
+        /// <summary>
+        /// Leaving an edit text whose item or column has a choose from list: a text that is no key of a record the
+        /// list offers (its alias, with its conditions) opens the list instead of being validated, after its before
+        /// event with the text in the field, unless a handler stops it (and opens a list of its own on the text); the
+        /// list closes unchosen and the field gets back the value it had. False when the text is validated.
+        /// </summary>
+        private bool ChoosesForText(Form form, string itemUID, string colUID, int row, IValueHolder holder, string before)
+        {
+            object specific = form.Items.Item(itemUID).Specific;
+            var edit = specific as EditText;
+            Column col = specific is Matrix ? ((Matrix)specific).Columns.Item(colUID) : null;
+            string cflUID = edit != null ? edit.ChooseFromListUID : col != null ? col.ChooseFromListUID : null;
+            string alias = edit != null ? edit.ChooseFromListAlias : col != null ? col.ChooseFromListAlias : null;
+            if (string.IsNullOrEmpty(cflUID) || string.IsNullOrEmpty(holder.Value))
+            {
+                return false;
+            }
+            System.Data.DataTable offered = form.ChooseFromLists.Item(cflUID).Offered();
+            int key = alias != null && offered.Columns.Contains(alias) ? offered.Columns.IndexOf(alias) : 0;
+            if (offered.Rows.Cast<System.Data.DataRow>().Any(record => CompanyDb.ToClientValue(record[key]) == holder.Value))
+            {
+                return false;
+            }
+            if (RaiseChooseFromListEvent(form, true, itemUID, colUID, row))
+            {
+                ChooseFromList(form, itemUID, colUID, row, cflUID, null);
+                holder.Value = before;
+            }
+            return true;
         }
 
         /// <summary>A value chosen in a combo box (by its value, else its description), unless a handler stops it.</summary>
