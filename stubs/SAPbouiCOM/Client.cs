@@ -485,6 +485,10 @@ namespace SAPbouiCOM
         {
             string old = holder.Value;
             TypeKeys(form, itemUID, colUID, row, holder, value);
+            if (ChoosesForText(form, itemUID, colUID, row, holder, old))
+            {
+                return;
+            }
             bool changed = holder.Value != old;
             if (RaiseItemEvent(form, BoEventTypes.et_VALIDATE, true, itemUID, colUID, row, changed))
             {
@@ -514,6 +518,37 @@ namespace SAPbouiCOM
         {
             var ev = new ItemEvent(form, BoEventTypes.et_KEY_DOWN, before, itemUID, colUID, row, false) { CharPressed = key };
             return Raise(ItemEvent, (_IApplicationEvents_ItemEventEventHandler h, out bool b) => h(form.UniqueID, ref ev, out b));
+        }
+
+        /// <summary>
+        /// Leaving an edit text whose item or column has a choose from list: a text that is no key of a record the
+        /// list offers (its alias, with its conditions) opens the list instead of being validated, after its before
+        /// event with the text in the field, unless a handler stops it (and opens a list of its own on the text); the
+        /// list closes unchosen and the field gets back the value it had. False when the text is validated.
+        /// </summary>
+        private bool ChoosesForText(Form form, string itemUID, string colUID, int row, IValueHolder holder, string before)
+        {
+            object specific = form.Items.Item(itemUID).Specific;
+            var edit = specific as EditText;
+            Column col = specific is Matrix ? ((Matrix)specific).Columns.Item(colUID) : null;
+            string cflUID = edit != null ? edit.ChooseFromListUID : col != null ? col.ChooseFromListUID : null;
+            string alias = edit != null ? edit.ChooseFromListAlias : col != null ? col.ChooseFromListAlias : null;
+            if (string.IsNullOrEmpty(cflUID) || string.IsNullOrEmpty(holder.Value))
+            {
+                return false;
+            }
+            System.Data.DataTable offered = form.ChooseFromLists.Item(cflUID).Offered();
+            int key = alias != null && offered.Columns.Contains(alias) ? offered.Columns.IndexOf(alias) : 0;
+            if (offered.Rows.Cast<System.Data.DataRow>().Any(record => CompanyDb.ToClientValue(record[key]) == holder.Value))
+            {
+                return false;
+            }
+            if (RaiseChooseFromListEvent(form, true, itemUID, colUID, row))
+            {
+                ChooseFromList(form, itemUID, colUID, row, cflUID, null);
+                holder.Value = before;
+            }
+            return true;
         }
 
         /// <summary>A value chosen in a combo box (by its value, else its description), unless a handler stops it.</summary>
