@@ -21,7 +21,7 @@ namespace Backend.Tests
         /// <summary>
         /// Two float parameters (as their forms leave them) and the item's test event with one result for each, saved
         /// by the quality business layer; returns the item code, and the commands that add the results' template for the
-        /// item with the two parameters from the test template form, its lines left at their defaults.
+        /// item with the two parameters from the test template form, the float pane of the row selected (the last) filled in.
         /// </summary>
         private static string SaveTwoResults(out BxDBConnectionParams pars, out string addTemplate)
         {
@@ -55,7 +55,7 @@ namespace Backend.Tests
                 row.Passed = true;
                 results.AddTestResultsRow(row);
             }
-            addTemplate += "press QCTTFR10 1\nclose QCTTFR10\n";
+            addTemplate += "press QCTTFR10 QCTTPFLOAT\nset QCTTFR10 QCTTFDC 3\n" + TestTemplateTests.TypedLimits + "press QCTTFR10 1\nclose QCTTFR10\n";
 
             BxDALforADONET.BxADONETTransaction.AuditSequenceServiceInitialize(pars);
             var bll = new TordeniaQualityBusinessTransactions();

@@ -141,6 +141,21 @@ namespace Backend.Tests
                 + "\" FROM \"" + BxCoreUtility.DBTableName(lines) + "\" WHERE \"Code\" = '" + template + "' AND \"" + lines.ParamCodeColumn.ColumnName + "\" = '" + length + "'"));
         }
 
+        /// <summary>A code typed into another row commits the selected row's pane (row 1's float limits) and shows that row's pane (row 2's string pane).</summary>
+        [Fact]
+        public void CodeTypedIntoAnotherRowCommitsThePaneAndShowsThatRowsPane()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string length = "PL" + id, colour = "PC" + id;
+            AddParameters(length, "Length", SoldaRen.QCParameterValueTypes.VSTR_Float, colour, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added("TP" + id, length, colour) + "select QCTTFR10 PQCTTPMTXV 1\n" + TypedLimits
+                + "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD 2 " + colour + "\nshow QCTTFR10\nquit\n").Replace("\r", "");
+
+            Assert.Contains(" | 30 | 38 | 39.5 | 40 | 40.5 | 42 | 50 |\n    2:  | " + colour + " |", printed);
+            Assert.Contains("\n  QCTTSDF edit = ", printed); // the string pane's default
+        }
+
         /// <summary>The pane's rules on adding a template with a selected row: a new boolean line needs its default, and a float default outside the entry interval is refused.</summary>
         [Fact]
         public void DefaultOutsideTheIntervalAndMissingBooleanDefaultAreRefused()
@@ -158,7 +173,7 @@ namespace Backend.Tests
         }
 
         /// <summary>The float pane's limits 30 / 38 / 39.5 / 40 / 40.5 / 42 / 50, typed in.</summary>
-        private const string TypedLimits = "set QCTTFR10 QCTTFME 30\nset QCTTFR10 QCTTFMF 38\nset QCTTFR10 QCTTFMT 39.5\nset QCTTFR10 QCTTFNV 40\n"
+        internal const string TypedLimits = "set QCTTFR10 QCTTFME 30\nset QCTTFR10 QCTTFMF 38\nset QCTTFR10 QCTTFMT 39.5\nset QCTTFR10 QCTTFNV 40\n"
             + "set QCTTFR10 QCTTFXT 40.5\nset QCTTFR10 QCTTFXF 42\nset QCTTFR10 QCTTFXE 50\n";
 
         /// <summary>On the open form: a new template with the parameters in its matrix rows, not yet added.</summary>

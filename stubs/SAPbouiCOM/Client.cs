@@ -399,6 +399,7 @@ namespace SAPbouiCOM
             }
             else
             {
+                Focus(item.Form, item.UniqueID, "", -1);
                 TypeValue(item.Form, item.UniqueID, "", -1, new ItemValue(item), value);
                 Changed(item);
             }
@@ -431,6 +432,7 @@ namespace SAPbouiCOM
             }
             else
             {
+                Focus(item.Form, item.UniqueID, colUID, row);
                 TypeValue(item.Form, item.UniqueID, colUID, row, new CellValue(matrix, colUID, row), value);
             }
             if (col.AffectsFormMode)
@@ -453,6 +455,26 @@ namespace SAPbouiCOM
                 // the client would open the linked object's own form, which the stand-in does not have
                 RaiseItemEvent(item.Form, BoEventTypes.et_MATRIX_LINK_PRESSED, false, item.UniqueID, colUID, row);
             }
+        }
+
+        /// <summary>
+        /// The item or matrix cell a person clicks into gets the focus: the one of the form that had it loses it, then
+        /// the new one gets it, the add-ons told after each (the client raises no event before); nothing when it has it.
+        /// </summary>
+        private void Focus(Form form, string itemUID, string colUID, int row)
+        {
+            if (form.ActiveItem == itemUID && form.ActiveColUID == colUID && form.ActiveRow == row)
+            {
+                return;
+            }
+            if (!string.IsNullOrEmpty(form.ActiveItem))
+            {
+                RaiseItemEvent(form, BoEventTypes.et_LOST_FOCUS, false, form.ActiveItem, form.ActiveColUID, form.ActiveRow);
+            }
+            form.ActiveItem = itemUID;
+            form.ActiveColUID = colUID;
+            form.ActiveRow = row;
+            RaiseItemEvent(form, BoEventTypes.et_GOT_FOCUS, false, itemUID, colUID, row);
         }
 
         /// <summary>A value typed in: it is in the item when the client asks the add-ons to validate it.</summary>

@@ -120,6 +120,7 @@ namespace SAPbouiCOM
         private readonly ApplicationClass myApp;
         private bool myVisible;
         private BoFormMode myMode;
+        private string myActiveItem;
 
         internal Form(ApplicationClass app, string uid, string type, int typeCount, BoFormBorderStyle borderStyle, string objectType)
         {
@@ -177,7 +178,23 @@ namespace SAPbouiCOM
         public BoFormStateEnum State { get; set; }
         public int PaneLevel { get; set; }
         public string DefButton { get; set; }
-        public string ActiveItem { get; set; }
+
+        /// <summary>The item that has the focus; the add-on moving it there raises no events.</summary>
+        public string ActiveItem
+        {
+            get { return myActiveItem; }
+            set
+            {
+                myActiveItem = value;
+                ActiveColUID = "";
+                ActiveRow = -1;
+            }
+        }
+
+        /// <summary>The column and row of the matrix cell that has the focus ("" and -1 for an item).</summary>
+        internal string ActiveColUID { get; set; }
+        internal int ActiveRow { get; set; }
+
         public int Left { get; set; }
         public int Top { get; set; }
         public int Width { get; set; }
