@@ -177,6 +177,21 @@ namespace Backend.Tests
                 + "\" FROM \"" + BxCoreUtility.DBTableName(lines) + "\" WHERE \"Code\" = '" + template + "' AND \"" + lines.ParamCodeColumn.ColumnName + "\" = '" + length + "'"));
         }
 
+        /// <summary>A code typed into another row commits the selected row's pane (row 2's float limits) and shows that row's pane (row 1's string pane).</summary>
+        [Fact]
+        public void CodeTypedIntoAnotherRowCommitsThePaneAndShowsThatRowsPane()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string length = "PL" + id, colour = "PC" + id;
+            AddParameters(length, "Length", SoldaRen.QCParameterValueTypes.VSTR_Float, colour, "Colour", SoldaRen.QCParameterValueTypes.VSTR_String);
+
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCTESTT\n" + Added("TP" + id, colour, length) + TypedLimits
+                + "cell QCTTFR10 PQCTTPMTXV PQCTTPPCD 1 " + colour + "\nshow QCTTFR10\nquit\n").Replace("\r", "");
+
+            Assert.Contains(" | 30 | 38 | 39.5 | 40 | 40.5 | 42 | 50 |\n", printed);
+            Assert.Contains("\n  QCTTSDF edit = ", printed); // the string pane's default
+        }
+
         /// <summary>The pane's rules on adding a template with a selected row: a new boolean line needs its default, and a float default outside the entry interval is refused.</summary>
         [Fact]
         public void DefaultOutsideTheIntervalAndMissingBooleanDefaultAreRefused()
