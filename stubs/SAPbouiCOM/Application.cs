@@ -241,18 +241,10 @@ namespace SAPbouiCOM
             {
                 active.Mode = BoFormMode.fm_ADD_MODE;
             }
-            else if (active != null && active.Object != null && menu.UID == Menus.RemoveMenuUID)
+            else if (active != null && active.Object != null && (menu.UID == Menus.RemoveMenuUID || menu.UID == Menus.CancelMenuUID || menu.UID == Menus.RestoreMenuUID))
             {
-                // the record shown on a form of a user-defined object is removed, else the menu does nothing
-                if (!active.Object.Remove())
-                {
-                    return;
-                }
-            }
-            else if (active != null && active.Object != null && (menu.UID == Menus.CancelMenuUID || menu.UID == Menus.RestoreMenuUID))
-            {
-                // the record shown on a form of a user-defined object is cancelled or restored, else the menu does nothing
-                if (!active.Object.Cancel(menu.UID == Menus.CancelMenuUID))
+                // the record shown on a form of a user-defined object is removed, cancelled or restored, else the menu does nothing
+                if (!(menu.UID == Menus.RemoveMenuUID ? active.Object.Remove() : active.Object.Cancel(menu.UID == Menus.CancelMenuUID)))
                 {
                     return;
                 }

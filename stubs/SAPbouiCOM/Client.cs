@@ -239,10 +239,11 @@ namespace SAPbouiCOM
         /// <summary>A matrix column's choose from list opens for the cell unless a handler stops it.</summary>
         private void ChooseFromCell(Item item, string colUID, int row, string pick)
         {
-            ((Matrix)item.Specific).Columns.Item(colUID).Cells.Item(row); // only a row of the matrix has a cell with the list
+            Column col = ((Matrix)item.Specific).Columns.Item(colUID);
+            col.Cells.Item(row); // only a row of the matrix has a cell with the list
             if (RaiseChooseFromListEvent(item.Form, true, item.UniqueID, colUID, row))
             {
-                ChooseFromList(item.Form, item.UniqueID, colUID, row, ((Matrix)item.Specific).Columns.Item(colUID).ChooseFromListUID, pick);
+                ChooseFromList(item.Form, item.UniqueID, colUID, row, col.ChooseFromListUID, pick);
             }
         }
 
