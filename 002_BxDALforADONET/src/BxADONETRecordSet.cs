@@ -165,9 +165,8 @@ namespace BxDALforADONET
 		{
 			object o = GetFieldValue(name);
 			if(o == null) return 0;
-			// Only decimal columns are accepted; a float or int column throws InvalidCastException
-			// on the unbox.
-			return (double)(decimal)o;
+			// Any numeric column type is converted to double.
+			return Convert.ToDouble(o);
 		}
 		/// <summary>
 		/// Returns the field's value as date
@@ -382,12 +381,8 @@ namespace BxDALforADONET
 		}
 		public void UpdateOrInsertRecord(string dbTableName, List<string> fieldNames, ArrayList fieldValuesObjectArray, bool isInsert, List<string> pkFields)
 		{
-			if(myTransaction == null)             
-			{
-				// Any transaction already held, such as one from DoQuery, is reused for this write
-				// and dropped at the end.
-				myTransaction = new BxADONETTransaction(myDatabaseParams, false);
-			}
+			// This write uses its own transaction, so a reader opened by DoQuery stays usable.
+			BxIADONETTransaction writeTransaction = null;
 			string fieldsList = "";
 			string fieldsList2 = "";
 			string valuesList = "";
@@ -420,7 +415,7 @@ namespace BxDALforADONET
 
 			if ( isInsert )
 			{
-				// With no fields nothing is executed or committed, and the transaction stays held.
+				// With no fields nothing is executed or committed.
 				if(BxCoreUtility.IsEmpty(fieldsList2)) return;
 				sqlStmt = "INSERT INTO " + "[" + dbTableName + "] (" + 	fieldsList2 + ") VALUES (" + valuesList + ")";
 				debugList = "Insert: {" + debugList + "}";
@@ -446,9 +441,10 @@ namespace BxDALforADONET
 				debugList = "Update: {" + debugList + "}";
 			}
 
+			writeTransaction = new BxADONETTransaction(myDatabaseParams, false);
 			try 
 			{
-				BxSqlCommand cmd = new BxSqlCommand(sqlStmt, myTransaction);
+				BxSqlCommand cmd = new BxSqlCommand(sqlStmt, writeTransaction);
 				for(int x = 0; x < fieldNames.Count; x++)
 				{
 					object va = null;
@@ -464,16 +460,16 @@ namespace BxDALforADONET
 					{
 						va = fieldValuesObjectArray[x];
 					}
-					cmd.Parameters.Add(fieldNames[x], va );
+					cmd.Parameters.Add("@" + fieldNames[x], va );
 				}
 				cmd.ExecuteNonQuery();
 				// Each insert or update commits on its own; a failure rolls back only this
 				// statement.
-				myTransaction.Commit();
+				writeTransaction.Commit();
 			}
 			catch (Exception x)
 			{				
-				myTransaction.Rollback();
+				writeTransaction.Rollback();
 				// Rethrows with the same message, keeping the original error as the inner
 				// exception.
 				throw new Exception(x.Message, x);
@@ -481,10 +477,8 @@ namespace BxDALforADONET
 			finally
 			{
 				BxCoreUtility.DebugWriteLine(debugList);
-				// Runs on success and failure alike, so the next write or query opens a new
-				// transaction.
-				myTransaction.Disconnect();
-				myTransaction = null;
+				// Runs on success and failure alike, so each write uses a new transaction.
+				writeTransaction.Disconnect();
 			}
 		}
 
