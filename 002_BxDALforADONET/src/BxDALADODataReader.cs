@@ -24,7 +24,7 @@ namespace BxDALforADONET
             myConnection = connection;
 
             // An empty or null query gives an empty result without running anything; myDataReader
-            // stays null, so only EoF may be used then.
+            // stays null, so only EoF and Close may be used then.
             if (sqlQuery == null || sqlQuery.Length == 0)
             {
                 myEoF = true;
@@ -54,7 +54,7 @@ namespace BxDALforADONET
 
         public void Close()
         {
-            myDataReader.Close();
+            if (myDataReader != null) myDataReader.Close();
         }
 
         public string GetFieldName(int index)
