@@ -93,9 +93,11 @@ namespace BxDALforADONET
         }
         public BxDataTableAdapter Param(string name, object value)
         {
-            // Always builds a SqlParameter, so this matches only the SqlClient command, not the
-            // ODBC one used for HANA.
-            SqlParameter p = new SqlParameter(name, value);
+            // The parameter is created by the select command itself, so it matches the provider
+            // in use (SqlClient, or ODBC for HANA).
+            DbParameter p = myAdapter.SelectCommand.CreateParameter();
+            p.ParameterName = name;
+            p.Value = value;
             myAdapter.SelectCommand.Parameters.Add(p);
             return this;
         }
