@@ -85,7 +85,8 @@ namespace BxDALforADONET
             }
             catch (Exception e)
             {
-                Dispose();
+                if (myCommand != null)
+                    Dispose();
                 // Rethrowing with "throw e" resets the stack trace to this point.
                 throw e;
             }
@@ -188,8 +189,8 @@ namespace BxDALforADONET
             }
             else
             {
-                // A null value becomes a null provider value, not DBNull.
-                sqlParam.Value = null;
+                // A null value becomes DBNull, so the provider sends a database null.
+                sqlParam.Value = DBNull.Value;
             }
             // DbType is set after Value, so an explicit type overrides the type the provider
             // inferred from the value.
