@@ -46,8 +46,8 @@ namespace BxDALforADONET
 
         BxIADONETTransaction myTransaction;
         /// <summary>
-        /// Caches the column name to ordinal lookups. It is never cleared when DoQuery runs a new
-        /// query, so a later result with a different column layout would reuse the old ordinals.
+        /// Caches the column name to ordinal lookups. It is cleared when DoQuery runs a new
+        /// query, so each result uses its own ordinals.
         /// </summary>
         BxDictionary<string, int> myOrdinalDic = new BxDictionary<string, int>();
         #endregion fields and properties
@@ -119,6 +119,7 @@ namespace BxDALforADONET
                     }
                     myDataReader = command.ExecuteReader();
                     myFields.Clear();
+                    myOrdinalDic.Clear();
                     myFieldNames.Clear();
                     myFieldTypes.Clear();
 
@@ -325,10 +326,10 @@ namespace BxDALforADONET
                         val = this.GetFieldValue(tampPrefix + col.ColumnName);
                     }
 
-                    if (BxCoreUtility.IsDateColumn(col))
+                    if (BxCoreUtility.IsDateColumn(col) && val != null)
                     {
                         // The minimum and maximum dates are stored as NULL_Date. A date column
-                        // whose value is null would throw here on the cast.
+                        // whose value is null skips this cast.
                         if ((DateTime)val == BxCoreUtility.MIN_Date || (DateTime)val == BxCoreUtility.MAX_Date)
                             val = BxCoreUtility.NULL_Date;
                     }
@@ -439,6 +440,10 @@ namespace BxDALforADONET
                 strFieldValues = "Update: {" + strFieldValues + "}";
             }
             {
+                if (Transaction.IsReadOnly)
+                {
+                    throw new Exception("No Update operations allowed in a read-only transaction");
+                }
                 // This command is never disposed.
                 BxSqlCommand command = new BxSqlCommand(sql, myTransaction);
                 for (int i = 0; i < fieldNames.Count; i++)
@@ -455,7 +460,7 @@ namespace BxDALforADONET
                 }
 
                 // Goes through BxSqlCommand.ExecuteNonQuery, so this throws outside a transaction.
-                // It does not check IsReadOnly the way ExecuteNonQuery(string) does.
+                // IsReadOnly is checked above, as ExecuteNonQuery(string) does.
                 int retval = command.ExecuteNonQuery();
             }
         }
