@@ -123,13 +123,13 @@ namespace SylaTia
     }
 
     /// <summary>
-    /// The reinstalled default is always NULL. The result of GetDefaultValue is discarded, so both
-    /// CUFD and the new constraint get NULL.
+    /// The reinstalled default is the value from GetDefaultValue, quoted (NULL when empty), written to
+    /// both CUFD and the new constraint.
     /// </summary>
     protected virtual void SetDefaultConstraint (DataColumn col)
     {
-      BxUtility.GetDefaultValue (col);
-      string defValue = "NULL";
+      string defValue = BxUtility.GetDefaultValue (col);
+      defValue = BxCoreUtility.IsEmpty (defValue) ? "NULL" : BxCoreUtility.ToSQLString (defValue);
       string sql = "UPDATE CUFD SET Dflt = " + (defValue) + " WHERE TableID = " + BxCoreUtility.ToSQLString (BxCoreUtility.DBTableName (col.Table)) + " AND AliasID = " + BxCoreUtility.ToSQLString (BxCoreUtility.DBColumnName (col));
 
       using (myTransaction.GetRecordset (sql)) {
