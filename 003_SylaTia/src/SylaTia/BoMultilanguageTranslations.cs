@@ -123,16 +123,15 @@ namespace SylaTia
                 // The three tables are joined in the WHERE clause: the language filter picks the
                 // user language, the language join keeps only existing languages, and the
                 // numerator join ties each translation row to its header. tableFilter and
-                // fieldFilter take the quoted value right after the column name, so ToSQLString's
-                // output supplies the comparison for them.
+                // fieldFilter are compared with "=" to the values quoted by ToSQLString.
                 string query = "SELECT " +
                                     primaryKeyColumn +
                                     " , " + contentColumn +
                                      " FROM " + multiLanguageTranslationTable + "," +
                                         translationsInUserLanguagesTable + "," +
                                         userLanguagesTable +
-                                    " WHERE " + tableFilter + BxCoreUtility.ToSQLString(tableName) +
-                                        " AND " + fieldFilter + BxCoreUtility.ToSQLString(fieldName) +
+                                    " WHERE " + tableFilter + " = " + BxCoreUtility.ToSQLString(tableName) +
+                                        " AND " + fieldFilter + " = " + BxCoreUtility.ToSQLString(fieldName) +
                                         " AND " + multiLanguageTranslationTable + "." + itemFilter +
                                         " AND " + translationsInUserLanguagesTable + "." + languageFKColumn + "=" + languageCode +
                                         " AND " + languageFKColumn + " = " + languageCodeColumn +
