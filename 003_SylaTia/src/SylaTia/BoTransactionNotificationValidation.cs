@@ -189,7 +189,7 @@ END
 			set @startPos = @endPos + LEN(@Delimiter)
 			set @endPos = CHARINDEX(@Delimiter,@Parameters, @startPos)
 			if (@endPos>0)
-				insert into @ParamTable (Parameter) select substring(@Parameters,@startPos,@endPos)
+				insert into @ParamTable (Parameter) select substring(@Parameters,@startPos,@endPos-@startPos)
 			else
 				insert into @ParamTable (Parameter) select substring(@Parameters,@startPos,4000)            
 		End
@@ -305,10 +305,10 @@ END
 					messages.Add(new MessageEntry(id, message));
 
 					// The marker becomes a comment, an assignment and a call to
-					// BXPPSValidatorMessage, which is a fixed name and does not use myAddOnPrefix.
+					// the message procedure named with myAddOnPrefix.
 					string replace = "-- Message: " + id + ": " + message + Environment.NewLine +
 						"set @msgparam = " + parameterString + Environment.NewLine +
-						"exec BXPPSValidatorMessage " + id + ", @msgparam, @error OUTPUT, @error_message output" + Environment.NewLine;
+						"exec " + GetProcNameValidatorMessage() + " " + id + ", @msgparam, @error OUTPUT, @error_message output" + Environment.NewLine;
 					// Text after the marker resumes just past "]", so the marker is removed
 					// completely.
 					sql = sql.Substring(0, posStart) + replace + sql.Substring(posEnd + MSGEND.Length);
@@ -620,12 +620,12 @@ END
 				sql += Environment.NewLine + "-- UNIQUE FIELD CHECK END --";
 			}
 
-			// A procedure is only created when some check was added, but true is still returned,
-			// so the caller still wires up an exec for it.
+			// A procedure is only created when some check was added, and only then is true returned,
+			// so the caller wires up an exec for it.
 			if (sql != VALIDATORPROC_HEAD)
 				CreateProcedure(GetProcNameTableValidator(tnDefinition.TableNameSource), sql);
 
-			return true;
+			return sql != VALIDATORPROC_HEAD;
 		}
 
 		private string SqlQuote(string text)
@@ -722,10 +722,10 @@ END
 			sql = VALIDATOR_MESSAGEHEAD;
 			foreach (MessageEntry messageEntry in messages)
 			{
-				// The message text is put into quotes as it is, without SqlQuote, and the add-on
-				// prefix is added in parentheses.
+				// The message text is put into quotes with embedded quotes doubled, without SqlQuote,
+				// and the add-on prefix is added in parentheses.
 				sql += "IF @errorCode = " + messageEntry.ID + " BEGIN " + Environment.NewLine +
-					"	exec " + GetProcNameValidatorFormatString() + " '" + messageEntry.Message + " (" + myAddOnPrefix + ")', @params, @error_message output" + Environment.NewLine +
+					"	exec " + GetProcNameValidatorFormatString() + " '" + (messageEntry.Message + " (" + myAddOnPrefix + ")").Replace("'", "''") + "', @params, @error_message output" + Environment.NewLine +
 					"RETURN" + Environment.NewLine +
 					"END" + Environment.NewLine;
 			}
