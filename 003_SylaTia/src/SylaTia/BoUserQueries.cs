@@ -29,9 +29,8 @@ namespace SylaTia
             while((ndx = resultsql.IndexOf("$[", ndxstart)) >= 0)
             {
 
-                // After a replacement the search resumes just past where the placeholder began,
-                // which lies inside the inserted value, so a "$[" produced by that value is also
-                // examined.
+                // After a replacement the search resumes just past the inserted value, so a "$["
+                // produced by that value is not examined.
                 ndxstart = ndx + 1;
                 // The name ends at the first "]" after "$["; with no closing bracket the text is
                 // left as it is.
@@ -47,6 +46,7 @@ namespace SylaTia
                         string paramValue = BelvoTor.BxCoreUtility.ToSQLString(parameters[paramName]);
 
                         resultsql = resultsql.Substring(0, ndx) + paramValue + resultsql.Substring(ndxendParam + 1);
+                        ndxstart = ndx + paramValue.Length;
 
                     }
                 }
