@@ -98,9 +98,8 @@ namespace SylaTia
 
         public BOTransactionNotificationDefinitionDetailCustomForDeletion() : base()
         {
-            // Sets UniqueField, not CustomForDeletion, so deletion rules share the unique-field
-            // error code.
-            TransactionDetailType = TransactionDetailType.UniqueField;
+            // Sets CustomForDeletion, so deletion rules get their own error code.
+            TransactionDetailType = TransactionDetailType.CustomForDeletion;
         }
     }
 
