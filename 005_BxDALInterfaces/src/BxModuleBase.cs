@@ -174,7 +174,7 @@ namespace BxDALInterfaces
             DT newDataTable = (DT)originalDataTable.Clone();
 
             // Each pass must remove a row or the loop never ends, so a null from GetFirstRowByCode
-            // or GetLastRowByCode can't be handled here.
+            // can't be handled here; a null from GetLastRowByCode takes the first remaining row.
             while (oldDataTable.Rows != null && oldDataTable.Rows.Count > 0)
             {
                 if (ascendant)
@@ -185,7 +185,7 @@ namespace BxDALInterfaces
                 }
                 else
                 {
-                    DataRow row = GetLastRowByCode<DR, DT>(oldDataTable);
+                    DataRow row = GetLastRowByCode<DR, DT>(oldDataTable) ?? oldDataTable.Rows[0];
                     newDataTable.Rows.Add(BxCoreUtility.CloneRow(row, newDataTable.NewRow()));
                     oldDataTable.Rows.Remove(row);
                 }
