@@ -33,11 +33,11 @@ namespace BxServiceLib.Configuration
         {
             string path = BxServiceLib.Base.Util.GetCommonApplicationDataPath(USERDATASUBDIR);
 
-            var everyone = new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null);
+            var administrators = new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.BuiltinAdministratorsSid, null);
 
             var directoryInfo = new System.IO.DirectoryInfo(path); 
             var directorySecurity = directoryInfo.GetAccessControl(); 
-            directorySecurity.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(everyone, 
+            directorySecurity.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(administrators, 
                 System.Security.AccessControl.FileSystemRights.Modify,
                 System.Security.AccessControl.InheritanceFlags.ContainerInherit | System.Security.AccessControl.InheritanceFlags.ObjectInherit, 
                 System.Security.AccessControl.PropagationFlags.None, 
