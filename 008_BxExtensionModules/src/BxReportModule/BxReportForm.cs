@@ -132,7 +132,11 @@ namespace BxExtensionModules.BxReportModule
         private void OnDeleteButtonPressed()
         {
             var selectedLayout = myGrid.GetSelectedLayout();
-            // Asks for confirmation, but no layout has to be selected first. Button 1 is Yes.
+            if(selectedLayout == null) {
+                App.ShowErrorText(F.PleaseSelectALayout);
+                return;
+            }
+            // Asks for confirmation once a layout is selected. Button 1 is Yes.
             var result = App.MessageBox(F.DoYouReallyWantToDeleteLayout, 1, F.Yes, F.No);
             if(result == 1) {
                 ReportModule.DeleteLayout(selectedLayout);
@@ -268,9 +272,9 @@ namespace BxExtensionModules.BxReportModule
         
         protected override void OnLoadCompleted()
         {
-            // Dereferences myPreviewCheckbox without the null check used in AfterLoadCompleted.
+            // Checks myPreviewCheckbox for null, as AfterLoadCompleted does.
             // That box exists only when ReportType is not null.
-            myPreviewCheckbox.DataEntryAsCheckBox.Checked = true;
+            if(myPreviewCheckbox != null) { myPreviewCheckbox.DataEntryAsCheckBox.Checked = true; }
             base.OnLoadCompleted();
         }
         
