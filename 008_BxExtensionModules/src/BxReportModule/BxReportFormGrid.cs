@@ -47,7 +47,9 @@ namespace BxExtensionModules.BxReportModule {
 
 		public TxDataSet.ReportModuleRow GetSelectedLayout() {
 			int curRow = GetSelectedRow();
-			// With no selection curRow is -1, so the lookup receives that index.
+			// With no selection curRow is -1 and there is no layout to return.
+			if (curRow < 0)
+				return null;
 			string code = GetValueString(TxDataSet.Me.ReportModule.CodeColumn, curRow);
 			return myReportModule.BOTransactions.ReportModule_GetByCode(App.DBConnectionParams, code);
 		}
@@ -77,7 +79,8 @@ namespace BxExtensionModules.BxReportModule {
 			SetDataTableData(da);
 			AutoResizeColumnsAndSetRowHeadersWidth();
 			
-			AsGrid.Rows.SelectedRows.Add(curRow);
+			if (table.Count > 0)
+				AsGrid.Rows.SelectedRows.Add(curRow);
 		}
 		
 	}
