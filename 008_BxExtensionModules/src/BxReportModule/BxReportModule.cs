@@ -387,6 +387,7 @@ namespace BxExtensionModules.BxReportModule
 		public static void PrintWithLayout(BxReportModule rm, BxReportDocument reportDocument, string layoutCode, string language, int numCopies, bool isPreview, string outFile, bool show)
 		{
 			string fileName = null;
+			string printerName = null;
 
 			// With no layout code the user's default layout is used; otherwise the first listed
 			// layout, and an exception is raised when the type has no layouts.
@@ -397,7 +398,6 @@ namespace BxExtensionModules.BxReportModule
 
 				TxDataSet.ReportModuleDataTable layouts = rm.GetLayouts(reportDocument.ReportType);
 				string firstLayout = null;
-				string printerName = null;
 				
 				foreach (TxDataSet.ReportModuleRow r in layouts)
 				{
@@ -431,7 +431,7 @@ namespace BxExtensionModules.BxReportModule
 				if (r == null)
 					throw new System.Exception("Invalid layoutCode = " + layoutCode);
 				fileName = r.File;
-				string printerName = r.PrinterName;
+				printerName = r.PrinterName;
 			}
 			
 			// The progress bar is stopped only when GenerateReport returns normally; an exception
@@ -439,7 +439,7 @@ namespace BxExtensionModules.BxReportModule
 			rm.App.StartProgressBar(TxLocalization.F.CreatingReport, 3);
 			rm.App.IncrementProgressBar();
 			reportDocument.ReportLanguage = language;
-			rm.GenerateReport(reportDocument.ReportType, rm.GetLayoutFullFilename(fileName, false), language, reportDocument.GetData(), null, isPreview, numCopies, outFile, show);
+			rm.GenerateReport(reportDocument.ReportType, rm.GetLayoutFullFilename(fileName, false), language, reportDocument.GetData(), null, isPreview, numCopies, outFile, show, printerName);
 			rm.App.StopProgressBar();
 		}
 
