@@ -49,7 +49,7 @@ namespace BxExtensionModules.TxAuditLogModule {
 		public override void ItemEvent_MatrixLinkPressed(BxItemEvent eventData, BxBubbleEvent bubbleEvent) {
 			// Only the message column opens the detail form; other link columns fall through to
 			// the base handler.
-			if (eventData.ColUID == myMessageColumn.UniqueID && eventData.Row > 0) {
+			if (eventData.ColUID == myMessageColumn.UniqueID && eventData.Row >= 0) {
 				OnDetailLinkPressed(eventData.Row);
 				bubbleEvent.Value = false;
 			}
@@ -59,7 +59,7 @@ namespace BxExtensionModules.TxAuditLogModule {
 		}
 		
 		public override void ItemEvent_DoubleClick(BxItemEvent eventData, BxBubbleEvent bubbleEvent) {
-			if (eventData.Row > 0) {
+			if (eventData.Row >= 0) {
 				OnDetailLinkPressed(eventData.Row);
 				bubbleEvent.Value = false;
 			}
