@@ -141,7 +141,7 @@ namespace BxExtensionModules.TxSyncAdminModule.TxSyncAdminBOImplementations
         /// </summary>
         public void PurgeOldEntries(DateTime keepDate)
         {
-            DateTime deleteBefore = keepDate;
+            DateTime deleteBefore = keepDate.Date;
             string theSQL = "DELETE FROM " + BxCoreUtility.QDBTableName(TxDataSet.Me.SyncQueue)
                 + " WHERE " + BxCoreUtility.ClauseLT(TxDataSet.Me.SyncQueue.CreatedDateColumn, deleteBefore)
                 + " AND " + BxCoreUtility.ClauseEQ(TxDataSet.Me.SyncQueue.ProcessedColumn, "Y");
