@@ -230,9 +230,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
             {
                 Freeze();
 
-                // Nothing gets added unless Exists returns true for the row that was entered, so
+                // Nothing gets added unless Exists returns false for the row that was entered, so
                 // the whole body depends on this check.
-                if (TranslationCustomizationModule.Exists(newRow))
+                if (!TranslationCustomizationModule.Exists(newRow))
 	            {
  		            myGrid.AddRow(newRow);
 
