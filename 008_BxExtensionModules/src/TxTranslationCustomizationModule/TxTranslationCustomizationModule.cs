@@ -567,9 +567,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                     newRow.Language = culture.Name;
                     newRow.UserCode = "*";
 
-                    // The lookup uses the full key, so a shortened key is not found again and is
-                    // added as a new row on every run.
-                    TranslationCustomizationRow existingRow = FindRowForKeyAndCultureAndResourceFileNameAndAllUsersInOrderedTable(dicDict, key);
+                    // The lookup uses the stored, possibly shortened key, so it matches the key
+                    // kept in the table.
+                    TranslationCustomizationRow existingRow = FindRowForKeyAndCultureAndResourceFileNameAndAllUsersInOrderedTable(dicDict, newRow.Key);
 
                     if (existingRow == null)
                     {
@@ -727,9 +727,11 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                 if (columns.Length < 8)
                     throw new BxUserException(TxLocalization.F.CSVFileFormattedIncorrectly);
 
-                // Every double quote is removed, including quotes that belong inside a value.
+                // Only quotes enclosing a whole field are removed; doubled quotes inside such a
+                // field become single quotes.
                 for (int i = 0; i < columns.Length; i++)
-                    columns[i] = columns[i].Replace("\"", "");
+                    if (columns[i].Length >= 2 && columns[i].StartsWith("\"") && columns[i].EndsWith("\""))
+                        columns[i] = columns[i].Substring(1, columns[i].Length - 2).Replace("\"\"", "\"");
 
                 string resourceFileName = columns[0];
                 string key = columns[1];
