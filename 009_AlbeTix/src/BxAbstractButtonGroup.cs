@@ -121,9 +121,9 @@ namespace AlbeTix
                     // A 5-pixel gap goes before every button except the first in a row.
                     int ww2 = b.Width + (firstInRow ? 0 : 5);
                     // When myColumns is zero, cnt < myColumns is never true, so without
-                    // ForceSingleRow every button opens a new row. ForceSingleRow keeps all
+                    // ForceSingleRow every button after the first opens a new row. ForceSingleRow keeps all
                     // buttons in row zero even if they overflow the width.
-                    if (ForceSingleRow || width >= (rowWidths[w] + ww2) && cnt < myColumns)
+                    if (ForceSingleRow || firstInRow || width >= (rowWidths[w] + ww2) && cnt < myColumns)
                     {
                         rowWidths[w] += ww2;
                         cnt++;
@@ -136,7 +136,7 @@ namespace AlbeTix
                         // following row can take one more button than myColumns.
                         w++;
                         rowWidths.Add(ww2 - 5);
-                        firstInRow = true;
+                        firstInRow = false;
                         cnt = 0;
                     }
                     rows.Add(w);
