@@ -280,6 +280,7 @@ namespace AlbeTix
                 if (darIDDataSource.ValueEx == id)
                 {
                     darCountDataSource.ValueEx = BelvoTor.BxCoreUtility.ToString(BelvoTor.BxCoreUtility.ToInt(darCountDataSource.ValueEx) + 1);
+                    myDarMatrix.SetLineData(i);
                     exists = true;
                     break;
                 }
@@ -339,6 +340,7 @@ namespace AlbeTix
                     else
                     {
                         darCountDataSource.ValueEx = BelvoTor.BxCoreUtility.ToString(BelvoTor.BxCoreUtility.ToInt(darCountDataSource.ValueEx) - 1);
+                        myDarMatrix.SetLineData(i);
                     }
                     break;
                 }
