@@ -4003,7 +4003,7 @@ namespace AlbeTix
         protected void RemoveShadowForms()
         {
             int count = myShadowForms.Count;
-            for (var i = 0; i < count; i++)
+            for (var i = count - 1; i >= 0; i--)
             {
                 Form frm = myShadowForms[i];
 
