@@ -197,7 +197,7 @@ namespace AlbeTix
         protected BxUIComponent LayoutComponent(BxLayoutableBase layoutable)
         {
             Rectangle r = CalculateRectangle(layoutable.LayoutConditions.ColumnSpan, layoutable.LayoutConditions.OrientationBelow, layoutable.LayoutConditions.Gap, layoutable.LayoutConditions.TopIsSameAsPrevious);
-            PrepareForLayout(layoutable, layoutable.LayoutConditions.ColumnSpan);
+            PrepareForLayout(layoutable, Math.Max(1, layoutable.LayoutConditions.ColumnSpan));
             layoutable.Layout(r.Top, r.Left, r.Width);
 
             if (!layoutable.ContainerForm.IsMaximized)
