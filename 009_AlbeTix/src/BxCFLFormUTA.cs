@@ -256,7 +256,8 @@ namespace AlbeTix
             // The form is closed before the client is told, so the client gets control with the
             // dialog already gone.
             Close();
-            ((BxForm)myContext.Client).OnCFLElementsPicked(resultArr, myContext, this);
+            if (myContext.Client != null)
+                ((BxForm)myContext.Client).OnCFLElementsPicked(resultArr, myContext, this);
         }        
     }
 }
