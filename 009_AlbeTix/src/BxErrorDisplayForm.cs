@@ -181,7 +181,14 @@ namespace AlbeTix
         protected void SetStringToClipboard()
         {
             // The second argument keeps the text on the clipboard after the process ends.
-            System.Windows.Forms.Clipboard.SetDataObject(App.CreateMessage(true, myErrorDescription), true);
+            try
+            {
+                System.Windows.Forms.Clipboard.SetDataObject(App.CreateMessage(true, myErrorDescription), true);
+            }
+            catch (Exception ex)
+            {
+                BxCoreUtility.DebugWriteLine("Error report not copied to clipboard. Error: " + ex.Message);
+            }
         }
 
         protected void OnSendWithSBO()
