@@ -1102,7 +1102,7 @@ namespace AlbeTix
             }
             // The form values are written into the current object before the referential check, so
             // the check sees what the user typed.
-            myMainDBDataSource.SaveValuesToUTObject(myCurrentBusinessObject);
+            myCurrentBusinessObject = myMainDBDataSource.SaveValuesToUTObject(myCurrentBusinessObject);
             if (myCurrentBusinessObject == null)
             {
                 throw new Exception("AutoValidateCFLField: field " + itemUID + " needs custom validator, no DBDataSource on form");
@@ -1308,9 +1308,9 @@ namespace AlbeTix
                         (myCurrentBusinessObject).Add();
                     }
                     OnMasterDbRecordAdded(myCurrentBusinessObject, bubbleEvent);
-                    // Commits only if no exception was thrown; a child handler that sets
-                    // bubbleEvent.Value to false without throwing does not cause a rollback here.
-                    EndTransaction(true); // if the onmasteradd.. did not cancell it immidiately, commit
+                    // Commits only if no exception was thrown and no child handler set
+                    // bubbleEvent.Value to false; otherwise the transaction is rolled back.
+                    EndTransaction(bubbleEvent.Value); // if the onmasteradd.. did not cancell it immidiately, commit
                 }
                 catch (BxValidationException bxvalex)
                 {
@@ -1388,6 +1388,10 @@ namespace AlbeTix
                 {
                     OnMasterDbRecordMoved(myCurrentBusinessObject);
                 }
+            }
+            else if (bubbleEvent.Value)
+            {
+                OnMasterDbRecordUpdated(boToUpdate, bubbleEvent);
             }
         }
 
@@ -1605,10 +1609,9 @@ namespace AlbeTix
                                         if (!MovePrevious())
                                         {
                                             SBOForm.Mode = BoFormMode.fm_FIND_MODE;
+                                            OnModeChanged(bubbleEvent);
                                         }
                                     }
-
-                                    OnModeChanged(bubbleEvent);
 
                                     this.App.ShowGreenText("Remove operation ended successfully");
                                 }
