@@ -838,7 +838,9 @@ namespace AlbeTix {
         private SAPbouiCOM.Form LoadTranslatedFormFromResourceSRFForTypeID(SAPbouiCOM.BoFormBorderStyle bs, string srfXml, string typeID, string formUID, ResourceManager localizationResource) {
             SAPbouiCOM.Form form = null;
             SAPbouiCOM.FormCreationParams uiParams = (SAPbouiCOM.FormCreationParams)App.SBOApplication.CreateObject(SAPbouiCOM.BoCreatableObjectType.cot_FormCreationParams);
+            uiParams.BorderStyle = bs;
             uiParams.FormType = typeID;
+            uiParams.XmlData = srfXml;
           
             uiParams.UniqueID = formUID;
             try {
@@ -852,6 +854,24 @@ namespace AlbeTix {
                 }
                 else {
                     throw new Exception(e.Message, e);
+                }
+            }
+            if (localizationResource != null && form.Items.Count > 0) {
+                foreach (SAPbouiCOM.Item item in form.Items) {
+                    if (item.Type == SAPbouiCOM.BoFormItemTypes.it_STATIC) {
+                        SAPbouiCOM.StaticText staticText = (SAPbouiCOM.StaticText)item.Specific;
+                        string translated = TranslateItem(localizationResource, typeID, item.UniqueID, staticText.Caption);
+                        if (translated != null) {
+                            staticText.Caption = translated;
+                        }
+                    }
+                    else if (item.Type == SAPbouiCOM.BoFormItemTypes.it_BUTTON) {
+                        SAPbouiCOM.Button button = (SAPbouiCOM.Button)item.Specific;
+                        string translated = TranslateItem(localizationResource, typeID, item.UniqueID, button.Caption);
+                        if (translated != null) {
+                            button.Caption = translated;
+                        }
+                    }
                 }
             }
             return form;
