@@ -483,9 +483,9 @@ namespace AlbeTix
                 // loading the table does not leave the captions and settings reset.
                 _SaveColumnUIProperties();
 
+                bool disableForm = false;
                 try
                 {
-                    bool disableForm = false;
                     // The form is disabled during the load only when it is enabled and not an
                     // extended form, and re-enabled only when this code disabled it.
                     if (!ParentForm.IsExtendedForm && SBOForm.Settings.Enabled)
@@ -504,7 +504,8 @@ namespace AlbeTix
                 catch (Exception e)
                 {
                     // The full XML is logged so that a load failure can be traced to its input; if
-                    // the load throws, the form stays disabled.
+                    // the load throws, a form disabled here is re-enabled.
+                    if (disableForm) SBOForm.Settings.Enabled = true;
                     App.DebugWriteLine("Error in XML:" + contents);
                     throw new Exception(e.Message, e);
                 }
