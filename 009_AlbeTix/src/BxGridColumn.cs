@@ -146,7 +146,7 @@ namespace AlbeTix
                 this.RightJustified = true;
             // A linked object value of zero or below leaves the column without a link.
             if ((int)linkedObject > 0)
-                this.LinkedObject = linkedObject;
+                myUIProperties.LinkedObject = linkedObject;
 
             // check if the column already exists on the grid
             SAPbouiCOM.GridColumn col = myGrid.FindColumn(uid);
