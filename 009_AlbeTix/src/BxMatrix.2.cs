@@ -284,9 +284,8 @@ public class BxNumberColumn : BxUIColumn
 
 	public void SetValue(Int32 row, double v)
 	{
-		// Formats with the current culture, which may not round-trip through Value when that
-		// culture uses a comma.
-		SetTextValue(Matrix.App, row, v.ToString());
+		// Formats with en-US number format, so the text round-trips through Value.
+		SetTextValue(Matrix.App, row, v.ToString(new CultureInfo("en-US").NumberFormat));
 	}
 
 	public void SetIntValue(Int32 row, Int32 v)
@@ -332,7 +331,7 @@ public class BxComboColumn : BxUIColumn
 			// Index 0 is removed count times, which empties the list whatever it holds.
 			for (Int32 i = 0; i < count; i++)
 			{
-				comboBox.ValidValues.Remove(0, BoSearchKey.psk_ByDescription);
+				comboBox.ValidValues.Remove(0, BoSearchKey.psk_Index);
 			}
 		}
 		foreach (BxUTObject eachBxUTObject in objs)
