@@ -1435,7 +1435,7 @@ namespace AlbeTix
 					{
 						bubbleEvent.Value = false;
 					}
-					else
+					else if (!eventData.BeforeAction)
 					{
 						OnRowDetailFormAsked(eventData.Row);
 					}
@@ -1491,10 +1491,9 @@ namespace AlbeTix
 
 					FlushRowToDS(cflEventData.Row);
 
-					// This compares against the "U_"+UID field without the database prefix used in
-					// ItemEvent_Validate.
+					// This compares against the "U_"+prefix+UID field, as in ItemEvent_Validate.
 					string curValue = myMainDBDataSource.GetFieldValue("U_" + 
-						cflEventData.ColUID, 
+						GetBxForm().App.ServiceManager.DatabaseManager.SAPDBFieldPrefix + cflEventData.ColUID, 
 						cflEventData.Row-1).ToString();
 
 					// An unchanged pick neither touches the data source nor switches the form
@@ -1746,7 +1745,7 @@ namespace AlbeTix
 			{
 				// Adding is refused while the last row is still empty, which stops blank rows from
 				// piling up.
-				if (IsCheckRowEmpty(RowCount))
+				if (RowCount > 0 && IsCheckRowEmpty(RowCount))
 				{
 					bubbleEvent.Value = false;
 					return;
@@ -1991,7 +1990,7 @@ namespace AlbeTix
 					((SAPbouiCOM.Button)cell).Caption = sVal;
 					break;
 				case BoFormItemTypes.it_COMBO_BOX:
-					((SAPbouiCOM.ComboBox)cell).Select(sVal, BoSearchKey.psk_Index);
+					((SAPbouiCOM.ComboBox)cell).Select(sVal, BoSearchKey.psk_ByValue);
 					break;
 				case BoFormItemTypes.it_CHECK_BOX:
 					((SAPbouiCOM.CheckBox)cell).Checked = obj.GetUserFieldBool(field.Name);
