@@ -381,9 +381,9 @@ namespace AlbeTix
 
             for (int r = 0; r < sz; r++)
             {
-                // Unlike UpdateRows, stops at the first empty row anywhere, so rows after it are
-                // not validated.
-                if (myMatrix.IsCheckRowEmpty(r + 1))
+                // As in UpdateRows, only the trailing blank entry row is skipped; empty rows
+                // elsewhere are still validated.
+                if (r == sz - 1 && myMatrix.IsCheckRowEmpty(r + 1))
                     break;
 
                 BxUTObject obj = FindObjectForOffset(r);
