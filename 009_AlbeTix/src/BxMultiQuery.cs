@@ -138,6 +138,7 @@ namespace AlbeTix
         {
             private IList myTableList;
             private BxSQLRecordset myRecordset;
+            private bool myStarted;
 
             public Enumerator(IList tableList, BxSQLRecordset recordset)
             {
@@ -147,13 +148,18 @@ namespace AlbeTix
             }
 
             /// <summary>
-            /// Enumerator starts on the first record, so the first MoveNext skips it; Current
+            /// Enumerator starts on the first record, so the first MoveNext stays on it; Current
             /// before any MoveNext returns that first row.
             /// </summary>
             public bool MoveNext()
             {
                 if (myRecordset.EoF)
                     return false;
+                if (!myStarted)
+                {
+                    myStarted = true;
+                    return true;
+                }
                 myRecordset.MoveNext();
                 return !myRecordset.EoF;
             }
