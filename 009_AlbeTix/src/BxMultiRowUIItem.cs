@@ -274,7 +274,7 @@ namespace AlbeTix
                 // Enabled.
                 if (mySBOForm.AutoManaged)
                     myItem.SetAutoManagedAttribute( BoAutoManagedAttr.ama_Editable,
-                        -1, BoModeVisualBehavior.mvb_False );
+                        -1, BoModeVisualBehavior.mvb_Default );
                 else
                     myItem.Enabled = true;
                 OnMultirowItemCreated();

@@ -453,8 +453,8 @@ namespace SAPbouiCOM
 
         /// <summary>
         /// A person types, chooses or ticks only where the client lets them edit: an editable item, and in a matrix or
-        /// grid of an enabled item, a cell of an editable column (the add-ons make its columns editable or not, and 009
-        /// leaves a matrix of an auto-managed form uneditable as an item); else nothing happens (no event, no change)
+        /// grid of an enabled item, a cell of an editable column (the add-ons make its columns editable or not);
+        /// else nothing happens (no event, no change)
         /// and the client says so.
         /// </summary>
         private static void RefuseUnlessEditable(Item item, string colUID, int row)
