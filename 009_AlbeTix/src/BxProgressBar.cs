@@ -43,7 +43,7 @@ namespace AlbeTix
         public int Value
         {
             get { return myValue; }
-            set { myProgressBar.Value =value; }
+            set { myValue = value; }
         }
 
         public int Minimum
