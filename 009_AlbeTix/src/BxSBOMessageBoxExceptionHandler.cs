@@ -73,12 +73,12 @@ namespace AlbeTix
 					// system error
 					if (app.SBOApplication != null) 
 					{
-						// In setup mode the message of the inner exception's own inner exception
-						// is shown, one level deeper than elsewhere.
+						// In setup mode the message of the inner exception's own inner exception,
+						// when there is one, is shown, one level deeper than elsewhere.
 						if (app.IsInSetupMode) 
 						{
-							app.SBOApplication.SetStatusBarMessage(realInnerException.InnerException.Message, SAPbouiCOM.BoMessageTime.bmt_Long, !app.UserAbortedSetup);
-							app.SBOApplication.MessageBox(realInnerException.InnerException.Message, 1, TxLocalization.F.Ok, "", "");
+							app.SBOApplication.SetStatusBarMessage((realInnerException.InnerException ?? realInnerException).Message, SAPbouiCOM.BoMessageTime.bmt_Long, !app.UserAbortedSetup);
+							app.SBOApplication.MessageBox((realInnerException.InnerException ?? realInnerException).Message, 1, TxLocalization.F.Ok, "", "");
 							app.IsErrorFormClosed = true;
 							app.DisposeProgressBarIfNecessary();
 						}
