@@ -123,6 +123,7 @@ namespace AlbeTix
                             {
                                 myApplication.DebugWriteLine(F.SBOCollapsedBxApplicationShutsDown);
                                 myApplication.Exit();
+                                return;
                             }
                         }
                     }
