@@ -285,8 +285,8 @@ namespace AlbeTix
         #region Drawing
 
         /// <summary>
-        /// X is the strip left, plus the extended item's right edge when the strip is extended,
-        /// plus the previous folder item's right edge for a non-first folder. Y is the strip top,
+        /// X is the strip left, plus the extended item's right edge when the strip is extended;
+        /// a non-first folder starts at the previous folder item's right edge. Y is the strip top,
         /// and the height stays zero.
         /// </summary>
         protected virtual System.Drawing.Rectangle CalculateFolderDimensions(BxFolderPane folder)
@@ -300,7 +300,7 @@ namespace AlbeTix
             
             if (!folder.IsFirst)
             {
-                left += folder.PrevFolderPane.FolderItem.Left + folder.PrevFolderPane.FolderItem.Width;
+                left = folder.PrevFolderPane.FolderItem.Left + folder.PrevFolderPane.FolderItem.Width;
             }
             r.Y = myLayoutData.myTop;
 
