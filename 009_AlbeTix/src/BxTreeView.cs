@@ -50,7 +50,7 @@ namespace AlbeTix
             {
                 get
                 {
-                    return (BxUTObject)myEnum.Current;
+                    return ((OneTreeViewField)myEnum.Current).obj;
                 }
             }
         };
