@@ -257,7 +257,7 @@ namespace AlbeTix
         /// </summary>
         protected virtual void BeforeAdd()
         {
-            if (HasCode)
+            if (UserTable.HasCode)
             {
                 if (IsEmpty(Code) || HasTemporaryCode)
                     Code = App._GetNewUniqueId8();
