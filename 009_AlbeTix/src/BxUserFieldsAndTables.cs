@@ -270,11 +270,11 @@ namespace AlbeTix
                 {
 					string fieldName = nameSpace + field.Name;
 					// Without a dictionary the form is searched directly; the alternate-name retry
-					// below is looked up without the namespace prefix.
+					// below is looked up with the namespace prefix as well.
 					UserDataSource uds = dataSources != null ? (UserDataSource) dataSources[fieldName] : form.GetUDS(fieldName);
 					if(uds == null && field.AltName != null)
 					{
-						fieldName = field.AltName;
+						fieldName = nameSpace + field.AltName;
 						uds = dataSources != null ? (UserDataSource) dataSources[fieldName] : form.GetUDS(fieldName);
 					}
 					if(uds != null)
@@ -406,7 +406,7 @@ namespace AlbeTix
 					UserDataSource uds = dataSources != null ? (UserDataSource) dataSources[fieldName] : form.GetUDS(fieldName);
 					if(uds == null && field.AltName != null)
 					{
-						fieldName = field.AltName;
+						fieldName = nameSpace + field.AltName;
 						uds = dataSources != null ? (UserDataSource) dataSources[fieldName] : form.GetUDS(fieldName);
 					}
 					if(uds != null)
