@@ -562,7 +562,7 @@ namespace AlbeTix
 					{
 						string m = TableName + ":Field " + field.DbName + " to add.";
 						if (autoUpdate)
-							AddFieldToTable(TableName, field, SBOEnforcedReferentialIntegrity);
+							AddFieldToTable(DbTableName, field, SBOEnforcedReferentialIntegrity);
 						else
 							msgs += m + "\n";
 					}
@@ -1244,7 +1244,7 @@ namespace AlbeTix
                 else if (fld.Name == "U_ArAction")
                     fld.Value = (isModify ? "M": "D");
                 else
-                    fld.Value = obj.GetFieldData(fld.Name);
+                    fld.Value = obj.GetFieldData(fld.Name.Substring("U_".Length));
             }
 			ThrowExceptionOnError(_DIUserArchiveTable.Add(), "Cannot add new record to archive table " + GetArchiveTableName(TableName), obj);
         }
@@ -1292,6 +1292,8 @@ namespace AlbeTix
             }
 			else
             {
+                if (IsPersistedInUT && GetStructure().DoArchive)
+                    ArchiveRecord(obj.Code, /*isModify*/ true);
                 try
                 {
                     List<string> fieldNames;
@@ -1376,6 +1378,8 @@ namespace AlbeTix
                         }
 						else
 							{
+								if (IsPersistedInUT && GetStructure().DoArchive)
+									ArchiveRecord(obj.Code, /*isModify*/ false);
 								string sql = "delete from " + QuotedDbTableName + " where " + CodeDef.GetWhereClauseEquals(obj.Code);
 								try
 								{
@@ -1383,7 +1387,7 @@ namespace AlbeTix
 								}
 								catch(Exception e)
 								{
-									e = new DBOperationException("Cannot remove record from table " + TableName + ":" + e.Message + "", obj, this, GetLastErrorCode(), GetLastErrorDescription(), e);
+									throw new DBOperationException("Cannot remove record from table " + TableName + ":" + e.Message + "", obj, this, GetLastErrorCode(), GetLastErrorDescription(), e);
 								}
 							}
 					}
