@@ -1247,7 +1247,14 @@ namespace AlbeTix
 			// Check again for string is changed
 			if (v.IndexOf("%", 0) > 0)
 			{
-				o = " LIKE ";
+				if (operation == BxSQLOperation.co_NOT_EQUAL || operation == BxSQLOperation.co_NOT_LIKE)
+				{
+					o = " NOT LIKE ";
+				}
+				else
+				{
+					o = " LIKE ";
+				}
 			} 
 
 			return  s + o + v;
