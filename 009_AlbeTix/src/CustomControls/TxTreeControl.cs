@@ -720,7 +720,7 @@ namespace AlbeTix.CustomControls {
                 e.Graphics.ResetClip();
 
                 // In list style a closing line is drawn below the last painted row.
-                if (!this.myIsGridStyle) {
+                if (!this.myIsGridStyle && (this.Parent as TxUserControl) != null) {
                     e.Graphics.DrawLine(new Pen((this.Parent as TxUserControl).GetColorByType(TxColorType.GridGrid)), 0, y, this.Width, y);
                 }
 
@@ -1018,7 +1018,7 @@ namespace AlbeTix.CustomControls {
                     return (y < ClientHeight + myHeaderHeight);
                 }
 
-                if(this.IsGridStyle) {
+                if(this.IsGridStyle && (this.Parent as TxUserControl) != null) {
                     //draw horizontal grid
                     g.DrawLine(new Pen((this.Parent as TxUserControl).GetColorByType(TxColorType.GridGrid)), 0, y + this.myRowHeight - 1, this.Width, y + this.myRowHeight - 1);
                 }
@@ -1219,7 +1219,9 @@ namespace AlbeTix.CustomControls {
                     // Vertical separators are drawn at the left edge of every cell except the
                     // first.
                     if(!firstLoop) {
-                        g.DrawLine(new Pen((this.Parent as TxUserControl).GetColorByType(TxColorType.GridGrid)), x, y, x, y + this.myRowHeight - 1);
+                        if((this.Parent as TxUserControl) != null) {
+                            g.DrawLine(new Pen((this.Parent as TxUserControl).GetColorByType(TxColorType.GridGrid)), x, y, x, y + this.myRowHeight - 1);
+                        }
                     } else {
                         firstLoop = false;
                     }
