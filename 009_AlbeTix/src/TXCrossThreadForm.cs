@@ -36,6 +36,8 @@ namespace AlbeTix
             // Invoke blocks the calling thread until the handler has run on the UI thread.
             if (InvokeRequired)
                 this.Invoke(new MethodInvoker(() => InnerHandleCrossThreadCall(crossThreadHandler, args)));
+            else
+                InnerHandleCrossThreadCall(crossThreadHandler, args);
         }
 
         private void InnerHandleCrossThreadCall(TxUserControl.ParameterizedCrossThreadHandler crossThreadHandler, object[] args)
@@ -48,6 +50,8 @@ namespace AlbeTix
         {
             if (InvokeRequired)
                 this.Invoke(new MethodInvoker(() => InnerHandleCrossThreadCall(crossThreadHandler)));
+            else
+                InnerHandleCrossThreadCall(crossThreadHandler);
         }
 
         private void InnerHandleCrossThreadCall(TxUserControl.CrossThreadHandler crossThreadHandler)
