@@ -289,9 +289,6 @@ namespace AlbeTix {
                             usedChildTables[childTableIndex]++;
                             oUDO.Obj.EnhancedFormColumns.Add();
                         }
-                        // FormColumns.Add also runs for child columns, so each child column adds
-                        // one more line to FormColumns alongside its EnhancedFormColumns line.
-                        oUDO.Obj.FormColumns.Add();
                     }
                     foreach (DataColumn column in uparams.FindColumns)
                     {
@@ -379,6 +376,9 @@ protected void SaveAndValidateFieldDef(UserFieldsMD uf, DataColumn field, bool u
                 if ((linkedTableName != null) & useLinkedTables) {
                     if (uf.TableName == "@" + linkedTableName) {
                         BxCoreUtility.DebugWriteLine("Skipping link to own table " + field.Table.TableName + "." + field.ColumnName);
+                    }
+                    else {
+                        uf.LinkedTable = linkedTableName;
                     }
                 }
                 // if the field has no linked table, add ValidValues if there were specified in the field extended properties
@@ -1044,17 +1044,16 @@ protected void SaveAndValidateFieldDef(UserFieldsMD uf, DataColumn field, bool u
         private void AddDepedenciesToList(List<DataTable> tables, bool[,] tableLinks, int tableIndex, List<int> tableDependecyTreeInList) {
 
             // Only a link back to the tree's root table is reported as a circle. A cycle that does
-            // not pass through the root, such as 2 -> 3 -> 2 reached from root 1, keeps recursing
-            // until the stack overflows.
+            // not pass through the root, such as 2 -> 3 -> 2 reached from root 1, is not
+            // reported.
             for (int i = 0; i < tables.Count; i++) {
                 if ((i != tableIndex) && tableLinks[tableIndex, i]) {
                     if (i != tableDependecyTreeInList[0]) {
-                        // A table reached by two paths is listed once but still walked again, so
-                        // shared dependencies are visited more than once.
+                        // A table reached by two paths is listed and walked only once.
                         if (!tableDependecyTreeInList.Contains(i)) {
                             tableDependecyTreeInList.Add(i);
+                            this.AddDepedenciesToList(tables, tableLinks, i, tableDependecyTreeInList);
                         }
-                        this.AddDepedenciesToList(tables, tableLinks, i, tableDependecyTreeInList);
                     }
                     else {
                         throw new Exception("Circle dependency in TableListSortedByLinkFieldDependency");
