@@ -748,6 +748,8 @@ namespace AlbeTix
 				xml.WriteStartElement("chart");
 
 				this.WriteBaseAttributes(xml);
+				xml.WriteAttributeString("showValues", TxChart.BoolToXMLAttributeValue(this.myShowValues));
+				xml.WriteAttributeString("useRoundEdges", TxChart.BoolToXMLAttributeValue(this.myRoundedEdges));
 				
 				// Sets are written in the order their columns were first added, kept by
 				// myColumnNames, since replacing a value does not move it.
