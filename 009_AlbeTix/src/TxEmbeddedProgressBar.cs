@@ -116,13 +116,14 @@ namespace AlbeTix
         {
             if (InvokeRequired)
             {
-                Invoke((Action)(() => Show(disableUIEvents)));
+                Thread caller = Thread.CurrentThread;
+                Invoke((Action)(() => { Show(disableUIEvents); myParentThread = caller; }));
                 return;
             }
 
             App.DisableUIEvents = disableUIEvents;
-            // The animation loop stops when this thread dies, so the bar does not outlive its
-            // caller.
+            // The animation loop stops when the calling thread dies, so the bar does not outlive
+            // its caller.
             myParentThread = Thread.CurrentThread;
             RelocateAndResize();
             base.Show();
