@@ -182,10 +182,13 @@ namespace AlbeTix
             this.myApp = (initParams[0] as BxApplication);
             // UID is the add-on ID followed by a running counter, e.g. counter 3 gives AddOnID +
             // "3"; it also serves as the menu entry ID, so it must be unique per open form.
-            this.myFormUID = this.App.AddOnID + TxWinForm.theFormCounter.ToString();
-            TxWinForm.theFormCounter++;
-            // The counter is shared by all threads that open forms.
-            TxWinForm.theFormDictionary.Add(this.FormUID, this);
+            lock (TxWinForm.theFormDictionary)
+            {
+                this.myFormUID = this.App.AddOnID + TxWinForm.theFormCounter.ToString();
+                TxWinForm.theFormCounter++;
+                // The counter is shared by all threads that open forms.
+                TxWinForm.theFormDictionary.Add(this.FormUID, this);
+            }
             SAPbobsCOM.CompanyService companyService = this.App.DICompany._DICompany.GetCompanyService();
             SAPbobsCOM.AdminInfo adminInfo = companyService.GetAdminInfo();
             // The company colour number is cast directly to TxColorStyle, so both must use the
@@ -242,7 +245,10 @@ namespace AlbeTix
         protected override void OnClosed(EventArgs e)
         {
             base.OnClosed(e);
-            TxWinForm.theFormDictionary.Remove(this.FormUID);
+            lock (TxWinForm.theFormDictionary)
+            {
+                TxWinForm.theFormDictionary.Remove(this.FormUID);
+            }
             this.App.SBOApplication.Menus.RemoveEx(this.FormUID);
         }
         /// <summary>
