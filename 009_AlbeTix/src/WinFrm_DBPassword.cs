@@ -158,9 +158,9 @@ namespace AlbeTix
                     // strip off anything after a punctuation to make
                     // language culture codes compatible with old help file names
                     int punctPos = helpLangCode.LastIndexOf("_");
-                    // Language codes with an underscore are cut at it to match help file names; a
-                    // code with no underscore gives -1 here, and Substring then throws.
-                    if (punctPos != 2) {
+                    // Language codes with an underscore after the "ln_" prefix are cut at it to
+                    // match help file names; a code with no other underscore is kept whole.
+                    if (punctPos > 2) {
 
                         helpLangCode = helpLangCode.Substring(0, punctPos);
                     }
