@@ -229,9 +229,10 @@ namespace AlbeTix
             switch (fieldtype) {
                 case SAPbobsCOM.BoFieldTypes.db_Date:
                     if (subtype == SAPbobsCOM.BoFldSubTypes.st_Time) {
-                        // Time subtype fields are stored as integers, so they go through the int
-                        // path.
-                        return BxCoreUtility.IntToString(this.GetUserFieldInt(name));
+                        // Time subtype fields may hold an integer or a BxTime, so they are read
+                        // through their numeric string form.
+                        object tv = this.GetUserFieldValue(name);
+                        return BxCoreUtility.IntToString(tv == null ? 0 : Convert.ToInt32(tv.ToString()));
                     } else {
                         // An empty date field gives an empty string instead of a formatted null
                         // date.
