@@ -78,7 +78,7 @@ namespace AlbeTix
         {
             // The text must match DATEFORMAT_21 exactly or ParseExact throws. A value such as
             // "2024-01-05 13:07:09.123" parses.
-            get { return DateTime.ParseExact(ServerCurrentTimeStamp, DATEFORMAT_21, CultureInfo.CurrentCulture); }
+            get { return DateTime.ParseExact(ServerCurrentTimeStamp, DATEFORMAT_21, CultureInfo.InvariantCulture); }
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace AlbeTix
                 }
                 // myDBConnectionParams must be non-null here, which rules out using this property
                 // on an instance built without connection params.
-                return (myDBConnectionParams.GetDateTimeNow() + myClientTimeDiff);
+                return (myDBConnectionParams.GetDateTimeNow() - myClientTimeDiff);
             }
         }
 
@@ -149,12 +149,13 @@ namespace AlbeTix
                     // UI-provided company stays in use.
                     if (!myDBConnectionParams.Password.IsEmpty()) // UP has been set; log in with user
                     {
-                        // Close releases the UI-provided COM object before the new connection
-                        // replaces it.
-                        this.Close();
+                        // Close releases the UI-provided COM object once the new connection has
+                        // succeeded, before the new connection replaces it.
                         try
                         {
-                            myDICompany = BxUtility.ConnectDICompany(myDBConnectionParams);
+                            SAPbobsCOM.Company newCompany = BxUtility.ConnectDICompany(myDBConnectionParams);
+                            this.Close();
+                            myDICompany = newCompany;
                         }
                         catch (Exception ex)
                         {
