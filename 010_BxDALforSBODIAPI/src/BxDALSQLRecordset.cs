@@ -335,9 +335,22 @@ namespace BxDALforSBODIAPI
 		{
 		}
 		public BxDALSQLRecordset(BxSBODITransaction tx, string sql)
-			: this(tx.Company, sql)
+			: this(tx.Company, null)
 		{
 			myTransaction = tx;
+			if (sql != null)
+			{
+				try
+				{
+					DoQuery(sql);
+					MoveFirst();
+				}
+				catch
+				{
+					Dispose();
+					throw;
+				}
+			}
 		}
 
 		public BxDALInterfaces.BxIDALTransaction Transaction
