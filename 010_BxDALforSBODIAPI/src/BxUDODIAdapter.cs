@@ -89,9 +89,15 @@ namespace BxDALforSBODIAPI
                 (SAPbobsCOM.GeneralDataParams)generalService.GetDataInterface
                 (SAPbobsCOM.GeneralServiceDataInterfaces.gsGeneralDataParams);
 
-            // The key always goes in as "Code", whether a code or a document entry string was
-            // passed.
-            generalDataParams.SetProperty("Code", codeOrDocEntry);
+            // The key goes in as "DocEntry" for document-type UDOs and as "Code" otherwise.
+            if (rec.UDODef.ObjectType == SAPbobsCOM.BoUDOObjType.boud_Document)
+            {
+                generalDataParams.SetProperty("DocEntry", BxCoreUtility.IntParse(codeOrDocEntry));
+            }
+            else
+            {
+                generalDataParams.SetProperty("Code", codeOrDocEntry);
+            }
             SAPbobsCOM.GeneralData udoData = generalService.GetByParams(generalDataParams);
 
             // When no data comes back, the empty record is returned rather than an exception.
