@@ -129,10 +129,9 @@ namespace Fensanix.Sbo.Garratec.Tools.FTPTool
                     else
                     {
                         // Only '*' is translated, into runs of letters, digits and underscore.
-                        // Other characters keep their regex meaning, so '.' matches any character.
-                        // The pattern is unanchored, so "a*.txt" also matches a name that merely
-                        // contains such a part.
-                        Regex regex = new Regex(action.FileNameFormat.ToString().Replace("*", Definition.REPLACE_FOR_REGEX));
+                        // Other characters are matched literally, and the pattern must match the
+                        // whole name.
+                        Regex regex = new Regex("^" + Regex.Escape(action.FileNameFormat.ToString()).Replace("\\*", Definition.REPLACE_FOR_REGEX) + "$");
                         string[] remoteFiles = GetRemoteFiles(action);
 
                         s_log.Debug("Check if the local folder '" + action.LocalFolder.ToString() + "' exist.");
@@ -141,14 +140,18 @@ namespace Fensanix.Sbo.Garratec.Tools.FTPTool
                             Directory.CreateDirectory(action.LocalFolder.ToString());
                         }
 
-                        // The delete step runs after DownloadFile even when the existing-file rule
-                        // skipped the download, so with deleteFile "Y" a remote file can be
-                        // deleted without having been fetched.
+                        // The delete step is skipped when the existing-file rule skipped the
+                        // download, so a remote file is only deleted after it has been fetched.
                         foreach (string remoteFile in remoteFiles)
                         {
                             if (regex.Match(remoteFile).Success)
                             {
+                                bool localExisted = File.Exists(Path.Combine(action.LocalFolder.ToString(), remoteFile));
                                 DownloadFile(action.LocalFolder.ToString(), remoteFile, action);
+                                if (localExisted && !action.ActionIfFileExistsOnDestination.ToString().Equals(Definition.OVERWRITE))
+                                {
+                                    continue;
+                                }
                                 if (action.DeleteFile.ToString().Equals(Definition.YES))
                                 {
                                     DeleteFile(remoteFile, action);
@@ -194,9 +197,14 @@ namespace Fensanix.Sbo.Garratec.Tools.FTPTool
                         // The remote name is the bare file name, which is reused as the archive
                         // file name.
                         string remoteFile = Path.GetFileName(localFile);
+                        bool remoteExisted = FtpFileExist(remoteFile, action);
                         UploadFile(localFile, remoteFile, action);
-                        // Archiving runs even when the upload was skipped because the remote file
-                        // existed, so the local file still leaves the input folder.
+                        // Archiving is skipped when the upload was skipped because the remote file
+                        // existed, so the local file stays in the input folder.
+                        if (remoteExisted && !action.ActionIfFileExistsOnDestination.ToString().Equals(Definition.OVERWRITE))
+                        {
+                            continue;
+                        }
                         if (action.DeleteFile.ToString().Equals(Definition.NO))
                         {
                             s_log.Debug("Check if the archive folder '" + action.ArchiveFolder.ToString() + "' exist in the local system");
