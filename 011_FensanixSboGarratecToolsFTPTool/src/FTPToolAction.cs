@@ -20,8 +20,7 @@ namespace Fensanix.Sbo.Garratec.Tools.FTPTool
         private string m_actionIfFileExistsOnDestination;
 
         /// <summary>
-        /// Null when the element has no parameter children, so GetParameterValue then throws rather
-        /// than returning null.
+        /// Null when the element has no parameter children, so GetParameterValue then returns null.
         /// </summary>
         [XmlElement("parameter")]
         public FTPToolActionParameter[] Parameters;
@@ -110,6 +109,10 @@ namespace Fensanix.Sbo.Garratec.Tools.FTPTool
         /// </summary>
         public string GetParameterValue(string name)
         {
+            if (Parameters == null)
+            {
+                return null;
+            }
             foreach (FTPToolActionParameter parameter in Parameters)
             {
                 if (string.Compare(parameter.Name, name, true) == 0)
