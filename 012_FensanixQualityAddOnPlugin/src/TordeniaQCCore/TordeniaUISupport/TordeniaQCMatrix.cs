@@ -58,7 +58,7 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport
 
       // Only the last record is tested; empty rows in the middle stay and must be handled by
       // ValidateData.
-      if (CheckRowEmpty(myMatrixDataSource.Size))
+      if (myMatrixDataSource.Size > 0 && CheckRowEmpty(myMatrixDataSource.Size))
       {
         myMatrixDataSource.RemoveRecord(myMatrixDataSource.Size - 1);
         Matrix.LoadFromDataSource();
