@@ -475,6 +475,8 @@ namespace Fensanix.Quality.AddOnPlugin
                     // them earlier would target a structure that is not yet registered.
                     CreateTestTemplateUDOData(tx, testTemplateBackup, testTemplateParameterBackup);
 
+                    RemoveObsoleteTestTemplateParameterUDT(tx);
+
                     // All UDO registrations and the data move commit together. Any failure before
                     // this point rolls everything back.
                     tx.Commit();
