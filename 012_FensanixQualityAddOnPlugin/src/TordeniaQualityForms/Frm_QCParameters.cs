@@ -566,12 +566,11 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
                     {
                         String vvCode = GetEditTextCellValue(QCPARAMETERVALUES_MATRIX_VVCODE, i);
                         AlbeTix.NamedStringArray columnValues = new AlbeTix.NamedStringArray();
-                        if (!BxCoreUtility.IsEmpty(vvCode))
+                        SoldaRen.ValidValueLibraryRow row;
+                        if (!BxCoreUtility.IsEmpty(vvCode) && dictionary.TryGetValue(vvCode, out row))
                         {
-                            // This indexer assumes every non-empty code in the table was returned
-                            // by the library lookup. A code missing from the library has no entry
-                            // in the dictionary.
-                            SoldaRen.ValidValueLibraryRow row = dictionary[vvCode];
+                            // A code missing from the library has no entry in the dictionary, so
+                            // its row gets empty name and translation cells.
                             columnValues.Add(QCPARAMETERVALUES_MATRIX_VVNAMETRANS, !BxCoreUtility.IsEmpty(row.NameSBO) ? row.NameSBO : "");
                             columnValues.Add(QCPARAMETERVALUES_MATRIX_DISPLAYTRANSLATION, !BxCoreUtility.IsEmpty(row.ValueNameTransKey) ? row.ValueNameTransKey : "");
                         } else {
