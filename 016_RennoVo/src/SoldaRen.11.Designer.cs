@@ -17,7 +17,7 @@ namespace RennoVo {
             public string GetAuditTrailInfo() {
                 string ret = null;
                 foreach (System.Data.DataColumn c in this.Columns) {
-                    var v = this.Rows.OfType<System.Data.DataRow>().Select(r => r[c].ToString()).First();
+                    var v = this.Rows.OfType<System.Data.DataRow>().Select(r => r[c].ToString()).FirstOrDefault();
                     ret += c.ColumnName + ": " + v + "|";
                 }
 
