@@ -110,14 +110,21 @@ namespace BelvoTor
 
 
         /// <summary>
-        /// The first line must contain the delimiter twice, or IndexOf returns -1 and Substring
-        /// throws.
+        /// A first line that does not contain the delimiter twice gives the default version.
         /// </summary>
         private int GetVersion(string line)
         {
             int result = DEFAULTVERSION;
             int indexSplit1 = line.IndexOf(DELIMITER);
+            if (indexSplit1 < 0)
+            {
+                return result;
+            }
             int indexSplit2 = line.IndexOf(DELIMITER, indexSplit1 + DELIMITER.Length);
+            if (indexSplit2 < 0)
+            {
+                return result;
+            }
             string tag = line.Substring(0, indexSplit1);
             string text = line.Substring(indexSplit2 + DELIMITER.Length);
 
@@ -345,7 +352,7 @@ namespace BelvoTor
                 }
                 if (entry == null)
                 {
-                    entry = AddNew(key, text);
+                    entry = Add(key, text, false);
                 }
                 string result = TransformTextFound(entry, text);
                 return ApplyParams(result, args);
