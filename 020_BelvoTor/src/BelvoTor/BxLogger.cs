@@ -399,9 +399,15 @@ namespace BelvoTor
         protected override void DispatchLog(System.Collections.Generic.Queue<BxLogItem> logItems)
         {
             string fileNameOfDay = myFileName + "-" + DateTime.Now.ToString("yyyyMMdd") + ".log";
-            // Unlike the single-item path this one is not wrapped in try, so an open failure
-            // throws on the dispatch thread.
-            myStream = new StreamWriter(new FileStream(fileNameOfDay, File.Exists(fileNameOfDay) ? FileMode.Append : FileMode.Create, FileAccess.Write, FileShare.ReadWrite), Encoding.UTF8, 4096);
+            // If the file cannot be opened, the remaining items are not written.
+            try
+            {
+                myStream = new StreamWriter(new FileStream(fileNameOfDay, File.Exists(fileNameOfDay) ? FileMode.Append : FileMode.Create, FileAccess.Write, FileShare.ReadWrite), Encoding.UTF8, 4096);
+            }
+            catch (Exception)
+            {
+                return;
+            }
 
             if (myStream != null)
             {
@@ -487,7 +493,10 @@ namespace BelvoTor
 
         protected override void OnShutDown()
         {
-            myEventLog.Close();
+            if (myEventLog != null)
+            {
+                myEventLog.Close();
+            }
         }
     }
 }
