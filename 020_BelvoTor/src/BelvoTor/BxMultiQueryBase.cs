@@ -93,8 +93,11 @@ namespace BelvoTor
             myWhereClause += clause;
 
             // Constraints are relaxed for outer joins so child rows without a parent can load;
-            // each call overwrites the setting from the previous one.
-            myDataSet.EnforceConstraints = !outerJoin;
+            // a later inner join does not turn them back on.
+            if (outerJoin)
+            {
+                myDataSet.EnforceConstraints = false;
+            }
         }
 
         protected bool ContainsTable(string tableName)
@@ -118,7 +121,7 @@ namespace BelvoTor
             {
                 myWhereClause += " AND ";
             }
-            myWhereClause += where;
+            myWhereClause += "(" + where + ")";
         }
 
         public virtual void AddOrderBy(params DataColumn[] columns)
