@@ -151,7 +151,7 @@ namespace BelvoTor
             get
             {
                 if (!this.IsNull())
-                    return new DateTime(1970, 1, 1, Hour, Minute, 0);
+                    return new DateTime(1970, 1, 1).AddHours(Hour).AddMinutes(Minute);
                 else
                     return (DateTime)BxCoreUtility.NULL_Date;
             }
