@@ -80,11 +80,14 @@ namespace BelvoTor
         // ===================================== Operators =====================================
         public static Set<T> operator +(Set<T> lhs, Set<T> rhs)
         {
-            return new Set<T>(lhs, rhs);
+            Set<T> Result = new Set<T>();
+            Result.EqualityComparer = lhs.EqualityComparer;
+            return Result.Add(lhs, rhs);
         }
         public static Set<T> operator -(Set<T> lhs, Set<T> rhs)
         {
             Set<T> Result = new Set<T>();
+            Result.EqualityComparer = lhs.EqualityComparer;
             foreach (T Item in lhs)
                 if (!rhs.Contains(Item)) Result.Add(Item);
             return Result;
@@ -96,6 +99,7 @@ namespace BelvoTor
         public static Set<T> operator &(Set<T> lhs, Set<T> rhs)
         {
             Set<T> Result = new Set<T>();
+            Result.EqualityComparer = lhs.EqualityComparer;
             foreach (T Item in lhs)
                 if (rhs.Contains(Item)) Result.Add(Item);
             return Result;
@@ -106,6 +110,7 @@ namespace BelvoTor
         public static Set<T> operator ^(Set<T> lhs, Set<T> rhs)
         {
             Set<T> Result = new Set<T>();
+            Result.EqualityComparer = lhs.EqualityComparer;
             foreach (T Item in lhs + rhs)
                 if (lhs.Contains(Item) != rhs.Contains(Item)) Result.Add(Item);
             return Result;
@@ -272,6 +277,11 @@ namespace BelvoTor
                             Result = false;
                             break;
                         }
+                }
+                else
+                {
+                    Result = false;
+                    break;
                 }
             }
             return Result;
