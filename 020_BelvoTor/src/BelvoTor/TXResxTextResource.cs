@@ -41,7 +41,9 @@ namespace BelvoTor
             {
                 resourceFileText += "<data name=\"" + key.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "\"" +
                     (PreserveSpace ? " xml:space=\"preserve\"" : "") +
-                    "><value>" + this[key].Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</value></data>\r\n";
+                    "><value>" + this[key].Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</value>" +
+                    (myComments.ContainsKey(key) && myComments[key] != null ? "<comment>" + myComments[key].Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</comment>" : "") +
+                    "</data>\r\n";
             }
             resourceFileText = "<root>\r\n<resheader name=\"resmimetype\"><value>text/microsoft-resx</value></resheader>"
                 + "<resheader name=\"version\"><value>2.0</value></resheader>"
