@@ -126,6 +126,8 @@ namespace BxServiceCommon.Data
                     Values.Add(null);
                     ix = Names.Count - 1;
                 }
+                while (Values.Count <= ix)
+                    Values.Add(null);
                 Values[ix] = value;
             }
         }
@@ -303,8 +305,12 @@ namespace BxServiceCommon.Data
                 case "double":
                     return System.Double.Parse(value, NFI);
                 case "float":
+                case "single":
                     return System.Single.Parse(value, NFI);
                 case "bool":
+                case "boolean":
+                    if (value == YES) return true;
+                    if (value == NO) return false;
                     return System.Boolean.Parse(value);
                 case "datetime":
                     return System.DateTime.Parse(value);
@@ -349,6 +355,7 @@ namespace BxServiceCommon.Data
             if (val is DateTime) return DateToString((System.DateTime)val);
             if (val is Boolean) return BoolToString((Boolean)val);
             if (val is Double) return DoubleToString((Double)val);
+            if (val is Single) return ((Single)val).ToString("F", NFI);
             if (val is Decimal) return DecimalToString((Decimal)val);
             return val.ToString();
         }
