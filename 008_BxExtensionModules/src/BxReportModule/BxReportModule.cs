@@ -450,7 +450,7 @@ namespace BxExtensionModules.BxReportModule
 			if (r == null)
 				throw new System.Exception("Invalid layoutCode = " + layoutCode);
 
-			rm.GenerateReport(r.RptCode, rm.GetLayoutFullFilename(r.File, false), language, null, reportParameters, isPreview, numCopies, outFile, show);
+			rm.GenerateReport(r.RptCode, rm.GetLayoutFullFilename(r.File, false), language, null, reportParameters, isPreview, numCopies, outFile, show, r.PrinterName);
 			
 		}
 		public static void PrintWithDefault(BxReportModule rm, BxReportDocument reportDocument, string language, int numCopies, bool isPreview)
