@@ -95,13 +95,13 @@ namespace AlbeTix
         }
 
         /// <summary>
-        /// Clauses are combined with AND only; where is appended as given.
+        /// Clauses are combined with AND only; where is appended in parentheses.
         /// </summary>
         public void AddWhereClause(string where)
         {
             if (myWhereClause.Length > 0)
                 myWhereClause += " AND ";
-            myWhereClause += where;
+            myWhereClause += "(" + where + ")";
         }
 
         public void AddOrderBy(BxUserTableField field)
