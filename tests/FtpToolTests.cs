@@ -107,6 +107,41 @@ namespace Backend.Tests
             Assert.Equal("second action", File.ReadAllText(Path.Combine(m_serverRoot, "in", "a.txt")));
         }
 
+        [Fact]
+        public void AFileLeftInPlaceByTheExistingFileRuleKeepsItsSource()
+        {
+            // Upload and download both meet a file already at their destination, with the rule "N"
+            // (do nothing) and delete "Y": neither source may be deleted, as neither was copied.
+            string outbox = Directory.CreateDirectory(Path.Combine(m_dir, "outbox")).FullName;
+            File.WriteAllText(Path.Combine(outbox, "a.txt"), "local data");
+            string remote = Directory.CreateDirectory(Path.Combine(m_serverRoot, "in")).FullName;
+            File.WriteAllText(Path.Combine(remote, "a.txt"), "remote data");
+            string inbox = Directory.CreateDirectory(Path.Combine(m_dir, "inbox")).FullName;
+            File.WriteAllText(Path.Combine(inbox, "a.txt"), "older data");
+
+            RunTool(Action("Upload", outbox, "pass", "Y", "N") + Action("Download", inbox, "pass", "Y", "N"));
+
+            Assert.Equal("local data", File.ReadAllText(Path.Combine(outbox, "a.txt")));
+            Assert.Equal("remote data", File.ReadAllText(Path.Combine(remote, "a.txt")));
+            Assert.Equal("older data", File.ReadAllText(Path.Combine(inbox, "a.txt")));
+        }
+
+        [Fact]
+        public void DownloadTakesOnlyNamesThatMatchThePatternWhole()
+        {
+            string remote = Directory.CreateDirectory(Path.Combine(m_serverRoot, "in")).FullName;
+            File.WriteAllText(Path.Combine(remote, "r1.txt"), "result one");
+            File.WriteAllText(Path.Combine(remote, "r1_txt"), "not matched");
+            File.WriteAllText(Path.Combine(remote, "r2.txt.bak"), "not matched");
+            string inbox = Path.Combine(m_dir, "inbox");
+
+            RunTool(Action("Download", inbox, "pass", "Y", "N"));
+
+            Assert.Equal(new[] { "r1.txt" }, Array.ConvertAll(Directory.GetFiles(inbox), Path.GetFileName));
+            Assert.True(File.Exists(Path.Combine(remote, "r1_txt")));
+            Assert.True(File.Exists(Path.Combine(remote, "r2.txt.bak")));
+        }
+
         private string Action(string direction, string localFolder, string password, string deleteFile = "Y", string ifExists = "O")
         {
             return "<ftpAction direction=\"" + direction + "\" localFolder=\"" + localFolder + "\" archiveFolder=\"" + Path.Combine(m_dir, "archive")
