@@ -282,6 +282,29 @@ namespace Backend.Tests
             Assert.Equal(SAPbouiCOM.BoFormMode.fm_OK_MODE, app.UI.Forms.ActiveForm.Mode);
         }
 
+        /// <summary>A translation that the parameters form adds and that is not yet stored goes into the grid.</summary>
+        [Fact]
+        public void TranslationCustomizationFormTakesANewTranslation()
+        {
+            var app = ClientApplication.Start();
+            var module = new TxTranslationCustomizationModule(app);
+            var form = new TxTranslationCustomizationForm(app, module);
+            TxDataSet.TranslationCustomizationRow row = TxDataSet.Me.TranslationCustomization.NewTranslationCustomizationRow();
+            row.ResourceFileName = "F";
+            row.Key = "K" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            row.Language = "en-US";
+            row.Value = "new text";
+            row.Comments = "";
+            row.Customized = true;
+            row.UserCode = "*";
+            row.AddOn = "QC";
+
+            form.OnRowAdded(row);
+
+            SAPbouiCOM.DataTable grid = GridData(app, TxTranslationCustomizationForm.UID_Grid);
+            Assert.Contains(row.Key, Enumerable.Range(0, grid.Rows.Count).Select(r => (string)grid.GetValue("Key", r)));
+        }
+
         /// <summary>A report of one type with one row of data.</summary>
         sealed class QCReport : BxReportDocument
         {
