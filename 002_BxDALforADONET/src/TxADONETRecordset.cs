@@ -252,7 +252,7 @@ namespace BxDALforADONET
             if (ret is double)
                 return (double)ret;
             else
-                return BxCoreUtility.DecimalToDouble((decimal)ret);
+                return BxCoreUtility.DecimalToDouble(Convert.ToDecimal(ret));
         }
         public decimal GetFieldDecimal(string name)
         {
