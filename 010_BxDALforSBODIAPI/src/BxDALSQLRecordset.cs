@@ -187,9 +187,9 @@ namespace BxDALforSBODIAPI
 			}
 			else
 			{
-				// Anything that is not a double is unboxed as a decimal. Other types throw
-				// InvalidCastException.
-				return (double)BxCoreUtility.DecimalToDouble((decimal)v); //throws an InvalidCastException if not possible to cast a decimal to a double
+				// Anything that is not a double is converted through decimal, so int and float
+				// columns are read as well.
+				return (double)BxCoreUtility.DecimalToDouble(Convert.ToDecimal(v));
 			}
 		}
 
