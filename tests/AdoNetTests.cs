@@ -41,5 +41,61 @@ namespace Backend.Tests
                 Assert.True(rs.EoF);
             }
         }
+
+        [Fact]
+        public void RecordsetKeepsItsReaderAcrossWritesAndReadsAnyNumberAsDouble()
+        {
+            var pars = CompanyDatabase.HanaPathParams(true);
+            string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+            CompanyDatabase.Run(pars, "CREATE TABLE IF NOT EXISTS \"@BXPADOTEST\" (\"Code\" varchar(50) PRIMARY KEY, \"Name\" varchar(100))");
+            CompanyDatabase.Run(pars, "INSERT INTO \"@BXPADOTEST\" (\"Code\", \"Name\") VALUES (?, 'one'), (?, 'two')", "A" + run, "B" + run);
+            SAPbobsCOM.Company company = CompanyDatabase.Connect();
+            try
+            {
+                QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSets.TxDataSet.Me.Sequence);
+                QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSets.TxDataSet.Me.Audit);
+            }
+            finally { company.Disconnect(); }
+            BxADONETTransaction.AuditSequenceServiceInitialize(pars);
+            string twoRows = "SELECT Code, Name FROM [@BXPADOTEST] WHERE Code IN ('A" + run + "', 'B" + run + "') ORDER BY Code";
+
+            // A write while reading the rows of a query leaves that query's reader usable.
+            using (var rs = new BxADONETRecordSet(pars, twoRows))
+            {
+                Assert.Equal("A" + run, rs.GetFieldString("Code"));
+                rs.UpdateRecord("@BXPADOTEST", new System.Collections.Generic.List<string> { "Code", "Name" }, new System.Collections.ArrayList { "A" + run, "first" });
+                rs.MoveNext();
+                Assert.False(rs.EoF);
+                Assert.Equal("two", rs.GetFieldString("Name"));
+                rs.DoQuery("SELECT CAST(1.5 AS real) AS R, 2 AS I");
+                Assert.Equal(1.5, rs.GetFieldDouble("R"));
+                Assert.Equal(2.0, rs.GetFieldDouble("I"));
+            }
+            Assert.Equal("first", CompanyDatabase.Rows(pars, "SELECT \"Name\" FROM \"@BXPADOTEST\" WHERE \"Code\" = ?", "A" + run)[0][0]);
+        }
+
+        [Fact]
+        public void TransactionRecordsetReadsEachQueryByItsOwnColumns()
+        {
+            var pars = CompanyDatabase.HanaPathParams(true);
+            string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+            CompanyDatabase.Run(pars, "CREATE TABLE IF NOT EXISTS \"@BXPADOTEST\" (\"Code\" varchar(50) PRIMARY KEY, \"Name\" varchar(100))");
+            CompanyDatabase.Run(pars, "INSERT INTO \"@BXPADOTEST\" (\"Code\", \"Name\") VALUES (?, 'one'), (?, 'two')", "A" + run, "B" + run);
+
+            // A second query with another column order reads its own columns; a NULL date loads as DBNull.
+            using (var tx = new BxADONETTransaction(pars, true))
+            using (var rs = (TxADONETRecordset)tx.GetRecordset("SELECT Code, Name FROM [@BXPADOTEST] WHERE Code = 'A" + run + "'"))
+            {
+                Assert.Equal("A" + run, rs.GetFieldString("Code"));
+                rs.DoQuery("SELECT Name, Code, CAST(NULL AS date) AS Due, CAST(1.5 AS real) AS R FROM [@BXPADOTEST] WHERE Code = 'B" + run + "'");
+                Assert.Equal("B" + run, rs.GetFieldString("Code"));
+                Assert.Equal(1.5, rs.GetFieldDouble("R"));
+                var table = new System.Data.DataTable("T");
+                System.Data.DataColumn due = table.Columns.Add("Due", typeof(DateTime));
+                due.ExtendedProperties[BxCoreUtility.BxDSExtProps_DB_DATE] = BxCoreUtility.YES;
+                System.Data.DataRow row = rs.LoadDataToDataRow(table.NewRow());
+                Assert.True(row.IsNull(due));
+            }
+        }
     }
 }
