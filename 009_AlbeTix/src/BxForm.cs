@@ -1356,7 +1356,7 @@ namespace AlbeTix
                     {
                         OnMasterDbRecordUpdated(boToUpdate, bubbleEvent);
                     }
-                    EndTransaction(true);
+                    EndTransaction(bubbleEvent.Value);
                 }
                 catch (BxUserTable.RowVersionConflict rvc)
                 {
