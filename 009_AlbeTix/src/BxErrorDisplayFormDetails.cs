@@ -139,7 +139,14 @@ namespace AlbeTix
 		protected void SetStringToClipboard()
 		{
 			// The second argument keeps the text on the clipboard after this process exits.
-			Clipboard.SetDataObject(GetFullText(), true);
+			try
+			{
+				Clipboard.SetDataObject(GetFullText(), true);
+			}
+			catch (Exception ex)
+			{
+				BxCoreUtility.DebugWriteLine("Error report not copied to clipboard. Error: " + ex.Message);
+			}
 		}
 
 
