@@ -1,4 +1,7 @@
+using System.IO;
 using AlbeTix;
+using BxExtensionModules;
+using SAPbouiCOM;
 using TxDataSets;
 using Xunit;
 
@@ -17,6 +20,34 @@ namespace Backend.Tests
             Assert.True(BxPermissions.IsFullAccess(TxDataSet.VVPermissionEnum.Undefined));
             Assert.False(BxPermissions.IsFullAccess(TxDataSet.VVPermissionEnum.ReadOnly));
             Assert.False(BxPermissions.IsFullAccess(TxDataSet.VVPermissionEnum.None));
+        }
+
+        /// <summary>
+        /// The shadow forms registered when the application is disposed are all closed, not only the first.
+        /// </summary>
+        [Fact]
+        public void DisposeClosesEveryShadowForm()
+        {
+            QualityBusinessObjectsTests.CompanyDatabaseParams();
+            SAPbobsCOM.Company company = CompanyDatabase.Connect();
+            try
+            {
+                QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSet.Me.Configuration);
+                QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSet.Me.Sequence);
+            }
+            finally { company.Disconnect(); }
+            var ui = new ApplicationClass(TextWriter.Null);
+            var app = new BxSimpleApplication(ui, "QC", "QC");
+            int open = ui.Forms.Count;
+            foreach (string uid in new[] { "SHADOW1", "SHADOW2" })
+            {
+                var form = (FormCreationParams)ui.CreateObject(BoCreatableObjectType.cot_FormCreationParams);
+                form.UniqueID = form.FormType = uid;
+                app.RegisterShadowForm(ui.Forms.AddEx(form));
+            }
+            app.Dispose();
+
+            Assert.Equal(open, ui.Forms.Count);
         }
     }
 }
