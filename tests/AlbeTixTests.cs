@@ -1,4 +1,5 @@
 using System.IO;
+using System.Resources;
 using AlbeTix;
 using BxExtensionModules;
 using SAPbouiCOM;
@@ -23,10 +24,9 @@ namespace Backend.Tests
         }
 
         /// <summary>
-        /// The shadow forms registered when the application is disposed are all closed, not only the first.
+        /// An application on the UI stand-in, on the company database with the tables its start reads.
         /// </summary>
-        [Fact]
-        public void DisposeClosesEveryShadowForm()
+        static BxSimpleApplication SimpleApplication()
         {
             QualityBusinessObjectsTests.CompanyDatabaseParams();
             SAPbobsCOM.Company company = CompanyDatabase.Connect();
@@ -36,8 +36,17 @@ namespace Backend.Tests
                 QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSet.Me.Sequence);
             }
             finally { company.Disconnect(); }
-            var ui = new ApplicationClass(TextWriter.Null);
-            var app = new BxSimpleApplication(ui, "QC", "QC");
+            return new BxSimpleApplication(new ApplicationClass(TextWriter.Null), "QC", "QC");
+        }
+
+        /// <summary>
+        /// The shadow forms registered when the application is disposed are all closed, not only the first.
+        /// </summary>
+        [Fact]
+        public void DisposeClosesEveryShadowForm()
+        {
+            var app = SimpleApplication();
+            var ui = app.SBOApplication;
             int open = ui.Forms.Count;
             foreach (string uid in new[] { "SHADOW1", "SHADOW2" })
             {
@@ -48,6 +57,33 @@ namespace Backend.Tests
             app.Dispose();
 
             Assert.Equal(open, ui.Forms.Count);
+        }
+
+        /// <summary>
+        /// A form given its definition and translations is made from that definition, with its
+        /// static texts and buttons translated by the form type and item.
+        /// </summary>
+        [Fact]
+        public void FormFromResourceDefinitionHasItsTranslatedItems()
+        {
+            var app = SimpleApplication();
+            string xml = "<Application><forms><action type=\"add\"><form uid=\"BXSRF\" FormType=\"BXSRF\" title=\"\" visible=\"1\"><items><action type=\"add\">"
+                + "<item uid=\"LBL\" type=\"8\"><specific caption=\"Name\" /></item>"
+                + "<item uid=\"BTN\" type=\"4\"><specific caption=\"Go\" /></item>"
+                + "</action></items></form></action></forms></Application>";
+            var form = new BxForm(app, "BXSRF", "Resource form", xml, new Translations(), BxFormBorderStyle.fbs_Fixed, 300, 200, 1, null);
+
+            Items items = app.SBOApplication.Forms.Item(form.UniqueID).Items;
+            Assert.Equal("Name (translated)", ((StaticText)items.Item("LBL").Specific).Caption);
+            Assert.Equal("Go (translated)", ((Button)items.Item("BTN").Specific).Caption);
+        }
+
+        sealed class Translations : ResourceManager
+        {
+            public override string GetString(string name)
+            {
+                return name == "BXSRF_LBL" ? "Name (translated)" : name == "BXSRF_BTN" ? "Go (translated)" : null;
+            }
         }
     }
 }
