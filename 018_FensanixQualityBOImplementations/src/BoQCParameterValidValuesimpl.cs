@@ -52,9 +52,9 @@ namespace Fensanix.Quality.BOImplementations
 
             foreach (SoldaRen.ParamValidValuesRow row in table)
             {
-                // Throws KeyNotFoundException if a row's valid value has no library entry, so
-                // every referenced code must exist in the library.
-                row.ValueNameTransTrans = validValueCodes[row.ValidValueCode];
+                // A valid value with no library entry gets an empty name.
+                string name;
+                row.ValueNameTransTrans = validValueCodes.TryGetValue(row.ValidValueCode, out name) ? name : "";
             }
         }
     }
