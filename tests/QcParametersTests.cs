@@ -52,6 +52,24 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Colour", "8", red }, Read(code));
         }
 
+        /// <summary>
+        /// A typed value that the library lacks (its list closed without a pick) is added, and the parameter is found again with it and an empty name.
+        /// </summary>
+        [Fact]
+        public void ValidValueMissingFromTheLibraryIsFoundAgain()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string code = "P" + id;
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCPARS\nmenu 1282\nset PMXQCPARS0 Code " + code + "\nset PMXQCPARS0 Name Colour\ncombo PMXQCPARS0 VTypE 8\n"
+                + "cell PMXQCPARS0 PQCPVVMTXV PQCPVVVVCD 1 X" + id + "\nclose PMXQCCFLVV0\npress PMXQCPARS0 1\n"
+                + "menu 1281\nset PMXQCPARS0 Code " + code + "\npress PMXQCPARS0 1\nshow PMXQCPARS0\nquit\n").Replace("\r", "");
+
+            Assert.Contains("fm_OK_MODE\n  Code edit = " + code + "\n", printed);
+            Assert.Contains("\n    1:  | X" + id + " |  | N |  |\n", printed);
+            Assert.DoesNotContain("BXPERROR", printed);
+            Assert.Equal(new[] { "Colour", "8", "X" + id }, Read(code));
+        }
+
         /// <summary>The Remove menu removes a found parameter with its valid values; one that a template uses stays, as the plug-in refuses it.</summary>
         [Fact]
         public void ParameterIsRemovedUnlessATemplateUsesIt()
