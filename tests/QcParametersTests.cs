@@ -70,6 +70,19 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Colour", "8", "X" + id }, Read(code));
         }
 
+        /// <summary>A list-type parameter whose only (empty) value row is deleted is refused with the empty-list message, not an error.</summary>
+        [Fact]
+        public void ParameterWithNoValueRowsIsRefused()
+        {
+            string code = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string printed = AddOnProcess.RunBehindTheLicence("menu PMXQCPARS\nmenu 1282\nset PMXQCPARS0 Code " + code + "\nset PMXQCPARS0 Name Colour\ncombo PMXQCPARS0 VTypE 8\n"
+                + "select PMXQCPARS0 PQCPVVMTXV 1\nmenu 1293\npress PMXQCPARS0 1\nquit\n");
+
+            Assert.Contains("status (error): ValidationErrorValidValueListIsEmpty", printed);
+            Assert.DoesNotContain("BXPERROR", printed);
+            Assert.Empty(Read(code));
+        }
+
         /// <summary>The Remove menu removes a found parameter with its valid values; one that a template uses stays, as the plug-in refuses it.</summary>
         [Fact]
         public void ParameterIsRemovedUnlessATemplateUsesIt()
