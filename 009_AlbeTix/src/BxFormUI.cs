@@ -2220,7 +2220,7 @@ namespace AlbeTix {
                     }
                     // With no active matrix, or with an empty last row, the add is cancelled on
                     // custom forms. On system forms it is cancelled only if the subclass asks.
-                    if ((activeMURUI == null) || (activeMURUI is BxMatrix && ((BxMatrix)activeMURUI).IsCheckRowEmpty(((BxMatrix)activeMURUI).RowCount))) {
+                    if ((activeMURUI == null) || (activeMURUI is BxMatrix && ((BxMatrix)activeMURUI).RowCount > 0 && ((BxMatrix)activeMURUI).IsCheckRowEmpty(((BxMatrix)activeMURUI).RowCount))) {
                         if (!IsExtendedForm || DisableAddRowEventWithoutActiveMatrixOnSystemForms) {
                             bubbleEvent.Value = false;
                         }
