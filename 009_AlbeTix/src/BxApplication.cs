@@ -2664,7 +2664,10 @@ namespace AlbeTix
 
             // activate windows opened from SBO
             TxWinForm existingForm;
-            if (TxWinForm.FormDictionary.TryGetValue(pVal.MenuUID, out existingForm))
+            bool isOpenForm;
+            lock (TxWinForm.FormDictionary)
+                isOpenForm = TxWinForm.FormDictionary.TryGetValue(pVal.MenuUID, out existingForm);
+            if (isOpenForm)
             {
                 existingForm.ActivateFromSBO();
             }
