@@ -85,5 +85,18 @@ namespace Backend.Tests
                 return name == "BXSRF_LBL" ? "Name (translated)" : name == "BXSRF_BTN" ? "Go (translated)" : null;
             }
         }
+
+        /// <summary>
+        /// The DB setup makes a user field whose column links to another table with that link: a
+        /// test result's failure reason and parameter code point at the reason code and parameter
+        /// tables.
+        /// </summary>
+        [Fact]
+        public void DatabaseSetupLinksUserFieldsToTheirTables()
+        {
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes its tables on a new company database
+            Assert.Equal(new[] { "TORDENIAFailReason", "PMXQCREASONCODES", "TORDENIAParamCd", "PMXQCPARAM" },
+                CompanyDatabase.Query("SELECT \"AliasID\", \"RTable\" FROM \"CUFD\" WHERE \"TableID\" = '@PMXQCTESTRESULTS' AND \"RTable\" IS NOT NULL ORDER BY \"AliasID\""));
+        }
     }
 }
