@@ -198,6 +198,21 @@ namespace Backend.Tests
             Assert.Equal(SAPbouiCOM.BoFormMode.fm_OK_MODE, app.UI.Forms.ActiveForm.Mode);
         }
 
+        /// <summary>The settings' tabs sit side by side: each starts where the one before it ends.</summary>
+        [Fact]
+        public void ConfigurationSettingsTabsFollowEachOther()
+        {
+            var app = ClientApplication.Start();
+            new TxConfigurationSettingsForm(app, "BXCFGS", "Settings");
+
+            SAPbouiCOM.Items items = app.UI.Forms.ActiveForm.Items;
+            string[] tabs = { "BXSGEN", "BXSSQL", "BXSLOG", "BXSRPT" };
+            for (int i = 1; i < tabs.Length; i++)
+            {
+                Assert.Equal(items.Item(tabs[i - 1]).Left + items.Item(tabs[i - 1]).Width, items.Item(tabs[i]).Left);
+            }
+        }
+
         [Fact]
         public void AuditLogViewerLoadsALoggedStatement()
         {
