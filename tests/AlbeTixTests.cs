@@ -1,4 +1,8 @@
+using System.IO;
+using System.Resources;
 using AlbeTix;
+using BxExtensionModules;
+using SAPbouiCOM;
 using TxDataSets;
 using Xunit;
 
@@ -17,6 +21,82 @@ namespace Backend.Tests
             Assert.True(BxPermissions.IsFullAccess(TxDataSet.VVPermissionEnum.Undefined));
             Assert.False(BxPermissions.IsFullAccess(TxDataSet.VVPermissionEnum.ReadOnly));
             Assert.False(BxPermissions.IsFullAccess(TxDataSet.VVPermissionEnum.None));
+        }
+
+        /// <summary>
+        /// An application on the UI stand-in, on the company database with the tables its start reads.
+        /// </summary>
+        static BxSimpleApplication SimpleApplication()
+        {
+            QualityBusinessObjectsTests.CompanyDatabaseParams();
+            SAPbobsCOM.Company company = CompanyDatabase.Connect();
+            try
+            {
+                QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSet.Me.Configuration);
+                QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSet.Me.Sequence);
+            }
+            finally { company.Disconnect(); }
+            return new BxSimpleApplication(new ApplicationClass(TextWriter.Null), "QC", "QC");
+        }
+
+        /// <summary>
+        /// The shadow forms registered when the application is disposed are all closed, not only the first.
+        /// </summary>
+        [Fact]
+        public void DisposeClosesEveryShadowForm()
+        {
+            var app = SimpleApplication();
+            var ui = app.SBOApplication;
+            int open = ui.Forms.Count;
+            foreach (string uid in new[] { "SHADOW1", "SHADOW2" })
+            {
+                var form = (FormCreationParams)ui.CreateObject(BoCreatableObjectType.cot_FormCreationParams);
+                form.UniqueID = form.FormType = uid;
+                app.RegisterShadowForm(ui.Forms.AddEx(form));
+            }
+            app.Dispose();
+
+            Assert.Equal(open, ui.Forms.Count);
+        }
+
+        /// <summary>
+        /// A form given its definition and translations is made from that definition, with its
+        /// static texts and buttons translated by the form type and item.
+        /// </summary>
+        [Fact]
+        public void FormFromResourceDefinitionHasItsTranslatedItems()
+        {
+            var app = SimpleApplication();
+            string xml = "<Application><forms><action type=\"add\"><form uid=\"BXSRF\" FormType=\"BXSRF\" title=\"\" visible=\"1\"><items><action type=\"add\">"
+                + "<item uid=\"LBL\" type=\"8\"><specific caption=\"Name\" /></item>"
+                + "<item uid=\"BTN\" type=\"4\"><specific caption=\"Go\" /></item>"
+                + "</action></items></form></action></forms></Application>";
+            var form = new BxForm(app, "BXSRF", "Resource form", xml, new Translations(), BxFormBorderStyle.fbs_Fixed, 300, 200, 1, null);
+
+            Items items = app.SBOApplication.Forms.Item(form.UniqueID).Items;
+            Assert.Equal("Name (translated)", ((StaticText)items.Item("LBL").Specific).Caption);
+            Assert.Equal("Go (translated)", ((Button)items.Item("BTN").Specific).Caption);
+        }
+
+        sealed class Translations : ResourceManager
+        {
+            public override string GetString(string name)
+            {
+                return name == "BXSRF_LBL" ? "Name (translated)" : name == "BXSRF_BTN" ? "Go (translated)" : null;
+            }
+        }
+
+        /// <summary>
+        /// The DB setup makes a user field whose column links to another table with that link: a
+        /// test result's failure reason and parameter code point at the reason code and parameter
+        /// tables.
+        /// </summary>
+        [Fact]
+        public void DatabaseSetupLinksUserFieldsToTheirTables()
+        {
+            AddOnProcess.RunBehindTheLicence("quit\n"); // the plug-in's DB setup makes its tables on a new company database
+            Assert.Equal(new[] { "TORDENIAFailReason", "PMXQCREASONCODES", "TORDENIAParamCd", "PMXQCPARAM" },
+                CompanyDatabase.Query("SELECT \"AliasID\", \"RTable\" FROM \"CUFD\" WHERE \"TableID\" = '@PMXQCTESTRESULTS' AND \"RTable\" IS NOT NULL ORDER BY \"AliasID\""));
         }
     }
 }

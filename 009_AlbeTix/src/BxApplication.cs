@@ -2664,7 +2664,10 @@ namespace AlbeTix
 
             // activate windows opened from SBO
             TxWinForm existingForm;
-            if (TxWinForm.FormDictionary.TryGetValue(pVal.MenuUID, out existingForm))
+            bool isOpenForm;
+            lock (TxWinForm.FormDictionary)
+                isOpenForm = TxWinForm.FormDictionary.TryGetValue(pVal.MenuUID, out existingForm);
+            if (isOpenForm)
             {
                 existingForm.ActivateFromSBO();
             }
@@ -4003,7 +4006,7 @@ namespace AlbeTix
         protected void RemoveShadowForms()
         {
             int count = myShadowForms.Count;
-            for (var i = 0; i < count; i++)
+            for (var i = count - 1; i >= 0; i--)
             {
                 Form frm = myShadowForms[i];
 

@@ -95,13 +95,13 @@ namespace AlbeTix
         }
 
         /// <summary>
-        /// Clauses are combined with AND only; where is appended as given.
+        /// Clauses are combined with AND only; where is appended in parentheses.
         /// </summary>
         public void AddWhereClause(string where)
         {
             if (myWhereClause.Length > 0)
                 myWhereClause += " AND ";
-            myWhereClause += where;
+            myWhereClause += "(" + where + ")";
         }
 
         public void AddOrderBy(BxUserTableField field)
@@ -138,6 +138,7 @@ namespace AlbeTix
         {
             private IList myTableList;
             private BxSQLRecordset myRecordset;
+            private bool myStarted;
 
             public Enumerator(IList tableList, BxSQLRecordset recordset)
             {
@@ -147,13 +148,18 @@ namespace AlbeTix
             }
 
             /// <summary>
-            /// Enumerator starts on the first record, so the first MoveNext skips it; Current
+            /// Enumerator starts on the first record, so the first MoveNext stays on it; Current
             /// before any MoveNext returns that first row.
             /// </summary>
             public bool MoveNext()
             {
                 if (myRecordset.EoF)
                     return false;
+                if (!myStarted)
+                {
+                    myStarted = true;
+                    return true;
+                }
                 myRecordset.MoveNext();
                 return !myRecordset.EoF;
             }

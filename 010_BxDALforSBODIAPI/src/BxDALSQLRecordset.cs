@@ -187,9 +187,9 @@ namespace BxDALforSBODIAPI
 			}
 			else
 			{
-				// Anything that is not a double is unboxed as a decimal. Other types throw
-				// InvalidCastException.
-				return (double)BxCoreUtility.DecimalToDouble((decimal)v); //throws an InvalidCastException if not possible to cast a decimal to a double
+				// Anything that is not a double is converted through decimal, so int and float
+				// columns are read as well.
+				return (double)BxCoreUtility.DecimalToDouble(Convert.ToDecimal(v));
 			}
 		}
 
@@ -335,9 +335,22 @@ namespace BxDALforSBODIAPI
 		{
 		}
 		public BxDALSQLRecordset(BxSBODITransaction tx, string sql)
-			: this(tx.Company, sql)
+			: this(tx.Company, null)
 		{
 			myTransaction = tx;
+			if (sql != null)
+			{
+				try
+				{
+					DoQuery(sql);
+					MoveFirst();
+				}
+				catch
+				{
+					Dispose();
+					throw;
+				}
+			}
 		}
 
 		public BxDALInterfaces.BxIDALTransaction Transaction
