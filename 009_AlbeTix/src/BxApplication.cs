@@ -508,14 +508,14 @@ namespace AlbeTix
                 {
                     string sqlUpdate = "UPDATE " + BxCoreUtility.QDBTableName(dataTable) + " SET ";
 
-                    string foobar = "";
+                    string setList = "";
                     int i = 0;
                     foreach (var q in fieldsValues.Keys)
                     {
-                        foobar += q + " = " + fieldsValues[q];
+                        setList += q + " = " + fieldsValues[q];
                         if (i != fieldsValues.Count - 1)
                         {
-                            foobar += ", ";
+                            setList += ", ";
                         }
 
                         i++;
@@ -523,7 +523,7 @@ namespace AlbeTix
 
                     string clause = " WHERE " + BxCoreUtility.ClauseEQ(pkColumn, pkValue);
 
-                    var cmd = new BxSqlCommand(sqlUpdate + foobar + clause, txTrans);
+                    var cmd = new BxSqlCommand(sqlUpdate + setList + clause, txTrans);
                     cmd.ExecuteNonQuery();
 
                     txTrans.Commit();
