@@ -8,7 +8,6 @@ using TxDataSets;
 using SAPbobsCOM;
 using TxLocalization;
 using BelvoTor;
-using TxBOFactory = SylaTia.QuareVikFactory;
 
 namespace SylaTia
 {

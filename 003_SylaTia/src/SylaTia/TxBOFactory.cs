@@ -7,21 +7,21 @@ namespace SylaTia
   /// Creates the business objects, each bound to the transaction it is given. The methods are
   /// virtual so a subclass can return derived objects.
   /// </summary>
-  public class QuareVikFactory
+  public class TxBOFactory
   {
     /// <summary>
     /// Protected so a subclass can put its own instance here before Me is first read.
     /// </summary>
-    protected static QuareVikFactory theFactory = null;
+    protected static TxBOFactory theFactory = null;
 
     /// <summary>
     /// Created lazily without locking. If two threads hit the first access at once, each may get a
     /// different instance.
     /// </summary>
-    public static QuareVikFactory Me {
+    public static TxBOFactory Me {
       get {
         if (theFactory == null) {
-          theFactory = new QuareVikFactory ();
+          theFactory = new TxBOFactory ();
         }
         
         return theFactory;
