@@ -81,8 +81,7 @@ namespace BxDALforADONET
             {
                 using (BxSqlCommand command = new BxSqlCommand(sql, myTransaction))
                 {
-                    int iRet = command.ExecuteNonQuery();
-                    return iRet;
+                    return command.ExecuteNonQuery();
                 }
             }
             catch (Exception ex)

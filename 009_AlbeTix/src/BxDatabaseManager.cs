@@ -791,8 +791,7 @@ namespace AlbeTix {
         }
 
         public string GetCurrentTxDatabaseVersion() {
-            string res = App.ServiceManager.ConfigService.TxDatabaseVersion;
-            return res;
+            return App.ServiceManager.ConfigService.TxDatabaseVersion;
         }
 
         private static string EscapeSqlLiteral(string value) {

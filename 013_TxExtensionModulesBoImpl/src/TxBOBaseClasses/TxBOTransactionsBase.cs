@@ -17,13 +17,11 @@ namespace TxExtensionModulesBoImpl.TxBOBaseClasses {
         /// false.
         /// </summary>
         protected virtual BxIADONETTransaction StartADONETReadOnlyTransaction(BxDBConnectionParams dbConnectionParam) {
-            BxIADONETTransaction transaction = new BxADONETTransaction(dbConnectionParam, true);
-            return transaction;
+            return new BxADONETTransaction(dbConnectionParam, true);
         }
 
         protected virtual BxIADONETTransaction StartADONETTransaction(BxDBConnectionParams dbConnectionParam) {
-            BxIADONETTransaction transaction = new BxADONETTransaction(dbConnectionParam, false);
-            return transaction;
+            return new BxADONETTransaction(dbConnectionParam, false);
         }
 
         /// <summary>
@@ -31,8 +29,7 @@ namespace TxExtensionModulesBoImpl.TxBOBaseClasses {
         /// the same connection parameters.
         /// </summary>
         protected virtual BxISBODITransaction StartSBODITransaction(BxDBConnectionParams dbConnectionParam, bool readOnly) {
-            BxISBODITransaction transaction = BxSBODITransactionCache.Me.StartTransaction(dbConnectionParam, readOnly);
-            return transaction;
+            return BxSBODITransactionCache.Me.StartTransaction(dbConnectionParam, readOnly);
         }
 
         public BxADONETSequenceService InitializeSequenceService(BxDBConnectionParams dbConnectionParams) {

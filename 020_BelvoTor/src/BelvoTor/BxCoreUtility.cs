@@ -246,13 +246,11 @@ namespace BelvoTor
         public static string ConvertSQLToHANAWithoutParameters(string sql) {
             DataParameterMatrix[] parameters;
             SQLConverter.SQLTranslator tr = new SQLConverter.SQLTranslator();
-            string sqlConverted = tr.Translate(sql, false, out parameters);
-            return sqlConverted;
+            return tr.Translate(sql, false, out parameters);
         }
         public static string ConvertSQLToHANA(string sql, bool debug, out DataParameterMatrix[] parameters) {
             SQLConverter.SQLTranslator tr = new SQLConverter.SQLTranslator();
-            string sqlConverted = tr.Translate(sql, debug, out parameters);
-            return sqlConverted;
+            return tr.Translate(sql, debug, out parameters);
         }
 
         /// <summary>

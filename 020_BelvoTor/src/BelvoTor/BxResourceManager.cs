@@ -181,8 +181,7 @@ namespace BelvoTor
         private string GetKeyWithout_C(string key)
         {
             // Assumes the key ends with "_C"; only called after EndsWith("_C") is checked.
-            string shortKey = key.Substring(0, key.Length - "_C".Length);
-            return shortKey;
+            return key.Substring(0, key.Length - "_C".Length);
         }
 
         private string GetMyString(string name, CultureInfo culture)
