@@ -91,7 +91,7 @@ namespace BxDALforADONET
         }
         public void DoQuery(string sql)
         {
-            DoQuery(sql, ((BxIDALTransaction)myTransaction).DBConnectionParams.Timeout);
+            DoQuery(sql, myTransaction.DBConnectionParams.Timeout);
 
         }
         public void DoQuery(string sql, int timeoutSeconds)
@@ -295,7 +295,7 @@ namespace BxDALforADONET
         }
         #endregion data read
 
-        public BxIDALTransaction Transaction { get { return (BxIDALTransaction)myTransaction; } }
+        public BxIDALTransaction Transaction { get { return myTransaction; } }
 
 
         /// <summary>
@@ -371,11 +371,11 @@ namespace BxDALforADONET
 
                 foreach (var item in fieldNames)
                 {
-                    fns.Add((string)item.ToString());
+                    fns.Add(item.ToString());
                 }
                 foreach (var item in pkFields)
                 {
-                    pkfs.Add((string)item.ToString());
+                    pkfs.Add(item.ToString());
                 }
                 UpdateOrInsertRecord(dbTableName, fns, fieldValues, isInsert, pkfs);
             }

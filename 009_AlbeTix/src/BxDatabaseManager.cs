@@ -180,7 +180,7 @@ namespace AlbeTix {
             // keyed by name. Registering the same name twice throws from the hashtable after the
             // name is already in the list, which leaves the two out of step.
             myUTNames.Add(tableName);
-            myUserTables.Add((object) tableName, (object) new UTInstance(factory, null));
+            myUserTables.Add(tableName, new UTInstance(factory, null));
         }
 
         /// <summary>

@@ -143,7 +143,7 @@ namespace Fensanix.Quality.BusinessLogic
  
             foreach (var paramEntry in qcData)
             {
-                var ttRow = ret.NewTestResultsRow() as SoldaRen.TestResultsRow;
+                var ttRow = ret.NewTestResultsRow();
                 BxCoreUtility.SetCodeAndName(ttRow, lineId++, true);
 
                 //Checking all neccessary data

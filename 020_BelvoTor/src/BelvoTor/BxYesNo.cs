@@ -29,7 +29,7 @@ namespace BelvoTor
 
         public static Boolean ToBool(string v)
         {
-            return (Boolean)(v == Yes);
+            return v == Yes;
         }
 
         public static string ToString(Boolean yesno)
