@@ -351,7 +351,7 @@ namespace AlbeTix
 
             foreach (var dataHandler in myDataHandlers.Values)
             {
-                int itemType = 16; // TYPE_EDIT
+                int itemType = (int)BxFormItemTypes.it_EDIT; // TYPE_EDIT
                 int left = 250;
                 // Items are stacked 20 pixels apart, starting at top 15: 15, 35, 55 and so on.
                 int top = firstTop;
@@ -361,7 +361,7 @@ namespace AlbeTix
 
                 if (dataHandler.Column != null && BxCoreUtility.IsMemoColumn(dataHandler.Column))
                 {
-                    itemType = 118; // TYPE_MULTI_EDIT
+                    itemType = (int)BxFormItemTypes.it_EXTEDIT; // TYPE_MULTI_EDIT
                 }
 
                 // The AffectsFormMode="0" attribute is set so that writing these items does not
