@@ -3,7 +3,7 @@ using Antlr.Runtime;
 
 // The rules of GenericSQLParser that its other pieces call and no piece holds: insert, update,
 // delete and their parts, the select item list, into, allColumns, alias and function. Each is
-// written from the follow sets of GenericSQLParser.5.cs, which name every element of these rules
+// written from the follow sets of GenericSQLParser.Follow.cs, which name every element of these rules
 // in order, and in the form of the generated rules beside it.
 public partial class GenericSQLParser : Parser
 {
