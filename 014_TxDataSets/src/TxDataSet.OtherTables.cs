@@ -1,4 +1,4 @@
-// Completes the generated typed data set TxDataSet (TxDataSet*.cs, TxDataSets*.cs, Txdataset.7.Designer.cs):
+// Completes the generated typed data set TxDataSet (TxDataSet.*.cs):
 // it holds, in the same generated form, the tables, rows and members that none of those files holds.
 // Columns are the ones the data set's files and its callers name; row and column aliases only
 // where a caller uses them.
