@@ -1,5 +1,5 @@
 // Completes the generated data set SoldaRen: the column header texts that its ReasonCodes table
-// (SoldaRen.3.Designer.cs) reads from BelvoTor.Resources.Resource, which no part holds.
+// (SoldaRen.ParamValidValues.ReasonCodesDataTable.cs) reads from BelvoTor.Resources.Resource, which no part holds.
 namespace BelvoTor.Resources {
     
     public class Resource {
