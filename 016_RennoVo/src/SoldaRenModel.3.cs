@@ -1,6 +1,0 @@
-using System.Data;
-
-namespace RennoVo {
-    public partial class SoldaRenModel : DataSet {
-    }
-}
