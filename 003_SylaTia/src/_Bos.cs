@@ -1,4 +1,0 @@
-using BxDALInterfaces;
-using BelvoTor;
-
-using TxDataSets;
