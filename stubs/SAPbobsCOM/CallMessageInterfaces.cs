@@ -1,5 +1,5 @@
 // Plain stand-in for the host's DI API (SAPbobsCOM), not the real one: the interfaces that the
-// project's own 001_SAPbobsCOM/src/Interop.SAPbobsCOM.cs classes implement, written from those
+// project's own SAPbobsCOM/Interop.SAPbobsCOM.cs classes implement, written from those
 // classes. Each class implements its I-interface and the plain interface named after it.
 using System.Collections;
 

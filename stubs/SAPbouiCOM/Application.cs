@@ -1,7 +1,7 @@
 // Plain stand-in for the host client's UI API (SAPbouiCOM), not the real one: the connection, the
 // application with its events, the company, status bar, message boxes and progress bar. The
 // client's part for a person (the lines read from standard input, what is printed) is in
-// Client.cs. The enumerations and interfaces of 008_BxExtensionModules/src/SAPbouiCOM are used,
+// Client.cs. The enumerations and interfaces of the project's own SAPbouiCOM/SAPbouiCOM.cs are used,
 // not repeated.
 using System;
 using System.IO;

@@ -1,5 +1,5 @@
 // Plain stand-in for the host client's UI API (SAPbouiCOM): the enumerations the add-on names that
-// 008_BxExtensionModules/src/SAPbouiCOM/SAPbouiCOM.cs does not hold. Where the project keeps a
+// the project's own SAPbouiCOM/SAPbouiCOM.cs does not hold. Where the project keeps a
 // mirror of an enumeration (AlbeTix.BxEventTypes, BxFormMode, BxDataType, BxMenuType, ...) and
 // casts between the two, the values follow that mirror.
 namespace SAPbouiCOM
