@@ -281,7 +281,6 @@ namespace AlbeTix
             {
                 return myUIProperties.LinkedObject;
             }
-            set { myUIProperties.LinkedObject = value; }
         }
         public bool ComboDisplayDescription
         {
