@@ -453,14 +453,14 @@ namespace SAPbouiCOM
 
         /// <summary>
         /// A person types, chooses or ticks only where the client lets them edit: an editable item, and in a matrix or
-        /// grid of an enabled item, a cell of an editable column (the add-ons make its columns editable or not);
+        /// grid that is editable, a cell of an editable column (the add-ons make its columns editable or not);
         /// else nothing happens (no event, no change)
         /// and the client says so.
         /// </summary>
         private static void RefuseUnlessEditable(Item item, string colUID, int row)
         {
-            bool editable = colUID == null ? item.Editable : item.Enabled
-                && (item.Specific is Grid ? ((Grid)item.Specific).Columns.Item(colUID).Editable : ((Matrix)item.Specific).Columns.Item(colUID).Editable);
+            bool editable = item.Editable && (colUID == null
+                || (item.Specific is Grid ? ((Grid)item.Specific).Columns.Item(colUID).Editable : ((Matrix)item.Specific).Columns.Item(colUID).Editable));
             if (!editable)
             {
                 throw new InvalidOperationException((colUID == null ? item.UniqueID : item.UniqueID + " " + colUID + " " + row) + " on form " + item.Form.UniqueID + " cannot be edited");
