@@ -381,8 +381,6 @@ namespace BxDALforADONET
 		}
 		public void UpdateOrInsertRecord(string dbTableName, List<string> fieldNames, ArrayList fieldValuesObjectArray, bool isInsert, List<string> pkFields)
 		{
-			// This write uses its own transaction, so a reader opened by DoQuery stays usable.
-			BxIADONETTransaction writeTransaction = null;
 			string fieldsList = "";
 			string fieldsList2 = "";
 			string valuesList = "";
@@ -441,7 +439,8 @@ namespace BxDALforADONET
 				debugList = "Update: {" + debugList + "}";
 			}
 
-			writeTransaction = new BxADONETTransaction(myDatabaseParams, false);
+			// This write uses its own transaction, so a reader opened by DoQuery stays usable.
+			BxIADONETTransaction writeTransaction = new BxADONETTransaction(myDatabaseParams, false);
 			try 
 			{
 				BxSqlCommand cmd = new BxSqlCommand(sqlStmt, writeTransaction);
