@@ -65,16 +65,12 @@ namespace Fensanix.Quality.BOImplementations
                     }
                 }
 
-                // Commit the transaction if everything has been read
-                this.myTransaction.Commit();
-
                 return result;
             }
             catch (Exception ex)
             {
-                // On any failure the transaction is rolled back, then the error is rethrown with
-                // the original as inner exception.
-                this.myTransaction.Rollback();
+                // A failure is rethrown with the original as inner exception; the caller's
+                // transaction is left to the caller.
                 throw new Exception(ex.Message, ex);
             }
         }

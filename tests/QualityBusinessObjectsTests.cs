@@ -99,6 +99,33 @@ namespace Backend.Tests
             Assert.Equal(item, header.ItemCode);
         }
 
+        /// <summary>
+        /// Runs a read of the business objects in a caller's write transaction after a pending insert, then rolls the
+        /// transaction back: the read leaves the transaction to its caller, so the insert is gone.
+        /// </summary>
+        private static void ReadLeavesTheCallersTransactionOpen(Action<BxIDALTransaction> read)
+        {
+            var pars = CompanyDatabaseParams();
+            CompanyDatabase.Connect().Disconnect();
+            CompanyDatabase.Run(pars, "CREATE TABLE IF NOT EXISTS \"@BXPADOTEST\" (\"Code\" varchar(50) PRIMARY KEY, \"Name\" varchar(100))");
+            string code = "P" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (var tx = new BxDALforADONET.BxADONETTransaction(pars, false))
+            {
+                var insert = new BxDALforADONET.BxSqlCommand("INSERT INTO [@BXPADOTEST] (Code, Name) VALUES (@code, 'pending')", tx);
+                insert.Parameters.Add("@code", code);
+                insert.ExecuteNonQuery();
+                read(tx);
+                tx.Rollback();
+            }
+            Assert.Empty(CompanyDatabase.Rows(pars, "SELECT 1 FROM \"@BXPADOTEST\" WHERE \"Code\" = ?", code));
+        }
+
+        [Fact]
+        public void ItemGroupsReadLeaveTheCallersTransactionOpen()
+        {
+            ReadLeavesTheCallersTransactionOpen(tx => new BoItemGroupImpl(tx).GetItemGroupAsValidValues());
+        }
+
         [Fact]
         public void SQLRecordsetReadsCompanyUserRow()
         {
