@@ -60,16 +60,12 @@ namespace Fensanix.Quality.BOImplementations
                     }
                 }
 
-                // Commit the transaction if everything has been read
-                this.myTransaction.Commit();
-
                 return result;
             }
             catch (Exception ex)
             {
-                // Any failure rolls the transaction back and rethrows with the original exception
-                // as inner.
-                this.myTransaction.Rollback();
+                // Any failure rethrows with the original exception as inner; the caller's
+                // transaction is left to the caller.
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -46,7 +46,7 @@ namespace Fensanix.Quality.BOImplementations
         #endregion
 
         /// <summary>
-        /// Unlike the group helper, this neither commits nor rolls back, so the caller keeps
+        /// Like the group helper, this neither commits nor rolls back, so the caller keeps
         /// control of the transaction.
         /// </summary>
         public virtual BxValidValues GetResourceGroupsAsValidValues()

@@ -127,6 +127,12 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ResourceGroupsReadLeaveTheCallersTransactionOpen()
+        {
+            ReadLeavesTheCallersTransactionOpen(tx => new BoResourceGroupImpl(tx).GetResourceGroupAsValidValues());
+        }
+
+        [Fact]
         public void SQLRecordsetReadsCompanyUserRow()
         {
             Company company = CompanyDatabase.Connect();
