@@ -143,7 +143,7 @@ namespace Fensanix.Quality.BOImplementations
             }
             catch (Exception ex)
             {
-                // Unlike the group helpers, failures here do not roll back; the caller keeps the
+                // As in the group helpers, failures here do not roll back; the caller keeps the
                 // transaction.
                 throw new Exception(ex.Message, ex);
             }

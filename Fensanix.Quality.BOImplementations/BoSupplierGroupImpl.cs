@@ -62,15 +62,12 @@ namespace Fensanix.Quality.BOImplementations
                     }
                 }
 
-                // Commit the transaction if everything has been read
-                this.myTransaction.Commit();
-
                 return result;
             }
             catch (Exception ex)
             {
-                // A failure rolls back and rethrows, keeping the original exception as inner.
-                this.myTransaction.Rollback();
+                // A failure rethrows, keeping the original exception as inner; the caller's
+                // transaction is left to the caller.
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -133,6 +133,12 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void SupplierGroupsReadLeaveTheCallersTransactionOpen()
+        {
+            ReadLeavesTheCallersTransactionOpen(tx => new BoSupplierGroupImpl(tx).GetSupplierGroupAsValidValues());
+        }
+
+        [Fact]
         public void SQLRecordsetReadsCompanyUserRow()
         {
             Company company = CompanyDatabase.Connect();
