@@ -166,14 +166,11 @@ namespace Fensanix.Quality.BOImplementations
                         result.AddReasonCodesRow(row);
                         recordset.MoveNext();
                     }
-                    // The transaction is committed on success and rolled back on any failure
-                    // before rethrowing, so this call ends the caller's transaction either way.
-                    myTransaction.Commit();
+                    // The caller's transaction is neither committed nor rolled back here.
                     return result;
                 }
                 catch (Exception ex)
                 {
-                    myTransaction.Rollback();
                     throw new System.Exception(ex.Message, ex);
                 }
             }

@@ -139,6 +139,12 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void WMSReasonCodesReadLeaveTheCallersTransactionOpen()
+        {
+            ReadLeavesTheCallersTransactionOpen(tx => new BoQCReasonCodesImpl(tx).GetWMSReasonCodesAsValidValues(null));
+        }
+
+        [Fact]
         public void SQLRecordsetReadsCompanyUserRow()
         {
             Company company = CompanyDatabase.Connect();
