@@ -150,10 +150,10 @@ namespace Fensanix.Quality.BOImplementations
 		}
 			
 		/// <summary>
-		/// Navigation by DocEntry. First uses "greater than pkValue" in ascending order and behaves
-		/// as Next from pkValue. Prev uses "less than" in descending order. Last takes the highest
-		/// entry. Any other type takes the lowest. When nothing matches, it retries with no filter
-		/// in the same order, so it wraps to the lowest or highest record.
+		/// Navigation by DocEntry. Next uses "greater than pkValue" in ascending order. Prev uses
+		/// "less than" in descending order. Last takes the highest entry. Any other type takes the
+		/// lowest. When nothing matches, it retries with no filter in the same order, so it wraps
+		/// to the lowest or highest record.
 		/// </summary>
 		public virtual SoldaRen.TestEventsRow QCTestEventsNavigate(BxNavigationType type, object pkValue, out BxNavigationResultType resultType)
 		{
@@ -161,7 +161,7 @@ namespace Fensanix.Quality.BOImplementations
 			string order = BxCoreUtility.QDBColumnName(SoldaRen.Me.TestEvents.DocEntrySBOColumn);
 			switch (type)
 			{
-				case BxNavigationType.nt_First:
+				case BxNavigationType.nt_Next:
 					filter = BxCoreUtility.ClauseGT(SoldaRen.Me.TestEvents.DocEntrySBOColumn, pkValue); 
 					break;
 				case BxNavigationType.nt_Previous:
@@ -177,9 +177,9 @@ namespace Fensanix.Quality.BOImplementations
 			{
 				filter = null;
 				result = myTransaction.QueryDataTable<SoldaRen.TestEventsDataTable>(filter, order);
-				// An empty move reports BOF only for First and EOF for every other type, Prev
+				// Next that wraps reports the first record, every other type the last, Prev
 				// included.
-				resultType = type == BxNavigationType.nt_First ? BxNavigationResultType.nt_CycleToLast : BxNavigationResultType.nt_CycleToFirst;
+				resultType = type == BxNavigationType.nt_Next ? BxNavigationResultType.nt_CycleToFirst : BxNavigationResultType.nt_CycleToLast;
 			}
 			else
 				resultType = BxNavigationResultType.nt_NoCycle;
@@ -199,7 +199,7 @@ namespace Fensanix.Quality.BOImplementations
 			string order = BxCoreUtility.QDBColumnName(SoldaRen.Me.TestResults.DocEntrySBOColumn);
 			switch (type)
 			{
-				case BxNavigationType.nt_First:
+				case BxNavigationType.nt_Next:
 					filter = BxCoreUtility.ClauseGT(SoldaRen.Me.TestResults.DocEntrySBOColumn, pkValue); 
 					break;
 				case BxNavigationType.nt_Previous:
@@ -215,7 +215,7 @@ namespace Fensanix.Quality.BOImplementations
 			{
 				filter = null;
 				result = myTransaction.QueryDataTable<SoldaRen.TestResultsDataTable>(filter, order);
-				resultType = type == BxNavigationType.nt_First ? BxNavigationResultType.nt_CycleToLast : BxNavigationResultType.nt_CycleToFirst;
+				resultType = type == BxNavigationType.nt_Next ? BxNavigationResultType.nt_CycleToFirst : BxNavigationResultType.nt_CycleToLast;
 			}
 			else
 				resultType = BxNavigationResultType.nt_NoCycle;

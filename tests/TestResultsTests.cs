@@ -66,6 +66,34 @@ namespace Backend.Tests
             return item;
         }
 
+        /// <summary>
+        /// Next from a test event moves to the event after it and First to the lowest, Previous from the lowest wraps
+        /// to the highest as the last record; the results move by document the same way.
+        /// </summary>
+        [Fact]
+        public void NavigationMovesNextToTheFollowingEventAndFirstToTheLowest()
+        {
+            BxDBConnectionParams pars;
+            string addTemplate;
+            string item = SaveTwoResults(out pars, out addTemplate);
+            SaveTwoResults(out pars, out addTemplate);
+            var bll = new TordeniaQualityBusinessTransactions();
+            var resultType = BxNavigationResultType.nt_NoCycle;
+            foreach (string table in new[] { "@PMXQCTESTEVENTS", "@PMXQCTESTRESULTS" })
+            {
+                Func<BxNavigationType, object, int> navigate = (type, pkValue) => table == "@PMXQCTESTEVENTS"
+                    ? bll.QCTestEvents_Navigate(pars, type, pkValue, out resultType).DocEntrySBO : bll.QCTestResults_Navigate(pars, type, pkValue, out resultType).DocEntrySBO;
+                object saved = CompanyDatabase.Rows(pars, "SELECT MIN(\"DocEntry\") FROM \"" + table + "\" WHERE \"U_TORDENIAItmCd\" = ?", item)[0][0];
+                object following = CompanyDatabase.Rows(pars, "SELECT MIN(\"DocEntry\") FROM \"" + table + "\" WHERE \"DocEntry\" > ?", saved)[0][0];
+                object[] lowestAndHighest = CompanyDatabase.Rows(pars, "SELECT MIN(\"DocEntry\"), MAX(\"DocEntry\") FROM \"" + table + "\"")[0];
+
+                Assert.Equal(Convert.ToInt32(following), navigate(BxNavigationType.nt_Next, saved));
+                Assert.Equal(Convert.ToInt32(lowestAndHighest[0]), navigate(BxNavigationType.nt_First, following));
+                Assert.Equal(Convert.ToInt32(lowestAndHighest[1]), navigate(BxNavigationType.nt_Previous, lowestAndHighest[0]));
+                Assert.Equal(BxNavigationResultType.nt_CycleToLast, resultType);
+            }
+        }
+
         /// <summary>An item chosen from the client's list of items, then Find: the form shows the item's saved results.</summary>
         [Fact]
         public void TheFormFindsTheSavedResultsOfAnItemChosenFromTheClientsList()
