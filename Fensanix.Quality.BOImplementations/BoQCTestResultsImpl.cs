@@ -642,14 +642,11 @@ namespace Fensanix.Quality.BOImplementations
 						dr.MoveNext();
 					}
 					
-					// Commits the shared transaction even though this only reads. Any pending work
-					// on myTransaction is committed or rolled back here as well.
-					myTransaction.Commit();
+					// The shared transaction is neither committed nor rolled back by this read.
 					return result;
 				}		
 				catch (Exception e)
 				{
-					myTransaction.Rollback();
 					throw new Exception(e.Message, e);
 				}
 			}

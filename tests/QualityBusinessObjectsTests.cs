@@ -145,6 +145,12 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void WMSQualityStatusesReadLeaveTheCallersTransactionOpen()
+        {
+            ReadLeavesTheCallersTransactionOpen(tx => new BoQCTestResultsImpl(tx).GetWMSQualityStatusAsValidValues(null));
+        }
+
+        [Fact]
         public void SQLRecordsetReadsCompanyUserRow()
         {
             Company company = CompanyDatabase.Connect();
