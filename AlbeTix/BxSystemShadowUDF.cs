@@ -295,7 +295,7 @@ namespace AlbeTix
         {
             public DataColumnHandlerDecimal(BxSystemShadowUDF parent, DataColumn column)
                 : base(parent, column) { }
-            public int Value { set { SetDecimal(value); } }
+            public decimal Value { set { SetDecimal(value); } }
         }
         public class DataColumnHandlerDate : DataColumnHandler
         {

@@ -78,6 +78,31 @@ namespace Backend.Tests
             Assert.Equal("Go (translated)", ((Button)items.Item("BTN").Specific).Caption);
         }
 
+        /// <summary>
+        /// A fractional quantity set through a hidden shadow item's decimal handler reaches the
+        /// form's field as it is, not cut to a whole number.
+        /// </summary>
+        [Fact]
+        public void ShadowDecimalHandlerSetsAFractionalQuantity()
+        {
+            var app = SimpleApplication();
+            System.Data.DataColumn column = TxDataSet.Me.Configuration.ValueColumn;
+            string table = BelvoTor.BxCoreUtility.DBTableName(column.Table);
+            string xml = "<Application><forms><action type=\"add\"><form uid=\"BXSHD\" FormType=\"BXSHD\" title=\"\" visible=\"1\">"
+                + "<datasources><dbdatasources><action type=\"add\"><datasource tablename=\"" + table + "\" /></action></dbdatasources></datasources>"
+                + "</form></action></forms></Application>";
+            var form = new BxForm(app, "BXSHD", "Shadow form", xml, new Translations(), BxFormBorderStyle.fbs_Fixed, 300, 200, 1, null);
+            form.SBOFormDBDataSources.Item(table).InsertRecord(0);
+            var shadow = new BxSystemShadowUDF(form);
+            var quantity = new BxSystemShadowUDF.DataColumnHandlerDecimal(shadow, column);
+            shadow.AddItemsToForm();
+
+            quantity.Value = 2.5m;
+
+            Assert.Equal(app.ServiceManager.OpenBxSBOValueFormater().DecimalToString(2.5m, BxNumberType.nt_Quantity),
+                form.SBOFormDBDataSources.Item(table).GetValue(BelvoTor.BxCoreUtility.DBColumnName(column), 0));
+        }
+
         sealed class Translations : ResourceManager
         {
             public override string GetString(string name)
