@@ -518,33 +518,38 @@ namespace AlbeTix
             break;
           default:
             // Guard against reentry, since writing the control can raise events that set this
-            // value again. An exception thrown by the write leaves the flag set, so later direct
-            // writes are skipped.
+            // value again. The flag is cleared even when the write throws.
             if (!myIsSettingValueWithoutUDS)
             {
               myIsSettingValueWithoutUDS = true;
-              switch (myRightDataEntryType)
+              try
               {
-                case BoFormItemTypes.it_EDIT:
-                case BoFormItemTypes.it_EXTEDIT:
-                  ((EditText)RightDataEntryItem.Specific).Value = value;
-                  break;
-                case BoFormItemTypes.it_CHECK_BOX:
-                  ((CheckBox)RightDataEntryItem.Specific).Checked = value == "Y";
-                  break;
-                case BoFormItemTypes.it_COMBO_BOX:
-                  ((ComboBox)RightDataEntryItem.Specific).Select(value, BoSearchKey.psk_ByValue);
-                  break;
-                case BoFormItemTypes.it_BUTTON:
-                  ((Button)RightDataEntryItem.Specific).Caption = value;
-                  break;
-                case BoFormItemTypes.it_STATIC:
-                  ((StaticText)RightDataEntryItem.Specific).Caption = value;
-                  break;
-                default:
-                  throw new Exception("Unhandled Item Type: " + myRightDataEntryType);
+                switch (myRightDataEntryType)
+                {
+                  case BoFormItemTypes.it_EDIT:
+                  case BoFormItemTypes.it_EXTEDIT:
+                    ((EditText)RightDataEntryItem.Specific).Value = value;
+                    break;
+                  case BoFormItemTypes.it_CHECK_BOX:
+                    ((CheckBox)RightDataEntryItem.Specific).Checked = value == "Y";
+                    break;
+                  case BoFormItemTypes.it_COMBO_BOX:
+                    ((ComboBox)RightDataEntryItem.Specific).Select(value, BoSearchKey.psk_ByValue);
+                    break;
+                  case BoFormItemTypes.it_BUTTON:
+                    ((Button)RightDataEntryItem.Specific).Caption = value;
+                    break;
+                  case BoFormItemTypes.it_STATIC:
+                    ((StaticText)RightDataEntryItem.Specific).Caption = value;
+                    break;
+                  default:
+                    throw new Exception("Unhandled Item Type: " + myRightDataEntryType);
+                }
               }
-              myIsSettingValueWithoutUDS = false;
+              finally
+              {
+                myIsSettingValueWithoutUDS = false;
+              }
             }
             break;
         }

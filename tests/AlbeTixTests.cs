@@ -79,6 +79,26 @@ namespace Backend.Tests
         }
 
         /// <summary>
+        /// A right value that the right combo box refuses (not in its list) fails that write only:
+        /// a listed value written next is selected.
+        /// </summary>
+        [Fact]
+        public void FKFieldSetTakesARightValueAfterARefusedOne()
+        {
+            var app = SimpleApplication();
+            var form = new BxForm(app, BxFormBorderStyle.fbs_Fixed, "BXFKS", "FK form", 300, 200, 1, null, null);
+            var fieldSet = new BxFKFieldSet(app, new BxItemBox(app, form, new BxLayoutConditions()), 0, "Series", "LSER", "RSER",
+                BxFormItemTypes.it_EDIT, BxFormItemTypes.it_COMBO_BOX, 0, default(BxLinkedObject),
+                null, null, BxDataType.dt_SHORT_TEXT, 20, null, null, BxDataType.dt_SHORT_TEXT, 20, null, 0.5, false);
+            ((ComboBox)fieldSet.RightDataEntryItem.Specific).ValidValues.Add("A", "Primary");
+
+            Assert.ThrowsAny<System.Exception>(() => fieldSet.RightValueAsString = "Z");
+            fieldSet.RightValueAsString = "A";
+
+            Assert.Equal("A", fieldSet.RightValueAsString);
+        }
+
+        /// <summary>
         /// A fractional quantity set through a hidden shadow item's decimal handler reaches the
         /// form's field as it is, not cut to a whole number.
         /// </summary>
