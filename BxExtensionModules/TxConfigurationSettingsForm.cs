@@ -545,7 +545,7 @@ namespace BxExtensionModules
                     string copyPath = BxUtility.PathGetFullSBOImagePath(App.DICompany._DICompany, System.IO.Path.GetFileName(newPath));
 
                     // A file picked from the image folder itself is compared case-insensitively
-                    // and then neither copied nor written to the field.
+                    // and then not copied, but written to the field as it is.
                     if (string.Compare(copyPath, newPath, true) != 0)
                     {
                         while (System.IO.File.Exists(copyPath))
@@ -557,9 +557,9 @@ namespace BxExtensionModules
                         // The copy goes to a name that did not exist yet, so no existing image is
                         // overwritten.
                         System.IO.File.Copy(newPath, copyPath);
-                        this.SetUDSStringValue(confOptCode, copyPath);
-                        this.ContainerForm.FormMode = BxFormMode.fm_UPDATE_MODE;
                     }
+                    this.SetUDSStringValue(confOptCode, copyPath);
+                    this.ContainerForm.FormMode = BxFormMode.fm_UPDATE_MODE;
                 }
             }
         }

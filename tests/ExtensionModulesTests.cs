@@ -213,6 +213,78 @@ namespace Backend.Tests
             }
         }
 
+        /// <summary>
+        /// A logo picked with its '...' button (as a settings form that gives the logo one has it)
+        /// that already lies in the company's image folder is taken as it is: the field holds it and
+        /// the form is in update mode, so OK saves it.
+        /// </summary>
+        [Fact]
+        public void ConfigurationSettingsTakesALogoFromTheImageFolder()
+        {
+            var app = ClientApplication.Start();
+            string logo = Path.Combine(Path.GetTempPath(), "logo" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".bmp");
+            File.WriteAllText(logo, "");
+            CompanyDatabase.Run(app.DBConnectionParams, "UPDATE \"OADP\" SET \"BitmapPath\" = ?", Path.GetTempPath());
+            System.Resources.ResourceManager strings = TxLocalization.F.ResourceManager;
+            TxLocalization.F._resourceManager = new GraphicsFilter(strings);
+            try
+            {
+                new TxConfigurationSettingsForm(app, "BXCFGS", "Settings");
+                app.UI.Forms.ActiveForm.Items.Add(TxConfigurationSettingsForm.UID_BUTTONPREFIX + "CNYLOGO", SAPbouiCOM.BoFormItemTypes.it_BUTTON);
+                PickInTheNextFileDialog(logo);
+                app.Do("press {0} " + TxConfigurationSettingsForm.UID_BUTTONPREFIX + "CNYLOGO");
+
+                Assert.Equal(logo, ItemValue(app, "CNYLOGO"));
+                Assert.Equal(SAPbouiCOM.BoFormMode.fm_UPDATE_MODE, app.UI.Forms.ActiveForm.Mode);
+            }
+            finally
+            {
+                TxLocalization.F._resourceManager = strings;
+                CompanyDatabase.Run(app.DBConnectionParams, "UPDATE \"OADP\" SET \"BitmapPath\" = ''");
+                File.Delete(logo);
+            }
+        }
+
+        /// <summary>
+        /// The texts, with a file dialog filter for the graphics files (the shipped text is its name).
+        /// </summary>
+        sealed class GraphicsFilter : System.Resources.ResourceManager
+        {
+            readonly System.Resources.ResourceManager myTexts;
+            internal GraphicsFilter(System.Resources.ResourceManager texts) { myTexts = texts; }
+            public override string GetString(string name, System.Globalization.CultureInfo culture)
+            {
+                return name == "GraphicsFilesExtensions" ? "Graphics files|*.bmp" : myTexts.GetString(name, culture);
+            }
+        }
+
+        /// <summary>
+        /// Types the file's name into the file dialog that opens next and presses its Open button, as a
+        /// person does (Windows Forms reached by reflection: the tests do not reference it).
+        /// </summary>
+        static void PickInTheNextFileDialog(string file)
+        {
+            Type application = Type.GetType("System.Windows.Forms.Application, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089", true);
+            Func<object, string, object> get = (o, property) => o.GetType().GetProperty(property).GetValue(o);
+            new System.Threading.Thread(() =>
+            {
+                object dialog = null;
+                while (dialog == null)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    dialog = ((System.Collections.IEnumerable)application.GetProperty("OpenForms").GetValue(null)).Cast<object>().ToList().FirstOrDefault(f => (bool)get(f, "Modal"));
+                }
+                Action pick = () =>
+                {
+                    foreach (object control in (System.Collections.IEnumerable)get(dialog, "Controls"))
+                        if (control.GetType().Name == "ComboBox" && get(control, "DropDownStyle").ToString() == "DropDown") control.GetType().GetProperty("Text").SetValue(control, file);
+                    object open = get(dialog, "AcceptButton");
+                    open.GetType().GetMethod("PerformClick").Invoke(open, null);
+                };
+                dialog.GetType().GetMethod("Invoke", new[] { typeof(Delegate) }).Invoke(dialog, new object[] { pick });
+            }) { IsBackground = true }.Start();
+        }
+
         [Fact]
         public void AuditLogViewerLoadsALoggedStatement()
         {
