@@ -241,11 +241,9 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQCCore.TordeniaUISupport {
                     }
 
                     RedrawScreen();
-                } else {
-                    // Here the event is stopped only when the user refuses the data loss; after a
-                    // successful navigation it is passed on.
-                    bubbleEvent.Value = false;
                 }
+                // Always stopped, so the built-in navigation does not run as well.
+                bubbleEvent.Value = false;
             }
             this.UnFreeze();
         }
