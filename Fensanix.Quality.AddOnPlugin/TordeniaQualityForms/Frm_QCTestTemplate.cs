@@ -544,18 +544,18 @@ namespace Fensanix.Quality.AddOnPlugin.TordeniaQualityForms
         }
 
         /// <summary>
-        /// Any picked result is written to the item code field. A null result leaves the field
-        /// unchanged.
+        /// The item code of the first picked row is written to the item code field. A null or
+        /// empty result leaves the field unchanged.
         /// </summary>
         public override void OnCFLElementsPicked(DataTable result,
             BxCFLContextBase context)
         {
             base.OnCFLElementsPicked(result, context);
-            if (result == null)
+            if (result == null || result.Rows.Count == 0)
             {
                 return;
             }
-            myItemCodeField.ValueAsString = result.Rows[0].ToString();
+            myItemCodeField.ValueAsString = result.Rows[0]["ItemCode"].ToString();
         }
 
         public override void ItemEvent_ChooseFromList(BxItemEvent eventData, BxBubbleEvent bubbleEvent)
