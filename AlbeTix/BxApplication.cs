@@ -1237,7 +1237,7 @@ namespace AlbeTix
                 f.WriteLine(script);
                 f.Close();
                 var errors = BxADONETTransaction.ExecuteSQLFile(fn, DBConnectionParams, false, true);
-                foreach (SqlError error in errors)
+                foreach (var error in errors)
                 {
                     BxCoreUtility.DebugWriteLine(error.Message);
                 }
@@ -1761,7 +1761,7 @@ namespace AlbeTix
                     pBar = SBOApplication.StatusBar.CreateProgressBar(TxLocalization.F.CheckingForeignKeyReferences, 1, false);
                     StartProgressBar(TxLocalization.F.CheckingForeignKeyReferences, 1);
 
-                    IList<SqlError> sqlMessages;
+                    IList<dynamic> sqlMessages;
                     if (CheckForeignKeyReferencesInner(fkCheckerFileName, lastCheckDate, lastCheckTime, out sqlMessages))
                     {
                         string message = "";
@@ -1836,7 +1836,7 @@ namespace AlbeTix
             string fkCheckerFileName,
             DateTime lastCheckDate,
             BxTime lastCheckTime,
-            out IList<SqlError> infoMessages)
+            out IList<dynamic> infoMessages)
         {
             int timeout = ServiceManager.ConfigService.SQLTimeOutInSeconds;
             if (timeout < PURGEMAX_QUERY_TIMEOUTSECONDS)
@@ -5654,7 +5654,7 @@ namespace AlbeTix
             decimal intervalMinutes,
             bool throwExceptionOnError)
         {
-            IList<SqlError> messages;
+            IList<dynamic> messages;
             return RunSQLFileIfNeeded(sqlFile, timeoutSeconds, cfgLastRunDate, cfgLastRunTime, intervalMinutes, throwExceptionOnError, out messages);
         }
 
@@ -5665,7 +5665,7 @@ namespace AlbeTix
             string cfgLastRunTime,
             decimal intervalMinutes,
             bool throwExceptionOnError,
-            out IList<SqlError> infoMessages)
+            out IList<dynamic> infoMessages)
         {
             return RunSQLFileIfNeeded(sqlFile, timeoutSeconds, cfgLastRunDate, cfgLastRunTime, intervalMinutes, throwExceptionOnError, out infoMessages);
         }
@@ -5677,9 +5677,9 @@ namespace AlbeTix
             BxTime lastRunTime,
             decimal intervalMinutes,
             bool throwExceptionOnError,
-            out IList<SqlError> infoMessages)
+            out IList<dynamic> infoMessages)
         {
-            infoMessages = new List<SqlError>();
+            infoMessages = new List<dynamic>();
 
             DateTime now = GetDateTimeNow();
             var lastRun = lastRunDate.AddHours(lastRunTime.Hour).AddMinutes(lastRunTime.Minute);

@@ -11,10 +11,11 @@ namespace BxDALInterfaces
 	{
 		int ExecuteSQL(string sqlText);
 		/// <summary>
-		/// Returns the SQL errors collected during the run; rollbackOnErrorMessageOutput tells the
-		/// implementation whether those messages should roll back the transaction.
+		/// Returns the messages collected during the run (SqlError, or OdbcError on HANA);
+		/// rollbackOnErrorMessageOutput tells the implementation whether those messages should roll
+		/// back the transaction.
 		/// </summary>
-		IList<SqlError> ExecuteSQL(int timeOut, bool rollbackOnErrorMessageOutput, string[] args, string sqlText);
+		IList<dynamic> ExecuteSQL(int timeOut, bool rollbackOnErrorMessageOutput, string[] args, string sqlText);
 
 	}
 }

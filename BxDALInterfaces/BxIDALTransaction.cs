@@ -79,10 +79,10 @@ namespace BxDALInterfaces
 		/// Runs a SQL file inside this transaction, passing args to it, and returns the SQL errors
 		/// reported while it ran.
 		/// </summary>
-		IList<SqlError> ExecuteSQLFileInThisTransaction(string file, params string[] args);
-		IList<SqlError> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args);
-		IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args);
-		IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args);
+		IList<dynamic> ExecuteSQLFileInThisTransaction(string file, params string[] args);
+		IList<dynamic> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args);
+		IList<dynamic> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args);
+		IList<dynamic> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args);
 
 		void ClearInfoMessages();
 		BxIDALModule DALModule

@@ -262,9 +262,10 @@ namespace BxDALforADONET
             }
         }
 
-        private List<SqlError> myInfoMessages = new List<SqlError>();
+        // SqlError on SQL Server, OdbcError on HANA; callers read only their Message.
+        private List<dynamic> myInfoMessages = new List<dynamic>();
 
-        public List<SqlError> InfoMessages
+        public List<dynamic> InfoMessages
         {
             get
             {
@@ -276,11 +277,11 @@ namespace BxDALforADONET
         {
             // A new list is assigned instead of clearing the old one, so a list already handed out
             // by RetrieveInfoMessages keeps its contents.
-            myInfoMessages = new List<SqlError>();
+            myInfoMessages = new List<dynamic>();
         }
-        public List<SqlError> RetrieveInfoMessages()
+        public List<dynamic> RetrieveInfoMessages()
         {
-            List<SqlError> temp = myInfoMessages;
+            List<dynamic> temp = myInfoMessages;
             ClearInfoMessages();
             return temp;
         }
@@ -394,7 +395,7 @@ namespace BxDALforADONET
         {
             if (CollectInfoMessages)
             {
-                foreach (SqlError error in args.Errors)
+                foreach (OdbcError error in args.Errors)
                 {
                     myInfoMessages.Add(error);
                 }
@@ -663,22 +664,22 @@ namespace BxDALforADONET
             return cmd.ExecuteReader();
         }
 
-        public virtual IList<SqlError> ExecuteSQLFileInThisTransaction(String file, params string[] args)
+        public virtual IList<dynamic> ExecuteSQLFileInThisTransaction(String file, params string[] args)
         {
             return ExecuteSQLFileInThisTransactionwithTimeout(file, -1, args);
         }
 
-        public virtual IList<SqlError> ExecuteSQLFileInThisTransaction(String file, bool rollbackOnErrorMessageOutput, params string[] args)
+        public virtual IList<dynamic> ExecuteSQLFileInThisTransaction(String file, bool rollbackOnErrorMessageOutput, params string[] args)
         {
             return ExecuteSQLFileInThisTransactionwithTimeout(file, -1, rollbackOnErrorMessageOutput, args);
         }
 
-        public virtual IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(String file, int timeOut, params string[] args)
+        public virtual IList<dynamic> ExecuteSQLFileInThisTransactionwithTimeout(String file, int timeOut, params string[] args)
         {
             return ExecuteSQLFileInThisTransactionwithTimeout(file, timeOut, true, args);
         }
 
-        public virtual IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args)
+        public virtual IList<dynamic> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args)
         {
             if (IsReadOnly)
             {
@@ -728,7 +729,7 @@ namespace BxDALforADONET
             }
         }
 
-        public IList<SqlError> ExecuteSQL(int timeOut, bool rollbackOnErrorMessageOutput, string[] args, string sqlText)
+        public IList<dynamic> ExecuteSQL(int timeOut, bool rollbackOnErrorMessageOutput, string[] args, string sqlText)
         {
             // Message collection stays switched on after this call returns.
             CollectInfoMessages = true;
@@ -770,27 +771,27 @@ namespace BxDALforADONET
             return RetrieveInfoMessages();
         }
 
-        public static IList<SqlError> ExecuteSQLFile(String file, BxDBConnectionParams db, params string[] args)
+        public static IList<dynamic> ExecuteSQLFile(String file, BxDBConnectionParams db, params string[] args)
         {
             return ExecuteSQLFileWithTimeout(file, db, -1, false, args);
         }
 
-        public static IList<SqlError> ExecuteSQLFile(String file, BxDBConnectionParams db, bool rollbackOnErrorMessageOutput, params string[] args)
+        public static IList<dynamic> ExecuteSQLFile(String file, BxDBConnectionParams db, bool rollbackOnErrorMessageOutput, params string[] args)
         {
             return ExecuteSQLFileWithTimeout(file, db, -1, rollbackOnErrorMessageOutput, false, args);
         }
 
-        public static IList<SqlError> ExecuteSQLFile(string file, BxDBConnectionParams db, bool rollbackOnErrorMessageOutput, bool disableAudit, params string[] args)
+        public static IList<dynamic> ExecuteSQLFile(string file, BxDBConnectionParams db, bool rollbackOnErrorMessageOutput, bool disableAudit, params string[] args)
         {
             return ExecuteSQLFileWithTimeout(file, db, -1, rollbackOnErrorMessageOutput, disableAudit, args);
         }
 
-        public static IList<SqlError> ExecuteSQLFileWithTimeout(string file, BxDBConnectionParams db, int timeout, bool rollbackOnErrorMessageOutput, params string[] args)
+        public static IList<dynamic> ExecuteSQLFileWithTimeout(string file, BxDBConnectionParams db, int timeout, bool rollbackOnErrorMessageOutput, params string[] args)
         {
             return ExecuteSQLFileWithTimeout(file, db, timeout, rollbackOnErrorMessageOutput, false, args);
         }
 
-        public static IList<SqlError> ExecuteSQLFileWithTimeout(string file, BxDBConnectionParams db, int timeout, bool rollbackOnErrorMessageOutput, bool disableAudit, params string[] args)
+        public static IList<dynamic> ExecuteSQLFileWithTimeout(string file, BxDBConnectionParams db, int timeout, bool rollbackOnErrorMessageOutput, bool disableAudit, params string[] args)
         {
             string sqlText = GetSQLText(file);
             // This uses its own writable transaction, so audit is on unless disableAudit turns it

@@ -213,22 +213,22 @@ namespace BxDALforSBODIAPI
             }
         }
 
-        public IList<SqlError> ExecuteSQLFileInThisTransaction(string file, params string[] args)
+        public IList<dynamic> ExecuteSQLFileInThisTransaction(string file, params string[] args)
         {
             throw new Exception("Not implemented");
         }
 
-        public IList<SqlError> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args)
+        public IList<dynamic> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args)
         {
             throw new Exception("Not implemented");
         }
 
-        public IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args)
+        public IList<dynamic> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args)
         {
             throw new Exception("Not implemented");
         }
 
-        public IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args)
+        public IList<dynamic> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args)
         {
             throw new Exception("Not implemented");
         }

@@ -43,6 +43,19 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ScriptRunReturnsTheInfoMessagesOfTheHanaConnection()
+        {
+            var pars = CompanyDatabase.HanaPathParams(true);
+            using (var tx = new BxADONETTransaction(pars, false))
+            {
+                // The database answers the drop of a missing table with a notice, an ODBC info message.
+                var messages = tx.ExecuteSQL(-1, false, null, "DROP TABLE IF EXISTS BXPADONOTABLE");
+                Assert.Contains("BXPADONOTABLE", (string)messages[0].Message);
+                tx.Rollback();
+            }
+        }
+
+        [Fact]
         public void RecordsetKeepsItsReaderAcrossWritesAndReadsAnyNumberAsDouble()
         {
             var pars = CompanyDatabase.HanaPathParams(true);
