@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 using BxDALInterfaces;
 using BelvoTor;
 
@@ -67,10 +68,15 @@ namespace BxDALforADONET
                 cmd = new System.Data.SqlClient.SqlCommand();
             cmd.Connection = tx.Connection;
 
-            // The filter is appended as a bare WHERE, so sqlCommand must not already have WHERE,
-            // GROUP BY or ORDER BY when a filter is given.
+            // The filter is appended as a bare WHERE and the order as ORDER BY, so sqlCommand must
+            // not already have WHERE, GROUP BY or ORDER BY when a filter or an order is given; a
+            // positive top goes after its leading SELECT (and DISTINCT) as TOP.
             if (myFilter != null)
                 sqlCommand += " WHERE " + myFilter;
+            if (myOrderBy != null)
+                sqlCommand += " ORDER BY " + myOrderBy;
+            if (myTop > 0)
+                sqlCommand = Regex.Replace(sqlCommand, @"^\s*SELECT(\s+DISTINCT\b)?", "$0 TOP " + BxCoreUtility.IntToString(myTop), RegexOptions.IgnoreCase);
 
             // An explicit timeout, including 0, wins; otherwise the connection default is used
             // only when positive, and if neither applies the provider default stays.
@@ -79,8 +85,8 @@ namespace BxDALforADONET
             else if (tx.DBConnectionParams.Timeout > 0)
                 cmd.CommandTimeout = tx.DBConnectionParams.Timeout;
 
-            // The T-SQL text is converted only after the WHERE clause is added, so the filter is
-            // converted as well.
+            // The T-SQL text is converted only after the WHERE, ORDER BY and TOP are added, so they
+            // are converted as well.
             if (BxCoreUtility.DBTYPE_HANA)
                 sqlCommand = BelvoTor.BxCoreUtility.ConvertSQLToHANA(sqlCommand, false, out myParameterMatrix);
 

@@ -88,6 +88,25 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AdapterWithItsOwnCommandAppliesOrderAndTop()
+        {
+            var pars = CompanyDatabase.HanaPathParams(true);
+            string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+            CompanyDatabase.Run(pars, "CREATE TABLE IF NOT EXISTS \"@BXPADOTEST\" (\"Code\" varchar(50) PRIMARY KEY, \"Name\" varchar(100))");
+            CompanyDatabase.Run(pars, "INSERT INTO \"@BXPADOTEST\" (\"Code\", \"Name\") VALUES (?, 'one'), (?, 'two')", "A" + run, "B" + run);
+
+            var table = new System.Data.DataTable("T");
+            table.Columns.Add("Code");
+            table.Columns.Add("Name");
+            using (var tx = new BxADONETTransaction(pars, true))
+            {
+                new BxDataTableAdapter(tx, table, "SELECT Code, Name FROM [@BXPADOTEST]", "Code IN ('A" + run + "', 'B" + run + "')", "Code DESC", 1).Fill();
+            }
+            Assert.Single(table.Rows);
+            Assert.Equal("B" + run, table.Rows[0]["Code"]);
+        }
+
+        [Fact]
         public void TransactionRecordsetReadsEachQueryByItsOwnColumns()
         {
             var pars = CompanyDatabase.HanaPathParams(true);
