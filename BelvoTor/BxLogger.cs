@@ -216,7 +216,6 @@ namespace BelvoTor
     {
         protected Queue<BxLogItem> myQueue;
         protected Thread myDispatch;
-        protected Thread myParentThread;
 
         private bool myAlive;
         private string myID;
@@ -247,8 +246,9 @@ namespace BelvoTor
             }
             myAlive = true;
             myDispatch = new Thread(new ThreadStart(DispatchMessages));
-            // The dispatch thread stops once the thread that called Start is no longer alive.
-            myParentThread = Thread.CurrentThread;
+            // A background thread keeps no process up, so it runs until ShutDown, however short the
+            // life of the thread that called Start.
+            myDispatch.IsBackground = true;
             OnStart();
             myDispatch.Start();
         }
@@ -260,7 +260,8 @@ namespace BelvoTor
                 return;
             }
             // Clearing the flag and pulsing wakes the dispatcher, which then writes the rest of
-            // the queue in one batch.
+            // the queue in one batch; as a foreground thread again, the process waits for it.
+            myDispatch.IsBackground = false;
             myAlive = false;
             Monitor.Enter(myQueue);
             Monitor.PulseAll(myQueue);
@@ -269,26 +270,24 @@ namespace BelvoTor
 
         protected void DispatchMessages()
         {
-            while (myAlive && myParentThread.IsAlive)
+            while (myAlive)
             {
                 lock (myQueue)
                 {
                     // Items are written while the lock is held, so callers of Log wait during slow
                     // writes.
-                    while (myQueue.Count > 0 && (myAlive && myParentThread.IsAlive))
+                    while (myQueue.Count > 0 && myAlive)
                     {
                         BxLogItem item = myQueue.Dequeue();
                         DispatchLog(item);
                     }
                 }
 
-                if (myQueue.Count == 0 && myAlive && myParentThread.IsAlive)
+                if (myQueue.Count == 0 && myAlive)
                 {
                     Monitor.Enter(myQueue);
                     if (myQueue.Count == 0)
                     {
-                        // The one-second timeout also lets the loop notice that the parent thread
-                        // has ended.
                         Monitor.Wait(myQueue, 1000);
                     }
                     Monitor.Exit(myQueue);
@@ -296,12 +295,6 @@ namespace BelvoTor
             }
             // Items still queued at shutdown are written here; this runs without the lock.
             DispatchLog(myQueue);
-            
-            // Still alive here means the parent thread ended without ShutDown being called.
-            if (myAlive)
-            {
-                DispatchLog(new BxLogItem(EventLogEntryType.Error, "Abnormal termination, log thread shuts down automatically", DateTime.Now));
-            }
             OnShutDown();
             myDispatch = null;
         }

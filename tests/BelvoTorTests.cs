@@ -1,3 +1,7 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
 using BelvoTor;
 using BelvoTor.SQLConverter;
 using Xunit;
@@ -39,6 +43,30 @@ namespace Backend.Tests
             Assert.Equal("DELETE FROM \"OITM\" WHERE \"ItemCode\" = @1_code AND \"ItmsGrpCod\" = @2_group",
                 BxCoreUtility.ConvertSQLToHANA("DELETE FROM OITM WHERE ItemCode = @code AND ItmsGrpCod = @group", true, out parameters));
             Assert.Null(parameters);
+        }
+
+        [Fact]
+        public void LogHandlerStartedOnAThreadThatEndsGoesOnWriting()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var logger = new BxFileLogger(folder, "T");
+            var starter = new Thread(logger.Start);
+            starter.Start();
+            starter.Join();
+            Thread.Sleep(1500); // longer than the dispatcher's one-second wait
+            logger.Log(new BxLogItem(EventLogEntryType.Error, "after the starter ended", DateTime.Now));
+            logger.ShutDown();
+
+            string file = Path.Combine(folder, "T-" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+            string text = "";
+            for (int i = 0; i < 30 && !text.Contains("after the starter ended"); i++)
+            {
+                Thread.Sleep(100);
+                if (File.Exists(file))
+                    using (var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))) text = reader.ReadToEnd();
+            }
+            Assert.Contains("after the starter ended", text);
         }
     }
 }
