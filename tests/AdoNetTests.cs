@@ -43,6 +43,19 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ScriptRunReturnsTheInfoMessagesOfTheHanaConnection()
+        {
+            var pars = CompanyDatabase.HanaPathParams(true);
+            using (var tx = new BxADONETTransaction(pars, false))
+            {
+                // The database answers the drop of a missing table with a notice, an ODBC info message.
+                var messages = tx.ExecuteSQL(-1, false, null, "DROP TABLE IF EXISTS BXPADONOTABLE");
+                Assert.Contains("BXPADONOTABLE", (string)messages[0].Message);
+                tx.Rollback();
+            }
+        }
+
+        [Fact]
         public void RecordsetKeepsItsReaderAcrossWritesAndReadsAnyNumberAsDouble()
         {
             var pars = CompanyDatabase.HanaPathParams(true);
@@ -72,6 +85,25 @@ namespace Backend.Tests
                 Assert.Equal(2.0, rs.GetFieldDouble("I"));
             }
             Assert.Equal("first", CompanyDatabase.Rows(pars, "SELECT \"Name\" FROM \"@BXPADOTEST\" WHERE \"Code\" = ?", "A" + run)[0][0]);
+        }
+
+        [Fact]
+        public void AdapterWithItsOwnCommandAppliesOrderAndTop()
+        {
+            var pars = CompanyDatabase.HanaPathParams(true);
+            string run = Guid.NewGuid().ToString("N").Substring(0, 8);
+            CompanyDatabase.Run(pars, "CREATE TABLE IF NOT EXISTS \"@BXPADOTEST\" (\"Code\" varchar(50) PRIMARY KEY, \"Name\" varchar(100))");
+            CompanyDatabase.Run(pars, "INSERT INTO \"@BXPADOTEST\" (\"Code\", \"Name\") VALUES (?, 'one'), (?, 'two')", "A" + run, "B" + run);
+
+            var table = new System.Data.DataTable("T");
+            table.Columns.Add("Code");
+            table.Columns.Add("Name");
+            using (var tx = new BxADONETTransaction(pars, true))
+            {
+                new BxDataTableAdapter(tx, table, "SELECT Code, Name FROM [@BXPADOTEST]", "Code IN ('A" + run + "', 'B" + run + "')", "Code DESC", 1).Fill();
+            }
+            Assert.Single(table.Rows);
+            Assert.Equal("B" + run, table.Rows[0]["Code"]);
         }
 
         [Fact]
