@@ -5667,7 +5667,7 @@ namespace AlbeTix
             bool throwExceptionOnError,
             out IList<dynamic> infoMessages)
         {
-            return RunSQLFileIfNeeded(sqlFile, timeoutSeconds, cfgLastRunDate, cfgLastRunTime, intervalMinutes, throwExceptionOnError, out infoMessages);
+            return RunSQLFileIfNeeded(sqlFile, timeoutSeconds, BxCoreUtility.DateParse(cfgLastRunDate), new BxTime(cfgLastRunTime), intervalMinutes, throwExceptionOnError, out infoMessages);
         }
 
         protected virtual bool RunSQLFileIfNeeded(

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Resources;
 using AlbeTix;
@@ -28,6 +29,11 @@ namespace Backend.Tests
         /// </summary>
         static BxSimpleApplication SimpleApplication()
         {
+            return SimpleApplication(ui => new BxSimpleApplication(ui, "QC", "QC"));
+        }
+
+        static T SimpleApplication<T>(Func<ApplicationClass, T> make)
+        {
             QualityBusinessObjectsTests.CompanyDatabaseParams();
             SAPbobsCOM.Company company = CompanyDatabase.Connect();
             try
@@ -36,7 +42,7 @@ namespace Backend.Tests
                 QualityBusinessObjectsTests.EnsureUserTable(company, TxDataSet.Me.Sequence);
             }
             finally { company.Disconnect(); }
-            return new BxSimpleApplication(new ApplicationClass(TextWriter.Null), "QC", "QC");
+            return make(new ApplicationClass(TextWriter.Null));
         }
 
         /// <summary>
@@ -128,6 +134,35 @@ namespace Backend.Tests
             public override string GetString(string name)
             {
                 return name == "BXSRF_LBL" ? "Name (translated)" : name == "BXSRF_BTN" ? "Go (translated)" : null;
+            }
+        }
+
+        /// <summary>
+        /// A SQL file whose last run is given as the stored date and time texts runs when its
+        /// interval has passed since then, and not when it ran just now.
+        /// </summary>
+        [Fact]
+        public void SqlFileRunsWhenItsIntervalHasPassedSinceTheStoredLastRun()
+        {
+            var app = SimpleApplication(ui => new SqlFileApplication(ui));
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "SELECT 1\nGO\n");
+            try
+            {
+                DateTime now = app.GetDateTimeNow();
+                Assert.True(app.RunIfNeeded(file, now.AddDays(-1).ToString("yyyyMMdd"), now.ToString("HHmm")));
+                Assert.False(app.RunIfNeeded(file, now.ToString("yyyyMMdd"), now.ToString("HHmm")));
+            }
+            finally { File.Delete(file); }
+        }
+
+        sealed class SqlFileApplication : BxSimpleApplication
+        {
+            public SqlFileApplication(Application ui) : base(ui, "QC", "QC") { }
+
+            public bool RunIfNeeded(string file, string lastRunDate, string lastRunTime)
+            {
+                return RunSQLFileIfNeeded(file, 60, lastRunDate, lastRunTime, 60, true);
             }
         }
 
